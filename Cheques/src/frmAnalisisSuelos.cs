@@ -267,7 +267,7 @@ namespace Cheques
 
                 if (clsUtilidades.ControlVacio(row.Cells["Lotes"]))
                 {
-                    clsUtilidades.SetFocus(dgDatos, row.Cells["PorcInfestacion"]);
+                    clsUtilidades.SetFocus(dgDatos, row.Cells["Lotes"]);
                     frmMensajes mensaje = new frmMensajes("Los Lotes son requeridos para todas las líneas.", "Lotes", frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
