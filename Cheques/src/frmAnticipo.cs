@@ -360,7 +360,7 @@ namespace Cheques
             // The receipt number is taken from the next consecutive number for this invoice type
             // before anything is saved.
             clsInfoRecibos vRecibo = new clsInfoRecibos(vDatos.ConsecutivoRecibos(GIdEmpresa, _InfoComprasVentas.Tipo), GIdEmpresa, _InfoComprasVentas.IdProveedor,
-                                                    clsUtilidades.ValorCelda(txtMontoDeposito.Value.ToString()), _MonedaAnticipo, vTipoCambioRecibo, clsInfoRecibos.Estados.Anulado,
+                                                    clsUtilidades.ValorCelda(txtMontoDeposito.Value.ToString()), _MonedaAnticipo, vTipoCambioRecibo, clsInfoRecibos.Estados.Aplicado,
                                                          dtpFecha.DateTime, clsDatosGlobales.GUsuario, true, "", "", _SaldoTotal,
                                                              clsUtilidades.EnLetras(clsUtilidades.ValorCelda(txtMontoDeposito.Value.ToString()), _MonedaFactura),
                                                                 "", "-1", clsInfoComprasVentas.Tipos.Ventas, "Se Aplica Anticipo.", -1, 0, -1, 0, 0, "", false);
