@@ -98,6 +98,8 @@ namespace Cheques
                 _TotalPages = (int)Math.Ceiling(Convert.ToDecimal(_Total) / Convert.ToDecimal(_RowsPerPage));
                 if (_TotalPages == 0)
                     _TotalPages = 1;
+                if (_PageIndex > _TotalPages - 1)
+                    _PageIndex = _TotalPages - 1;
 
                 CargarGrid(Split(dtAllData));
             }
@@ -316,7 +318,8 @@ namespace Cheques
         }
         /// <summary>
         /// Saves the form fields over the selected period. The stored record is loaded first only
-        /// to carry over IdCheque, IdChequeCCSS and the two amounts, which the form does not show.
+        /// to carry over IdCheque, IdChequeCCSS, IdChequeRetencion and the two amounts, which the
+        /// form does not show.
         /// Without that load they would be overwritten. It uses the first selected row and assumes
         /// one is selected.
         /// </summary>
@@ -330,7 +333,7 @@ namespace Cheques
                                                 dtpFechaFin.DateTime, rtbObservaciones.Text,
                                                 GIdEmpresa, int.Parse(cboTipPlanilla.Value.ToString()), dtpFechaInicio.DateTime,
                                                 (clsInfoPlanillas.Estados)int.Parse(cboEstado.Value.ToString()),
-                                                clsDatosGlobales.GUsuario, _InfoPlanilla.IdCheque, _InfoPlanilla.IdChequeCCSS, _InfoPlanilla.MontoObrero, _InfoPlanilla.MontoPatronal, -1);
+                                                clsDatosGlobales.GUsuario, _InfoPlanilla.IdCheque, _InfoPlanilla.IdChequeCCSS, _InfoPlanilla.MontoObrero, _InfoPlanilla.MontoPatronal, _InfoPlanilla.IdChequeRetencion);
             // The last argument is true only when the TipoMaquina app setting is exactly
             // "AGRICOLA".
             Planillas.ModificarPlanilla(_InfoPlanilla, null, clsDatosGlobales.GConf, ConfigurationManager.AppSettings["TipoMaquina"] == "AGRICOLA");
