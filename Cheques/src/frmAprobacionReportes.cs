@@ -171,11 +171,12 @@ namespace Cheques
         }
         protected override void Aprobar()
         {
-            foreach (UltraGridRow dr in dgDatos.Rows)
+            UltraGridRow dr = dgDatos.ActiveRow;
+            if (dr != null && dr.ListObject != null)
             {
-                // Opens each row's form one after another as modal dialogs. The grid is reloaded
-                // only once, after the last one closes. Tipo must parse to an int and Id to a
-                // long, or int.Parse and long.Parse throw.
+                // Opens the active row's form as a modal dialog. The grid is reloaded after it
+                // closes. Tipo must parse to an int and Id to a long, or int.Parse and
+                // long.Parse throw.
                 DeterminarFormulario((TiposReportes)int.Parse(dr.Cells["Tipo"].Text), long.Parse(dr.Cells["Id"].Text));
             }
             //Cargando grid
