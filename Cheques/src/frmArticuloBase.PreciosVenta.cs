@@ -283,13 +283,17 @@ namespace Cheques
             double PreImp;
             double PreFrac;
 
+            try
+            {
             for (int i = 1; i < this.dgArticulosPrecios.DisplayLayout.Bands[0].Columns.Count; i++)
             {
                 Precio = clsUtilidades.ValorCelda(this.dgArticulosPrecios.Rows[1].Cells[i].Text);
                 // The margin is the percentage of the price over the discounted cost. For example,
                 // a price of 150 on a cost of 100 gives (150 / 100) * 100 - 100 = 50 percent, and
                 // a price equal to the cost gives 0.
-                PorUti = ((Precio / (double.Parse(this.txtCostoConDescuento.Value.ToString()))) * 100) - 100;
+                PorUti = 0;
+                if (!(double.Parse(this.txtCostoConDescuento.Value.ToString()) == 0))
+                    PorUti = ((Precio / (double.Parse(this.txtCostoConDescuento.Value.ToString()))) * 100) - 100;
                 this.dgArticulosPrecios.Rows[0].Cells[i].Value = Math.Round(PorUti, 2);
                 // The tax-inclusive price is the price plus the tax rate as a percentage. For
                 // example, 100 at a 13 percent rate gives 100 * 1.13 = 113, rounded to the
@@ -311,8 +315,11 @@ namespace Cheques
                     this.dgArticulosPrecios.Rows[3].Cells[i].Value = Math.Round(PreFrac, clsDatosGlobales.GConf.CantidadDecimales);
 
             }
-
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         //**********************************************************
@@ -327,6 +334,8 @@ namespace Cheques
             double PreImp;
 
             double PreFrac;
+            try
+            {
             for (int i = 1; i < this.dgArticulosPrecios.DisplayLayout.Bands[0].Columns.Count; i++)
             {
                 // With ActualizaPorcUtilidad on, a cost change keeps the prices and recomputes the
@@ -366,6 +375,10 @@ namespace Cheques
                             this.dgArticulosPrecios.Rows[3].Cells[i].Value = Math.Round(PreFrac, clsDatosGlobales.GConf.CantidadDecimales);
                     }
                 }
+            }
+            }
+            finally
+            {
                 _Calculando = false;
             }
         }
@@ -382,6 +395,8 @@ namespace Cheques
             double PreImp;
             double PreFrac;
 
+            try
+            {
             for (int i = 1; i < this.dgArticulosPrecios.DisplayLayout.Bands[0].Columns.Count; i++)
             {
                 Precio = clsUtilidades.ValorCelda(this.dgArticulosPrecios.Rows[1].Cells[i].Text);
@@ -397,7 +412,11 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                     this.dgArticulosPrecios.Rows[3].Cells[i].Value = Math.Round(PreFrac, clsDatosGlobales.GConf.CantidadDecimales);
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         //**********************************************************
@@ -410,6 +429,8 @@ namespace Cheques
             _Calculando = true;
             double PreciIMP;
             double PreFrac;
+            try
+            {
             for (int i = 1; i < this.dgArticulosPrecios.DisplayLayout.Bands[0].Columns.Count; i++)
             {
                 // Only the fraction row depends on the equivalence, so the fraction is derived
@@ -423,7 +444,11 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                     this.dgArticulosPrecios.Rows[3].Cells[i].Value = Math.Round(PreFrac, clsDatosGlobales.GConf.CantidadDecimales);
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         //*****************************************************
