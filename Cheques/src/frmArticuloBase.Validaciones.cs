@@ -367,7 +367,7 @@ namespace Cheques
             _InfoArticulo.CostoDolares = clsUtilidades.ValorCelda(txtCosto.Value.ToString());
             _InfoArticulo.TipoUsado  = (clsInfoArticulos.TiposUsados)int.Parse(cboCondicion.Value.ToString());
             _InfoArticulo.IdGrupo = int.Parse(cboGrupo.Value.ToString());
-            _InfoArticulo.IdTipoUsado = int.Parse(cboFactorIVA.Value.ToString());
+            _InfoArticulo.IdTipoUsado = cboFactorIVA.Value == null ? _InfoArticulo.IdTipoUsado : int.Parse(cboFactorIVA.Value.ToString());
             _InfoArticulo.IdOrigen = long.Parse(txtOrigen.Tag.ToString());
             _InfoArticulo.CodigoCABYS = txtCodigoCABYS.Tag.ToString();
             _InfoArticulo.AGranel = ckAGranel.Checked;
