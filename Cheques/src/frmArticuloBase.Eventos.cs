@@ -20,12 +20,13 @@ namespace Cheques {
         /// Row 0 of the price grid holds the margin percent, row 1 the pre-tax price, row 2 the
         /// price with tax and row 3 the price per fraction. Editing any one of them recomputes the
         /// others in the same column. _Calculando stops the cell writes below from re-entering this
-        /// handler, and it is cleared only at the end. An exception part way through would leave it
-        /// set, and later edits would then be ignored.
+        /// handler, and it is cleared on exit, including when an exception is thrown part way
+        /// through.
         /// </summary>
         private void dgArticulosPrecios_CellChange(object sender, CellEventArgs e) {
             if (_Calculando == true) return;
             _Calculando = true;
+            try {
             double dCosto = 0;
             double dPercentUtilidad = 0;
             double dPrecioVenta = 0;
@@ -76,7 +77,9 @@ namespace Cheques {
             // Package prices depend on the grid values just written, so they are refreshed while
             // _Calculando is still set.
             foreach (UltraGridRow ugr in dgDatosPresentaciones.Rows) CalcularPrecioPresentacion(ugr);
-            _Calculando = false;
+            } finally {
+                _Calculando = false;
+            }
         }
 
         private void txtCosto_ValueChanged(object sender, EventArgs e) {
