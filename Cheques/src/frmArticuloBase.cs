@@ -341,6 +341,11 @@ namespace Cheques
             // The button is enabled only when the lookup returned an article.
             barArticulosCompuestos.Enabled = _InfoArticulo != null;
             MostrarBotonSincronizar();
+            if (_InfoArticulo == null)
+            {
+                _Calculando = false;
+                return;
+            }
 
             // From here on, the form's id follows the loaded article rather than the requested id.
             _IdArticulo = _InfoArticulo.IdArticulo;
