@@ -321,6 +321,8 @@ namespace Cheques
 			if (_Calculando)
 				return;
 			_Calculando = true;
+			try
+			{
 			double Precio = 0.0;
 			double Descuento = 0.0;
 			double Impuesto = 0.0;
@@ -348,7 +350,11 @@ namespace Cheques
 						dgArticulosPrecios.Rows[3].Cells[I].Value = System.Math.Round(PreciosFraccion, clsDatosGlobales.GConf.CantidadDecimales);
 				}
 			}
-			_Calculando = false;
+			}
+			finally
+			{
+				_Calculando = false;
+			}
 		}
 
 		/// <summary>
