@@ -172,9 +172,10 @@ namespace Cheques
                 bImagen = picImagen.Tag != "" ? (byte[])(new ImageConverter()).ConvertTo(picImagen.Image, typeof(byte[])) : null;
                  _Tipo = 1;
             }
-            // Refreshing the supplier grid before reading it pushes pending edits into its
-            // underlying DataTable, which is passed to the update as is.
-            dgDatosProveedores.Refresh();
+            // Leaving edit mode and updating the supplier grid before reading it pushes pending
+            // edits into its underlying DataTable, which is passed to the update as is.
+            dgDatosProveedores.PerformAction(UltraGridAction.ExitEditMode);
+            dgDatosProveedores.UpdateData();
 
             double existenciaFraccionada = double.Parse(txtExistenciasFrc.Value.ToString());
             if (clsDatosGlobales.GConf.ExistenciaUndMayor)
