@@ -29,6 +29,12 @@ namespace Cheques
             //
             MostrarBotonSincronizar();
             //
+            if (_InfoArticulo == null)
+            {
+                _Cargando = false;
+                return;
+            }
+            //
             lblIdArticulo.Text = _InfoArticulo.IdArticulo.ToString();
             //
             _CodigoCargado = _InfoArticulo.Codigo;
@@ -256,11 +262,13 @@ namespace Cheques
             if (_Cargando == true) return;
 
             // Setting the text boxes below raises their ValueChanged handlers, and those call back
-            // into this method. The _Calculando flag ends that recursion. Every branch must clear
-            // the flag, because a flag left set blocks every later recalculation on the form.
+            // into this method. The _Calculando flag ends that recursion. It is cleared on exit,
+            // also after an error, because a flag left set blocks every later recalculation.
             if (_Calculando) return;
 
             _Calculando = true;
+            try
+            {
 
             double vGasto = 0;
             double vCostoUnd = 0;
@@ -320,7 +328,9 @@ namespace Cheques
                         txtPrecioVentaFrc.Value = Math.Round(vPrecioVentaFrc, vCantidadDecimales);
                     }
                     //
+                    _Calculando = false;
                     CalcularUtilidadXCosto();
+                    _Calculando = true;
                     //
                 }
                 else
@@ -367,7 +377,9 @@ namespace Cheques
                             txtPrecioVentaFrc.Value = Math.Round(vPrecioVentaFrc, vCantidadDecimales);
                         }
                         //
+                        _Calculando = false;
                         CalcularUtilidadXCosto();
+                        _Calculando = true;
                     }
                 }
             }
@@ -414,7 +426,7 @@ namespace Cheques
                 //
                 vCosto2 = vPrecioVentaUnd / (1 + double.Parse(txtPorcentaje.Value.ToString()) / 100);
                 //
-                vCostoUnd = vPrecioVentaUnd / (1 + double.Parse(txtPorCargos.Value.ToString()) / 100);
+                vCostoUnd = vCosto2 / (1 + double.Parse(txtPorCargos.Value.ToString()) / 100);
                 //
                 txtPrecioVentaUndIVI.Value = Math.Round(vPrecioVentaUndIVI2, vCantidadDecimales);
                 txtPrecioVentaUnd.Value = Math.Round(vPrecioVentaUnd, vCantidadDecimales);
@@ -440,7 +452,11 @@ namespace Cheques
                 CalcularPrecioPresentacion(row);
             }
             //
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         /// <summary>
@@ -457,6 +473,8 @@ namespace Cheques
                 return;
 
             _Calculando = true;
+            try
+            {
 
             double vUtilidadUnd = 0;
             double vPrecioUnd = 0;
@@ -513,7 +531,11 @@ namespace Cheques
                 }
             }
             //
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         #endregion
