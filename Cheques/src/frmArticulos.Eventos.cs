@@ -566,6 +566,8 @@ namespace Cheques
             // keep recalculating one another.
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
 
             double Precio = 0;
             double PorUtilidad = 0;
@@ -633,7 +635,11 @@ namespace Cheques
                 if(clsDatosGlobales.GConf.HabilitaFracciones)
                     dgArticulosPrecios.Rows[3].Cells[e.Cell.Column.Index].Value = DatoDestino;  // Se cargar el precio frac con impuesto.
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         private void dgDatosProveedores_AfterRowsDeleted(object sender, EventArgs e)
