@@ -669,9 +669,12 @@ namespace Cheques
             #region Cambio en Cantidad Fracciones
             else if (e.Cell.Column.Key == "CantidadEquiCon")
             {
-                // This is the fraction version of the limit check. Unlike the whole-unit branch,
-                // the children here are not cleared first, so they keep their values until one of
-                // the branches below overwrites them.
+                // As in the whole-unit branch, every child fraction amount is cleared first, so
+                // the branches below rebuild the child amounts from zero.
+                foreach (UltraGridRow rowHija in e.Cell.Row.ChildBands[0].Rows)
+                    rowHija.Cells["CantidadEquiCon"].Value = 0;
+
+                // This is the fraction version of the limit check.
                 if (double.Parse(e.Cell.Row.Cells["CantidadEquivalente"].Value.ToString()) < clsUtilidades.ValorCelda(e.Cell.Text))
                 {
                     new frmMensajes("La Cantidad devuelta no puede ser mayor a la cantidad de la venta.", "Devoluciones", frmMensajes.eMensajesTipo.Informacion);
@@ -695,8 +698,8 @@ namespace Cheques
                     double CantidadEquivalente = clsUtilidades.ValorCelda(e.Cell.Text);
                     foreach (UltraGridRow rowHija in e.Cell.Row.ChildBands[0].Rows)
                     {
-                        // Invoices with a zero fraction balance are skipped, and their
-                        // CantidadEquiCon value is left as it was.
+                        // Invoices with a zero fraction balance are skipped, so they keep the
+                        // zero set above.
                         if (clsUtilidades.ValorCelda(rowHija.Cells["CantidadEquivalente"].Value.ToString()) == 0) continue;
                         // This does the same as the whole-unit spread, but on the fraction
                         // columns. Each invoice takes the smaller of its fraction balance and what
