@@ -154,6 +154,12 @@ namespace Cheques
                 cboPresentacion.Focus();
                 return false;
             }
+            else if (clsUtilidades.ControlVacio(cboMoneda))
+            {
+                frmMensajes mensajes = new frmMensajes("La Moneda es requerida.", "Moneda", frmMensajes.eMensajesTipo.Informacion);
+                cboMoneda.Focus();
+                return false;
+            }
             else
             {
                 // The duplicate lookup runs last, so no query is made while a required field is
