@@ -105,10 +105,13 @@ namespace Cheques
                 // whatever text it had.
                 if (_DrSincronizando.Cells["DireccionWeb"].Text != "")
                 {
-                    _DrSincronizando.Cells["Sincronizar"].Value = "Sincronizando...";
-                    _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.LightSteelBlue;
-                    // Index 0 of imageCollection1 is spinner.gif.
-                    _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imageCollection1.Images[0];
+                    this.Invoke((MethodInvoker)delegate
+                    {
+                        _DrSincronizando.Cells["Sincronizar"].Value = "Sincronizando...";
+                        _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.LightSteelBlue;
+                        // Index 0 of imageCollection1 is spinner.gif.
+                        _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imageCollection1.Images[0];
+                    });
 
 
                     SrvArticulos.ArticulosClient srvArticulo;
@@ -129,19 +132,25 @@ namespace Cheques
                     // success. A null reply throws here and ends up in the catch as an error.
                     if (respuesta.ToUpper() == "OK")
                     {
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.LightGreen;
-                        // In imgCol32, index 5 is Check.png and index 8 is Delete.png. Index 38,
-                        // used in InitializeRow, is Refresh.png.
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[5];
-                        _DrSincronizando.Cells["Sincronizar"].Value = "Sincronizado";
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.LightGreen;
+                            // In imgCol32, index 5 is Check.png and index 8 is Delete.png. Index 38,
+                            // used in InitializeRow, is Refresh.png.
+                            _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[5];
+                            _DrSincronizando.Cells["Sincronizar"].Value = "Sincronizado";
+                        });
                     }
                     else
                     {                        
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.Coral;
-                        // The service's own reply is appended so the row shows why the branch
-                        // refused.
-                        _DrSincronizando.Cells["Sincronizar"].Value = "Error en Sincronización " + respuesta;
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[8];
+                        this.Invoke((MethodInvoker)delegate
+                        {
+                            _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.Coral;
+                            // The service's own reply is appended so the row shows why the branch
+                            // refused.
+                            _DrSincronizando.Cells["Sincronizar"].Value = "Error en Sincronización " + respuesta;
+                            _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[8];
+                        });
                     }
                     
                 }
@@ -150,9 +159,12 @@ namespace Cheques
             }
             catch (Exception ex)
             {
-                _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.Coral;
-                _DrSincronizando.Cells["Sincronizar"].Value = "Error en Sincronización " + ex.Message;
-                _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[8];
+                this.Invoke((MethodInvoker)delegate
+                {
+                    _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.Coral;
+                    _DrSincronizando.Cells["Sincronizar"].Value = "Error en Sincronización " + ex.Message;
+                    _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[8];
+                });
                 _SincronizacionCancelada = true;
             }
 
