@@ -63,6 +63,12 @@ namespace Cheques
             // txtCodigo, IdConexion from txtNoConexion), not by the typed text. These Tags are
             // filled only by the lookups; the designer starts them at "-1".
             info = accesoDatoConexion.CargarACConexion(GIdEmpresa, long.Parse(txtCodigo.Tag.ToString()), int.Parse(txtNoConexion.Tag.ToString()), "", -1, clsInfoACConexiones.Estados.Todos);
+            if (info == null)
+            {
+                frmMensajes oMensajesNoConexion = new frmMensajes("El Código de Conexión no se encuentra registrado. Verifique Manualmente", this.Text, frmMensajes.eMensajesTipo.Informacion);
+                txtNoConexion.Focus();
+                return;
+            }
             // A Ubicacion of 0 means the connection has no location yet. Only then is the zone's
             // next consecutive written, so an existing location is never overwritten.
             if (info.Ubicacion == 0)
