@@ -108,11 +108,12 @@ namespace Cheques
         protected override void Agregar()
         {
             // The Id is always -1 and ignores the Tag, so this path only ever creates an area.
-            _InfoBIOAreasPlanta = new clsInfoBIO_AreasPlanta(-1,GIdEmpresa, txtDescripcionAreaPlanta.Text);
-           
             // Without an edit since the last search, nothing is saved, but the form still closes.
             if (_lEsAgregar)
+            {
+                _InfoBIOAreasPlanta = new clsInfoBIO_AreasPlanta(-1,GIdEmpresa, txtDescripcionAreaPlanta.Text);
                 _ObjAreaPlanta.InsertarBIO_AreasPlanta(_InfoBIOAreasPlanta);
+            }
 
 
             this.Close();
