@@ -88,11 +88,12 @@ namespace Cheques
             if (f.FilaSeleccionada != null)
             {
                 // If the dialog is closed without a selection, the form keeps its current data,
-                // and Buscar still returns true.
+                // and Buscar returns false.
                 CargarInspeccionRecorrido(long.Parse(f.FilaSeleccionada["_IdAsignacion"].ToString()));
+                return true;
             }
 
-            return true;
+            return false;
         }
 
         protected override void Modificar()
