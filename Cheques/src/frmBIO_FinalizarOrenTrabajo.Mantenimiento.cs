@@ -357,9 +357,10 @@ namespace Cheques
                 foreach (UltraGridRow row in dgTrabajoSolicitado.Rows)
                 {
                     // Both cells are parsed from their text. A DBNull cell becomes an empty
-                    // string, and Boolean.Parse and Double.Parse throw on it instead of returning
-                    // false.
-                    if (!Boolean.Parse(row.Cells["Completado"].Value.ToString()) || Double.Parse(row.Cells["TiempoReal"].Value.ToString())==0)
+                    // string, which fails to parse and counts as an unfinished task.
+                    bool completado;
+                    double tiempoReal;
+                    if (!Boolean.TryParse(row.Cells["Completado"].Value.ToString(), out completado) || !completado || !Double.TryParse(row.Cells["TiempoReal"].Value.ToString(), out tiempoReal) || tiempoReal==0)
                     {
                         new frmMensajes("Falta por finalizar un trabajo.", "Duración", frmMensajes.eMensajesTipo.Informacion);
                         clsUtilidades.SetFocus(dgTrabajoSolicitado, row.Cells["TiempoReal"]);
