@@ -416,9 +416,9 @@ namespace Cheques
 
             dgPT100Molino.DisplayLayout.Bands[0].Columns["Hora"].Header.Caption = "Hora";
             dgPT100Molino.DisplayLayout.Bands[0].Columns["Hora"].CellActivation = Activation.AllowEdit;
-            // In .NET "hh" is the 12-hour clock, so the displayed value loses AM/PM. Modificar and
+            // In .NET "HH" is the 24-hour clock, so the displayed value keeps afternoon hours. Modificar and
             // Aprobar parse this text back.
-            dgPT100Molino.DisplayLayout.Bands[0].Columns["Hora"].Format = "hh:mm";
+            dgPT100Molino.DisplayLayout.Bands[0].Columns["Hora"].Format = "HH:mm";
             dgPT100Molino.DisplayLayout.Bands[0].Columns["Hora"].MaskInput = "hh:mm";
 
             dgPT100Molino.DisplayLayout.Bands[0].Columns["Dieta"].Header.Caption = "Dieta";
