@@ -100,20 +100,17 @@ namespace Cheques
                             return;
                         }   
 
-                        String[] NameSplit = f.Name.Split('.');
-                        
                         // A new attachment gets IdOrden and IdArchivo of -1, which is also the
                         // value btnAprobar passes through as the file id for rows that were never
                         // stored.
                         pCelda.Row.Cells["IdOrden"].Value = -1;
                         pCelda.Row.Cells["IdEmpresa"].Value = this.GIdEmpresa;
                         pCelda.Row.Cells["IdArchivo"].Value = -1;                        
-                        // Name and extension come from the last two dot-separated parts, so
-                        // "acta.final.pdf" gives Nombre "final" and Extension "pdf". A name with
-                        // no dot makes Length - 2 equal -1 and throws, which the catch below
-                        // reports as an unexpected error.
-                        pCelda.Row.Cells["Nombre"].Value = NameSplit[NameSplit.Length - 2].ToString();
-                        pCelda.Row.Cells["Extension"].Value = NameSplit[NameSplit.Length - 1].ToString();
+                        // Extension is the part after the last dot and Nombre is everything before
+                        // it, so "acta.final.pdf" gives Nombre "acta.final" and Extension "pdf". A
+                        // name with no dot keeps the whole name and an empty Extension.
+                        pCelda.Row.Cells["Nombre"].Value = Path.GetFileNameWithoutExtension(f.Name);
+                        pCelda.Row.Cells["Extension"].Value = f.Extension.TrimStart('.');
                         
                         Byte[] imagenconvertida = clsUtilidades.ImagenABytes(archivo);
                         pCelda.Row.Cells["Archivo"].Value = imagenconvertida;
@@ -168,6 +165,7 @@ namespace Cheques
                this._Tecnico1 = this.txtTecnico1.Tag.ToString();
                this._Tecnico2 = this.txtTecnico2.Tag.ToString();
 
+               List<clsInfoBIO_OrdenAdjuntos> lstNuevos = new List<clsInfoBIO_OrdenAdjuntos>();
                foreach (UltraGridRow row in this.dgArchivos.Rows) 
                {
                    // IdArchivo is parsed from the cell text; a row whose IdArchivo is empty or not
@@ -175,10 +173,11 @@ namespace Cheques
                    clsInfoBIO_OrdenAdjuntos infoBIO_OrdenAdjunto = new clsInfoBIO_OrdenAdjuntos(-1, this.GIdEmpresa, Int64.Parse(row.Cells["IdArchivo"].Text));
                    infoBIO_OrdenAdjunto.InfoArhivo = new clsInfoArchivos(Int64.Parse(row.Cells["IdArchivo"].Text), this.GIdEmpresa, row.Cells["Nombre"].Text, row.Cells["Extension"].Text, (Byte[])row.Cells["Archivo"].Value);
 
-                  // Rows are appended to the existing list without clearing it, so a second
-                  // approval after a failure partway through adds the earlier rows again.
-                  this._LstInfoBIO_OrdenAdjuntos.Add(infoBIO_OrdenAdjunto);
+                  // Rows are gathered first and appended to the existing list only once every
+                  // row has been read.
+                  lstNuevos.Add(infoBIO_OrdenAdjunto);
                }
+               this._LstInfoBIO_OrdenAdjuntos.AddRange(lstNuevos);
 
                this.Close();
             }
