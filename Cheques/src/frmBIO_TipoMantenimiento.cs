@@ -94,16 +94,19 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            if (this.dgDatos.Selected.Rows[0].Cells["IdTipoMantenimiento"].Value.ToString().Equals("1"))
+            for (int r = 0; r < this.dgDatos.Selected.Rows.Count; r++)
             {
-                frmMensajes Frm = new frmMensajes("No es posible eliminar el mantenimiento tipo 'Preventivo'", "Tipo Mantenimientos", frmMensajes.eMensajesTipo.Exclamacion);
-                return;
-            }
+                if (this.dgDatos.Selected.Rows[r].Cells["IdTipoMantenimiento"].Value.ToString().Equals("1"))
+                {
+                    frmMensajes Frm = new frmMensajes("No es posible eliminar el mantenimiento tipo 'Preventivo'", "Tipo Mantenimientos", frmMensajes.eMensajesTipo.Exclamacion);
+                    return;
+                }
 
-            if (this.dgDatos.Selected.Rows[0].Cells["IdTipoMantenimiento"].Value.ToString().Equals("2"))
-            {
-                frmMensajes Frm = new frmMensajes("No es posible eliminar el mantenimiento tipo 'Correctivo'", "Tipo Mantenimientos", frmMensajes.eMensajesTipo.Exclamacion);
-                return;
+                if (this.dgDatos.Selected.Rows[r].Cells["IdTipoMantenimiento"].Value.ToString().Equals("2"))
+                {
+                    frmMensajes Frm = new frmMensajes("No es posible eliminar el mantenimiento tipo 'Correctivo'", "Tipo Mantenimientos", frmMensajes.eMensajesTipo.Exclamacion);
+                    return;
+                }
             }
 
             BLLCheques.clsBIO_TipoMantenimiento Bll = new BLLCheques.clsBIO_TipoMantenimiento();
