@@ -97,6 +97,7 @@ namespace Cheques
 
             txtCodigo.Text= pInfoBioTipoTrabajo.Codigo ;
             txtDescripcion.Text= pInfoBioTipoTrabajo.Descripcion ;
+            txtFrecuenciaMensualBase.Value = pInfoBioTipoTrabajo.FrecuenciaMensualBase;
         }
 
         protected override void Nuevo()
