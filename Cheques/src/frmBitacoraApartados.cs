@@ -87,8 +87,8 @@ namespace Cheques
 		private void btnAgregarSeguimiento_Click(object sender, EventArgs e)
 		{
 
-			// Blank input is rejected before anything is written; the message form is only
-			// constructed here.
+			// Blank input is rejected before anything is written; the message form is
+			// shown here.
 			if (clsUtilidades.ControlVacio(txtComentario))
 			{
 				frmMensajes mensaje = new frmMensajes("El Comentario es requerido.", "Comentario", frmMensajes.eMensajesTipo.Informacion);
