@@ -309,9 +309,11 @@ namespace Cheques
             this.dtpFechaMaduracion.DateTime = _InfoBoletaEntrega.FechaMaduracion;
             this.txtSemanaForza.Value = _InfoBoletaEntrega.SemanaForza;
             this.txtCantidad.Value = _InfoBoletaEntrega.Cantidad;
-            // Only the Tag of the plate button is set here, so its text keeps whatever it held
-            // before loading.
-            this.btnBuscarPlaca.Tag = _InfoBoletaEntrega.Placa;
+            // The plate is shown as the text of the plate button, and the driver is looked up
+            // again by id.
+            this.btnBuscarPlaca.Text = _InfoBoletaEntrega.Placa;
+            this.txtNombreChofer.Tag = _InfoBoletaEntrega.IdChofer;
+            this.txtNombreChofer.Text = new BLLCheques.clsChofer().CargarChofer(_InfoBoletaEntrega.IdChofer, this.GIdEmpresa).Nombre;
         }
 
         private void txtNoBoleta_Click(object sender, EventArgs e)
