@@ -531,6 +531,7 @@ namespace Cheques
                     _EliminandoLineas = true;
                     grdgrid.DeleteSelectedRows(false);
                     ReasignarNumero(grdgrid);
+                    CalcularTotalFrutaMuestra();
                     _EliminandoLineas = false;
                 }
                 // The original delete is always cancelled. The rows, if confirmed, were already
