@@ -349,12 +349,14 @@ namespace Cheques
                 if (Codigo != "")
                 {
                     // A code starting with "@" is taken as an article id. For example, "@125"
-                    // loads the article with id 125. Text after "@" that is not numeric makes
-                    // long.Parse throw.
+                    // loads the article with id 125. Text after "@" that is not numeric loads
+                    // no article, so the search dialog opens.
                     if (pCelda.Value.ToString().IndexOf("@") == 0)
                     {
-                        objArticuloInfo = objArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa,
-                                                    long.Parse (pCelda.Value.ToString().Substring(1)));
+                        long IdArticuloArroba;
+                        if (long.TryParse(pCelda.Value.ToString().Substring(1), out IdArticuloArroba))
+                            objArticuloInfo = objArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa,
+                                                    IdArticuloArroba);
                     }
                     else
                     {
