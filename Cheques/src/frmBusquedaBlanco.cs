@@ -645,6 +645,7 @@ namespace Cheques
             if (cboTipoCuenta.Value.ToString() == "-1")
             {
                 _dsDatos = BLLCheques.clsUtilidades.CargarDatosBusqueda(_ArrNombresVistasBusqueda[(int)_TipoBusqueda], clsDatosGlobales.GIdEmpresa, "");
+                if (_Multiple) _dsDatos.Tables[0].Columns.Add("Check", typeof(bool)).SetOrdinal(0);
                 dgBusqueda.DataSource = _dsDatos.Tables[0];
                 clsUtilidades.ReacomodoTamañoColumnas(dgBusqueda);
                 foreach (UltraGridColumn col in dgFiltros.DisplayLayout.Bands[0].Columns)
@@ -655,6 +656,7 @@ namespace Cheques
             else
             {
                 _dsDatos = BLLCheques.clsUtilidades.CargarDatosBusqueda(_ArrNombresVistasBusqueda[(int)_TipoBusqueda], clsDatosGlobales.GIdEmpresa, " AND [_Estado] =" + cboTipoCuenta.Value.ToString());
+                if (_Multiple) _dsDatos.Tables[0].Columns.Add("Check", typeof(bool)).SetOrdinal(0);
                 dgBusqueda.DataSource = _dsDatos.Tables[0];
                 clsUtilidades.ReacomodoTamañoColumnas(dgBusqueda);
                 foreach (UltraGridColumn col in dgFiltros.DisplayLayout.Bands[0].Columns)
