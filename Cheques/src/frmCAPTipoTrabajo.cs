@@ -23,8 +23,8 @@ namespace Cheques
         {
             BLLCheques.clsCAPTipoTrabajo trabajo = new BLLCheques.clsCAPTipoTrabajo();
             // The first argument is a flag that the pay-time box is blank after trimming, not the
-            // box's text. The hourly value is passed as 0.
-            this._InfoCAPTipoTrabajo = new InfoCheques.clsInfoCAPTipoTrabajo(this.txtNombreTipoTiempoPago.Text.Trim() == string.Empty, 0, this.txtNombreTipoTrabajo.Text, this.GIdEmpresa);
+            // box's text. The hourly value is taken from txtValorHora.
+            this._InfoCAPTipoTrabajo = new InfoCheques.clsInfoCAPTipoTrabajo(this.txtNombreTipoTiempoPago.Text.Trim() == string.Empty, this.txtValorHora.Decimal, this.txtNombreTipoTrabajo.Text, this.GIdEmpresa);
             trabajo.InsertarCAPTipoTrabajo(this._InfoCAPTipoTrabajo, this.GIdEmpresa);
         }
 
@@ -86,7 +86,7 @@ namespace Cheques
         {
             BLLCheques.clsCAPTipoTrabajo trabajo = new BLLCheques.clsCAPTipoTrabajo();
             // Needs a selected row, and only the first one is updated. The hourly value from
-            // txtValorHora is sent here, while Agregar always passes 0.
+            // txtValorHora is sent here, as it is in Agregar.
             this._InfoCAPTipoTrabajo = new InfoCheques.clsInfoCAPTipoTrabajo(int.Parse(this.dgDatos.Selected.Rows[0].Cells["IdTipoTrabajo"].Value.ToString()), this.txtNombreTipoTiempoPago.Text.Trim() == string.Empty, this.txtValorHora.Decimal, this.txtNombreTipoTrabajo.Text, this.GIdEmpresa);
             trabajo.ModificarCAPTipoTrabajo(this._InfoCAPTipoTrabajo);
         }
