@@ -29,6 +29,7 @@ namespace Cheques
         /// </summary>
         System.Collections.ArrayList _ClientesSeleccionados = new System.Collections.ArrayList();
         Boolean _MostrarEstado = true;
+        bool _ActualizacionCorrecta = true;
         bool _Inicio = true;
         string _CedulaCliente = "";
 
@@ -364,7 +365,7 @@ namespace Cheques
         /// <summary>
         /// Changes the status of each selected row on the Informacion tab through the remote
         /// service. The first refusal stops the loop. Rows already changed before it keep their new
-        /// image and value, and no message is shown for them.
+        /// image and value, and only the not-registered message is shown.
         /// </summary>
         private void ActualizarEstadoCliente(clsInfoComprasVentasElectronica.EstadoEmpresa pEstado)
         {
@@ -415,9 +416,9 @@ namespace Cheques
                         }
                         else
                         {
-                            // Returning here skips both the message below and UpdateData.
+                            // Leaving the loop here shows the not-registered message below.
                             lbooSeleccionado = false;
-                            return;
+                            break;
                         }
                     }
                     if (lbooSeleccionado)
@@ -485,17 +486,18 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Applies pEstado to every row chosen in the selection dialog. The result of each remote
-        /// call is not checked, so the success message in MostrarPantallaActualizarMasivo is shown
-        /// regardless.
+        /// Applies pEstado to every row chosen in the selection dialog. Any refused remote call
+        /// clears _ActualizacionCorrecta, which MostrarPantallaActualizarMasivo uses for its message.
         /// </summary>
         public void ActualizarEstadoMasivo(clsInfoComprasVentasElectronica.EstadoEmpresa pEstado) 
         {
+            _ActualizacionCorrecta = true;
             if (_ClientesSeleccionados != null)
             {
                 foreach (DataRow lRow in _ClientesSeleccionados)
                 {
-                    clsUtilidadesCreacionEmpresa.ActualizarEstado(lRow["Cedula"].ToString(), (int)pEstado, clsUtilidadesCreacionEmpresa.Pantallas.frmOtras);
+                    if (!clsUtilidadesCreacionEmpresa.ActualizarEstado(lRow["Cedula"].ToString(), (int)pEstado, clsUtilidadesCreacionEmpresa.Pantallas.frmOtras))
+                        _ActualizacionCorrecta = false;
                     
                 }
             }
@@ -512,7 +514,10 @@ namespace Cheques
             if (!lfrmAplicacion.Selecciono) return;
             _ClientesSeleccionados = lfrmAplicacion.FilasSeleccionadas;
             ActualizarEstadoMasivo(pEstado);
-            new frmMensajes("Actualización Correcta de los Clientes", "Información", frmMensajes.eMensajesTipo.Informacion);
+            if (_ActualizacionCorrecta)
+                new frmMensajes("Actualización Correcta de los Clientes", "Información", frmMensajes.eMensajesTipo.Informacion);
+            else
+                new frmMensajes("Uno de los clientes seleccionados no se encuentra registrado.", "Información", frmMensajes.eMensajesTipo.Informacion);
             CargarGrid();
         }
 
