@@ -378,13 +378,14 @@ namespace Cheques {
                     InfoCheques.clsInfoRegistroPago.eFormasPago FormaPago = (InfoCheques.clsInfoRegistroPago.eFormasPago)(int.Parse(cboFormaPago.Value.ToString()));
                     InfoCheques.clsInfoRegistroPago.eFormasPago FormaPago2 = (InfoCheques.clsInfoRegistroPago.eFormasPago)(int.Parse(cboFormaPago2.Value.ToString()));
                     // The payment stores the full _MontoTotal together with each tendered amount
-                    // converted to local currency. Dollar forms are multiplied by _TipoCambioDia.
+                    // in local currency. A dollar first form is multiplied by _TipoCambioDia; the
+                    // second amount is already held in local currency.
                     InfoCheques.clsInfoRegistroPago IPago = new InfoCheques.clsInfoRegistroPago(GIdEmpresa, 
                                                      (InfoCheques.clsInfoRegistroPago.eFormasPago)(int.Parse(cboFormaPago.Value.ToString())), _MontoTotal,
                                                      FormaPago == clsInfoRegistroPago.eFormasPago.Dolares ? PagaCon1 * _TipoCambioDia : PagaCon1,
                                                      clsDatosGlobales.GNumCaja,
                                                      FormaPago2, 
-                                                     FormaPago2 == clsInfoRegistroPago.eFormasPago.Dolares ? PagaCon2 * _TipoCambioDia : PagaCon2,
+                                                     PagaCon2,
                                                      Modulo, sTipoFactura, InfoCheques.clsInfoRegistroPago.eEstado.Activa, 
                                                      InfoCheques.clsInfoComprasVentas.Tipos.Ventas, 
                                                      txtReferencia1.Text, txtReferencia2.Text);
@@ -413,10 +414,15 @@ namespace Cheques {
 		/// </summary>
 		private void OnLineaSeleccionada()
 		{
-            // The lists are rebuilt only when there is a selection. Clearing the selection leaves
-            // the previous lists and totals in place.
+            // The lists are rebuilt only when there is a selection. Clearing the selection empties
+            // the lists and the total.
             if (dgDatos.Selected.Rows.Count == 0)
+            {
+                _MontoTotal = 0;
+                txtMontoTotal.Value = 0;
+                LimpiarArreglos();
                 return;
+            }
 
             LimpiarArreglos();
 			double dMontoTotal	= 0;
@@ -466,7 +472,8 @@ namespace Cheques {
 				txtMontoTotal.Value =		   dMontoTotal;
 				lblVMontoTotal.Text =		   dMontoTotal.ToString("N2",System.Globalization.NumberFormatInfo.InvariantInfo);
 				// The amount tendered starts equal to the total, so the change starts at 0.
-				txtPagaCon.Value    =		   dMontoTotal;
+				txtPagaCon.Value    =		   (cboFormaPago.Value != null && (InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(cboFormaPago.Value.ToString()) == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares)
+				                               ? Math.Round(dMontoTotal / _TipoCambioDia, 2) : dMontoTotal;
                 
 				// This recomputes the dollar total, now that _MontoTotal holds the new sum.
 				this.EstablecerTipoCambio(clsUtilidades.TipoCambioCompraDolarHoy());
@@ -617,6 +624,9 @@ namespace Cheques {
             // Printing has to happen before Nuevo(), because Nuevo() reloads the grid and clears
             // the selection. It prints only when the configuration asks for it.
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Fila in dgDatos.Selected.Rows){
+				    // Receipts (CVTipo -1) are not printed as invoices.
+				    if (int.Parse(Fila.Cells["CVTipo"].Value.ToString()) == -1)
+				        continue;
 				    long lIdFac = long.Parse(Fila.Cells["IdReferencia"].Value.ToString());
 
                     if (clsDatosGlobales.GConf.ImpresionContadoCajaCobros)
