@@ -439,9 +439,12 @@ namespace Cheques
             
             cboMoneda.Enabled = true;
             txtTipoCambio.Enabled = true;
+            dtpFecha.Enabled = true;
+            btnTipoCambio.Enabled = true;
             picFacturas.Visible = true;
             _RecibosDepositar = new ArrayList();
             _dtFacturas = null;
+            _Adelantos = null;
 
             BLLCheques.clsFormasPagoFactura pFormaPago = new BLLCheques.clsFormasPagoFactura();
             InfoCheques.clsInfoFormasPagoFactura pFP = null;
@@ -888,7 +891,7 @@ namespace Cheques
                 {
                     pCelda.Value = pCuenta.InfoCuenta.CodigoCuenta;
                     pCelda.Row.Cells["NombreCuenta"].Value = pCuenta.InfoCuenta.NombreCuenta;
-                    pCelda.Row.Cells["IdCentroCosto"].Value = (int)pCuenta.InfoCuenta.TipoCuenta;
+                    pCelda.Row.Cells["TipoCuenta"].Value = (int)pCuenta.InfoCuenta.TipoCuenta;
 
                     VerificaCentroCostoFila(pCelda.Row);
                     clsUtilidades.NextCell(dgDatos);
@@ -1078,9 +1081,10 @@ namespace Cheques
             if (pBusqueda.FilaSeleccionada != null)
             {
                 // _IdCaja is set before the check, because VerificarModificacionDetalle reads it.
+                long pIdCajaAnterior = _IdCaja;
                 _IdCaja = long.Parse(pBusqueda.FilaSeleccionada["Numero_Caja"].ToString());
 
-                if (!VerificarModificacionDetalle(true)) return;
+                if (!VerificarModificacionDetalle(true)) { _IdCaja = pIdCajaAnterior; return; }
 
                 if (new frmMensajes("¿Desea realizar una copia de esta Caja?", "Copiar", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
                 {
@@ -1088,11 +1092,14 @@ namespace Cheques
                     // Saving therefore inserts a new caja with the same lines. Modify and delete
                     // are turned off so the original is not touched.
                     CargarCaja(_IdCaja);
+                    _IdCaja = -1;
                     BotonModificarActivado = false;
                     BotonEliminarActivado = false;
                     barCopiar.Enabled = false;
                     txtNumCaja.Value = new BLLCheques.clsCajas().CargarConsecutivoCaja(GIdEmpresa);
                 }
+                else
+                    _IdCaja = pIdCajaAnterior;
             }
         }
 
