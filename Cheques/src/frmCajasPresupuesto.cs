@@ -358,6 +358,10 @@ namespace Cheques
                         row.Cells["CodigoCuenta"].Text, lFecha, row.Cells["NumeroDocumento"].Text,
                         lDebe, lHaber, GIdEmpresa, (clsInfoCajas.Estados)int.Parse(cboEstado.Value.ToString()),""));
                 }
+                // The grid is reloaded so that its rows match the stored detail lines.
+                CargarGrid();
+                _FilasEliminadas = new ArrayList();
+                CalculaTotales();
             }
             catch
             {
