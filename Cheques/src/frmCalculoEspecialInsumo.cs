@@ -25,6 +25,7 @@ namespace Cheques
         double _CostoUnidad = 0;
         double _CantRequerida = 0;
         double _CostoInsumo = 0;
+        double _CostoMM2 = 0;
         bool _GuardaCambio = false;
 
         public bool GuardarCambios { get { return _GuardaCambio; } set { _GuardaCambio = value; } }
@@ -56,6 +57,7 @@ namespace Cheques
             txtLargo.Text = txtAncho.Text = txtLargoCotizadoTubo.Text = txtLagoReqTubo.Text = "1.00";
 
             txtPrecioTotal.Text = txtPrecioTotalTubo.Text = _CostoInsumo.ToString("###,###,###.00");
+            _CostoMM2 = _CostoInsumo;
             lblCostoMM2.Text = lblCostoMM2Tubo.Text = _CostoInsumo.ToString("###,###,###.00");
         }
 
@@ -71,13 +73,14 @@ namespace Cheques
                 double pTotalMM2 = clsUtilidades.ValorCelda(txtLargo.Text) * clsUtilidades.ValorCelda(txtAncho.Text) * (Alto == 0 ? 1 : Alto);
                 // A zero quoted size divides by 1 instead, so the price per unit then equals the
                 // whole price and never becomes infinity.
-                lblCostoMM2.Text = (clsUtilidades.ValorCelda(txtPrecioTotal.Text) / (pTotalMM2 == 0 ? 1 : pTotalMM2)).ToString("###,###,###.000000");
+                _CostoMM2 = clsUtilidades.ValorCelda(txtPrecioTotal.Text) / (pTotalMM2 == 0 ? 1 : pTotalMM2);
+                lblCostoMM2.Text = _CostoMM2.ToString("###,###,###.000000");
 
                 double AltoReq = clsUtilidades.ValorCelda(txtAltoReq.Text);
                 lblCantRequerida.Text = (clsUtilidades.ValorCelda(txtLargoReq.Text) * clsUtilidades.ValorCelda(txtAnchoReq.Text) * (AltoReq == 0 ? 1 : AltoReq)).ToString("###,###,###.00");
-                // Multiplies the rounded text of the unit price and quantity, not the raw doubles,
-                // so six decimals of unit price carry into the cost; e.g. 0.000250 x 2,000 = 0.50.
-                lblCostoUnidad.Text = (clsUtilidades.ValorCelda(lblCostoMM2.Text) * clsUtilidades.ValorCelda(lblCantRequerida.Text)).ToString("###,###,###.00");
+                // Multiplies the unrounded unit price by the rounded text of the quantity, so even
+                // a very small unit price carries into the cost; e.g. 0.000250 x 2,000 = 0.50.
+                lblCostoUnidad.Text = (_CostoMM2 * clsUtilidades.ValorCelda(lblCantRequerida.Text)).ToString("###,###,###.00");
             }
             else
             {
@@ -91,14 +94,14 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Returns the values shown on the tab selected when it runs, read back from the labels,
+        /// Returns the values of the tab selected when it runs, the area unit price unrounded,
         /// then sets GuardarCambios so the caller can tell saving apart from closing.
         /// </summary>
         protected override void Agregar()
         {
             if (tbcInformacion.Tabs["Informacion"].Selected)
             {
-                CostoUnidad = clsUtilidades.ValorCelda(lblCostoMM2.Text);
+                CostoUnidad = _CostoMM2;
                 CantRequerida = clsUtilidades.ValorCelda(lblCantRequerida.Text);
             }
             else
