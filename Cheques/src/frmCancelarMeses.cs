@@ -120,8 +120,8 @@ namespace Cheques
                             break;
                         }
                         // The key joins IdArticulo, Descripcion and Monto with '-'.
-                        // GenerarListaDetalles splits it on '-' and reads positions 0, 1 and 2 in
-                        // that order.
+                        // GenerarListaDetalles splits it on '-' and reads the first part, the
+                        // middle parts and the last part in that order.
                         DetallesXMes.Add(drTarifa["IdArticulo"] + "-" + drTarifa["Descripcion"] + "-" + drTarifa["Monto"], clsUtilidades.NombreMes(FechaMes.Month) + "-" + FechaMes.Year);
                         //Se agrega a un array para despues poder recorrer en orden
                         _ArrKeys.Add(drTarifa["IdArticulo"] + "-" + drTarifa["Descripcion"] + "-" + drTarifa["Monto"]);
@@ -170,8 +170,8 @@ namespace Cheques
                 string[] valoresDetalle = DetallesXMes[keyPendiente].ToString().Split(',');
 
                 detalle.IdArticulo = long.Parse(datosKey[0]);
-                detalle.Descripcion = datosKey[1] + " (" + valoresDetalle[0] + " a " + valoresDetalle[valoresDetalle.Length-1] + ")";
-                detalle.MontoUnitario = double.Parse(datosKey[2]);
+                detalle.Descripcion = string.Join("-", datosKey, 1, datosKey.Length - 2) + " (" + valoresDetalle[0] + " a " + valoresDetalle[valoresDetalle.Length-1] + ")";
+                detalle.MontoUnitario = double.Parse(datosKey[datosKey.Length - 1]);
                 // Each comma-separated entry is one month, so the entry count is the quantity
                 // billed at MontoUnitario.
                 detalle.Cantidad = valoresDetalle.Length;
@@ -186,6 +186,14 @@ namespace Cheques
         private bool VerificarControles()
         {
             if (clsUtilidades.ControlVacio(txtMesesCancelar))
+            {
+                frmMensajes frm = new frmMensajes("Debe de ingresarlos meses que el Socio desea cancelar.",
+                    "Meses a Cancelar", frmMensajes.eMensajesTipo.Informacion);
+                txtMesesCancelar.Focus();
+                return false;
+            }
+
+            if (int.Parse(txtMesesCancelar.Value.ToString()) <= 0)
             {
                 frmMensajes frm = new frmMensajes("Debe de ingresarlos meses que el Socio desea cancelar.",
                     "Meses a Cancelar", frmMensajes.eMensajesTipo.Informacion);
