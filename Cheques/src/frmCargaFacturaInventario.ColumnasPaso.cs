@@ -858,6 +858,7 @@ namespace Cheques
                     // _HabilitarDescuento.
                     dgDatos.DisplayLayout.Bands[0].Columns["Descuento"].Hidden = true;
                     dgDatos.DisplayLayout.Bands[0].Columns["DescuentoAnterior"].Hidden = true;
+                    dgDatos.DisplayLayout.Bands[0].Columns["TipoCambioUltimo"].Hidden = true;
                     dgDatos.DisplayLayout.Bands[0].Columns["IdClasificacion"].Hidden = true;
                     dgDatos.DisplayLayout.Bands[0].Columns["Clasificacion"].Hidden = true;
                     dgDatos.DisplayLayout.Bands[0].Columns["ClasificacionAnterior"].Hidden = true;
