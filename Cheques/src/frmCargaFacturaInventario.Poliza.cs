@@ -283,7 +283,7 @@ namespace Cheques
 
                 // This only sets a flag. After every row passes, the user is asked once whether to
                 // continue, and any answer other than Yes stops the posting.
-                if (clsUtilidades.ValorCelda(vFilas.Cells["PrecioSistema"].Text) > clsUtilidades.ValorCelda(vFilas.Cells["PrecioExcel"].Text))
+                if (clsUtilidades.ValorCelda(vFilas.Cells["PrecioSistema"].Text) > clsUtilidades.ValorCelda(vFilas.Cells["PrecioVenta"].Text))
                 {
                     CambioPrecio = true;
                 }
