@@ -396,7 +396,7 @@ namespace Cheques
                     e.Cell.Row.Cells["CodigoCABYS"].Value = txtCodigoCABYS.Tag.ToString();
                 }
             }
-            else if (e.Cell.Column.Key == "PrecioSistema" || tbcInformacion.SelectedTab.Key == "Utilidades")
+            else if (e.Cell.Column.Key == "PrecioSistema" && tbcInformacion.SelectedTab.Key == "Utilidades")
             {
                 // Copying the system price into the sale price and recalculating with
                 // "PrecioVenta" recomputes the row starting from that price.
