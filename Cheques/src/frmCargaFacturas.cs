@@ -191,6 +191,11 @@ namespace Cheques
         {
             // Reloads the branch each time the selection changes, so CargarFactura always uses the
             // address of the branch currently shown.
+            if (cboSucursal.Value == null)
+            {
+                _InfoSucursal = new clsInfoSucursales();
+                return;
+            }
             _InfoSucursal = new BLLCheques.clsSucursales().CargarSucursal(int.Parse(cboSucursal.Value.ToString()),GIdEmpresa);
         }
         private void cboTipoDoc_ValueChanged(object sender, EventArgs e)
