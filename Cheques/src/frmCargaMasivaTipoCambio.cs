@@ -129,8 +129,8 @@ namespace Cheques
         /// </summary>
         protected override bool VerificaControles()
         {
-            DateTime _fechaInicio = DateTime.Parse(dtpFechaInicio.Value.ToString());
-            DateTime _fechaFin = DateTime.Parse(dtpFechaFin.Value.ToString());
+            DateTime _fechaInicio = dtpFechaInicio.Value == null ? DateTime.MinValue : DateTime.Parse(dtpFechaInicio.Value.ToString());
+            DateTime _fechaFin = dtpFechaFin.Value == null ? DateTime.MinValue : DateTime.Parse(dtpFechaFin.Value.ToString());
 
             if (clsUtilidades.ControlVacio(this.dtpFechaInicio))
             {
