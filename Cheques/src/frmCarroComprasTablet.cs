@@ -302,6 +302,8 @@ namespace Cheques
                 // MontoDescuento amount.
                 double myIVRecalculado = (mySubtotalArt - myMontoDesc) * (Impuesto / 100);
                 _Impuestos += myIVRecalculado;
+                if (Impuesto != 0)
+                    _Gravado += mySubtotalArt - myMontoDesc;
 
                 double myTotalArt = (mySubtotalArt - myMontoDesc) + myIVRecalculado;
                 _Total += myTotalArt;
@@ -317,10 +319,9 @@ namespace Cheques
             _Total = Math.Round(_Total, 2);
 
             _Impuestos = Math.Round(_Impuestos, 2);
-            // The taxed base is derived from the tax amount and the configured percentage.
-            // Math.Round is called without digits, so this rounds to whole units. Example: 22.23 /
-            // 0.13 = 171. PorcentajeImpuestos must not be zero.
-            _Gravado = Math.Round(_Impuestos / (clsDatosGlobales.GConf.PorcentajeImpuestos / 100));
+            // The taxed base is the sum of the discounted subtotals of the taxed lines, rounded to
+            // cents. Example: 200 - 29 = 171.
+            _Gravado = Math.Round(_Gravado, 2);
             // Whatever is not tax or taxed base is reported as exempt. With the example above,
             // 193.23 - 22.23 - 171 = 0.
             _Exento = _Total - _Impuestos - _Gravado;
@@ -331,11 +332,14 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Saves on every close, whatever the reason for closing. The header is updated first, then
+        /// Saves on every close where a header was loaded, whatever the reason for closing. The header is updated first, then
         /// the detail lines are replaced.
         /// </summary>
         private void frmCarroComprasTablet_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (_InfoProforma == null)
+                return;
+
             // The amount is read back from the label, so it carries the two-decimal rounding of
             // the display. Parsing uses the same invariant culture that produced the text.
             _InfoProforma.Monto = double.Parse(this.lblTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
@@ -355,13 +359,14 @@ namespace Cheques
             // The lines are rewritten in two passes. Every line still in the grid is deleted by
             // its current id first, then every row is inserted again. Merging these loops would
             // insert new lines before the old ones are gone.
+            InfoCheques.clsInfoComprasVentas.Tipos myTipo = clsDatosGlobales.GConf.PrepedidoTablet ? InfoCheques.clsInfoComprasVentas.Tipos.Prepedido : InfoCheques.clsInfoComprasVentas.Tipos.Proforma;
             GridView viewDetalle = (GridView)dgArticulos.MainView;
             for (int i = 0; i < viewDetalle.DataRowCount; i++)
             {
                 DataRow rowDetalle = viewDetalle.GetDataRow(i);
                 // Borrar el registro de la tabla de detalle
                 BLLCheques.clsComprasVentasDetalle myDetalle = new BLLCheques.clsComprasVentasDetalle();
-                myDetalle.EliminarComprasVentasDetalle(clsUtilidades.ValorCeldaLong(rowDetalle["IdCompraVentaDetalle"].ToString()), _InfoProforma.IdCompraVenta, clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
+                myDetalle.EliminarComprasVentasDetalle(clsUtilidades.ValorCeldaLong(rowDetalle["IdCompraVentaDetalle"].ToString()), _InfoProforma.IdCompraVenta, clsDatosGlobales.GIdEmpresa, myTipo);
             }
 
             for (int i = 0; i < viewDetalle.DataRowCount; i++)
@@ -380,7 +385,7 @@ namespace Cheques
                                                              double.Parse(rowDetalle["MontoUnitario"].ToString()),
                                                              clsUtilidades.ValorCelda(rowDetalle["Impuestos"].ToString()),
                                                              clsUtilidades.ValorCelda(rowDetalle["Descuentos"].ToString()),
-                                                             InfoCheques.clsInfoComprasVentas.Tipos.Proforma,
+                                                             myTipo,
                                                              0, false, rowDetalle["Descripcion"].ToString(),
                                                              double.Parse(rowDetalle["MontoUnitario"].ToString()),
                                                              clsUtilidades.ValorCelda(rowDetalle["Descuentos2"].ToString()), 1,
@@ -411,7 +416,7 @@ namespace Cheques
 
                 // Borrar el registro de la tabla de detalle
                 BLLCheques.clsComprasVentasDetalle myDetalle = new BLLCheques.clsComprasVentasDetalle();
-                myDetalle.EliminarComprasVentasDetalle(clsUtilidades.ValorCeldaLong(row["IdCompraVentaDetalle"].ToString()), _InfoProforma.IdCompraVenta, clsDatosGlobales.GIdEmpresa, InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
+                myDetalle.EliminarComprasVentasDetalle(clsUtilidades.ValorCeldaLong(row["IdCompraVentaDetalle"].ToString()), _InfoProforma.IdCompraVenta, clsDatosGlobales.GIdEmpresa, clsDatosGlobales.GConf.PrepedidoTablet ? InfoCheques.clsInfoComprasVentas.Tipos.Prepedido : InfoCheques.clsInfoComprasVentas.Tipos.Proforma);
 
                 viewDetalle.DeleteRow(selectedRows[0]);
                 dgArticulos.Update();
