@@ -81,7 +81,7 @@ namespace Cheques
             txtDiferencialVentas.Text = txtDepositosPendientes.Text = txtCXCEmpleados.Text = txtCXPEmpleados.Text = 
             txtCXPRetencion.Text = txtCXPSeguro.Text = txtCXPReservaAguinaldo.Text = txtUtilidadPeriodo.Text = 
             txtUtilidadPeriodosAnteriores.Text = txtImpuestoRenta.Text = txtPagosParciales.Text = txtRentencion.Text = 
-            txtImpRentaXPagar.Text =
+            txtImpRentaXPagar.Text = txtSaldoFavorRenta.Text =
             txtIngresosXCancApartados.Text = string.Empty;
         }
 
