@@ -264,6 +264,7 @@ namespace Cheques
         {
             this.txtCodigo.ReadOnly = true;
             picFotoLogo.Image = clsUtilidades.CargarImagen("blank");
+            picFotoLogo.Tag = string.Empty;
             this.txtCodigo.Text = dgDatos.Selected.Rows[0].Cells["IdCentroCosto"].Value.ToString();
             this.txtDescripcion.Text = dgDatos.Selected.Rows[0].Cells["DescripcionCentroCosto"].Value.ToString();
             this.cboEstado.Value = (int.Parse(dgDatos.Selected.Rows[0].Cells["Estado"].Value.ToString()));
