@@ -92,18 +92,18 @@ namespace Cheques
 			}
 
 			// The withholding voucher opens modeless with Show, so it can stay open beside the
-			// cheque. It also replaces FormaReporte, so the EnvioCorreo read below comes from this
-			// voucher form and not from the cheque viewer.
+			// cheque. It uses its own form, so the EnvioCorreo read below still comes from the
+			// cheque viewer.
 			if (_EsAplicacionRetencion && _EsPresupuesto)
 			{
 				dsReporte = new BLLCheques.clsPreChequeRetencion().CargarReportePreChequeRetencion(GIdEmpresa, _IdCheque);
 				rptComprobanteRetencion ReporteComprobanteRetencion = new rptComprobanteRetencion();
 				ReporteComprobanteRetencion.SetDataSource(dsReporte.Tables[0]);
-				FormaReporte = new frmReporteVisor(dsReporte, ReporteComprobanteRetencion, "");
+				frmReporteVisor FormaComprobante = new frmReporteVisor(dsReporte, ReporteComprobanteRetencion, "");
 
-				FormaReporte.Text = "Comprobante de Pago de Retención";
-				FormaReporte.TituloReporte = "Comprobante de Pago de Retención";
-				FormaReporte.Show();
+				FormaComprobante.Text = "Comprobante de Pago de Retención";
+				FormaComprobante.TituloReporte = "Comprobante de Pago de Retención";
+				FormaComprobante.Show();
 			}
 
 			// The print queue is emptied after every run, so a cheque the user did not select here
