@@ -265,11 +265,12 @@ namespace Cheques
             double tMontoObrero = 0;
             double tMontoPatronal = 0;
             DataRow Fila;
+            string tDescripciones = "";
             foreach (DataRow PlanillaCCSS in _PlanillasCCSSXPagar)
             {
                 tMontoObrero += Double.Parse(PlanillaCCSS["MontoObrero"].ToString());
                 tMontoPatronal += Double.Parse(PlanillaCCSS["MontoPatronal"].ToString());
-                rtbConcepto.Text += PlanillaCCSS["Descripcion"] + ", ";
+                tDescripciones += PlanillaCCSS["Descripcion"] + ", ";
             }
 
             Fila = ((DataTable)dgDatos.DataSource).NewRow();
@@ -333,10 +334,8 @@ namespace Cheques
             // Se desactiva el boton para evitar ingresar de nuevo esta información 
             mnuPagoPlanillaCompleta.Visible = mnuPagoPlanillaXEmpleado.Visible = false;
             // The trailing two characters (the last ", " appended per CCSS row) are cut from the
-            // accumulated text before it is wrapped; the text is appended to itself, so the
-            // descriptions appear twice. With no CCSS rows and an empty concept, Substring gets a
-            // negative length and throws.
-            rtbConcepto.Text += "Pago de Planillas CCSS (" + rtbConcepto.Text.Substring(0, rtbConcepto.Text.Length - 2) + "). ";
+            // collected descriptions before they are wrapped and appended to the concept.
+            rtbConcepto.Text += "Pago de Planillas CCSS (" + (tDescripciones.Length > 0 ? tDescripciones.Substring(0, tDescripciones.Length - 2) : "") + "). ";
             rtbConcepto.ReadOnly = !clsDatosGlobales.GConf.ModificarDetalleCajasChequesTransEfect;
         }
 
