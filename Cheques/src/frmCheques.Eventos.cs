@@ -128,8 +128,8 @@ namespace Cheques
                     _IdProveedor = (long)BuscarForm.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = BuscarForm.FilaSeleccionada["Nombre"].ToString();
                     // The payment-receipt e-mail is prepared only when the supplier has an
-                    // address; otherwise _InfoCorreoElectronico keeps whatever value it held
-                    // before.
+                    // address; otherwise _InfoCorreoElectronico is left empty.
+                    _InfoCorreoElectronico = null;
                     if (BuscarForm.FilaSeleccionada["_CorreoElectronico"].ToString() != "")
                     {
                         _InfoCorreoElectronico = new clsInfoCorreoElectronico();
@@ -205,6 +205,7 @@ namespace Cheques
             {
                 _IdEmpleado = -1;
                 _IdProveedor = FormProveedores.InfoProveedor.IdProveedor;
+                _InfoCorreoElectronico = null;
                 txtProveedor.Text = FormProveedores.InfoProveedor.NombreProveedor;
                 cboEstado.Focus();
             }
@@ -314,6 +315,7 @@ namespace Cheques
                     _IdEmpleado = long.Parse(BuscarForm.FilaSeleccionada["_Codigo"].ToString());
                     txtProveedor.Text = BuscarForm.FilaSeleccionada["Nombre"].ToString();
                     cboEstado.Focus();
+                    _InfoCorreoElectronico = null;
                     if (BuscarForm.FilaSeleccionada["_CorreoElectronico"].ToString() != "")
                     {
                         _InfoCorreoElectronico = new clsInfoCorreoElectronico();
@@ -345,6 +347,7 @@ namespace Cheques
                 if (BuscarForm.FilaSeleccionada != null)
                 {
                     _IdEmpleado = -1;
+                    _InfoCorreoElectronico = null;
                     _IdProveedor = (long)BuscarForm.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = BuscarForm.FilaSeleccionada["Nombre"].ToString();
                     cboEstado.Focus();
@@ -368,6 +371,7 @@ namespace Cheques
                 if (BuscarForm.FilaSeleccionada != null)
                 {
                     _IdEmpleado = -1;
+                    _InfoCorreoElectronico = null;
                     _IdProveedor = (long)BuscarForm.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = BuscarForm.FilaSeleccionada["Nombre"].ToString();
                     cboEstado.Focus();
