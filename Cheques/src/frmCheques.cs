@@ -232,7 +232,8 @@ namespace Cheques
                 _EstaBuscando = false;
 
                 // A receipt email is prepared only when the payee has an address; otherwise any
-                // earlier _InfoCorreoElectronico is kept unchanged.
+                // earlier _InfoCorreoElectronico is cleared.
+                _InfoCorreoElectronico = null;
                 if (Busqueda.FilaSeleccionada["_CorreoElectronico"].ToString() != "")
                 {
                     _InfoCorreoElectronico = new clsInfoCorreoElectronico();
@@ -319,6 +320,11 @@ namespace Cheques
             {
                 _IdBanco = int.Parse(ds.Tables[0].Rows[0]["IdBanco"].ToString());
                 lblNombreBanco.Text = ds.Tables[0].Rows[0]["NombreBanco"].ToString();
+            }
+            else
+            {
+                _IdBanco = -1;
+                lblNombreBanco.Text = string.Empty;
             }
 
             txtCuentaBancaria.Text = ds.Tables[0].Rows[0]["CuentaBancaria"].ToString();
