@@ -160,9 +160,9 @@ namespace Cheques
             // The account mask comes from the global configuration, so the accepted code shape
             // follows that setting.
             dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskInput = clsDatosGlobales.GConf.MascaraCuentas;
-            // Prompt characters are kept in the stored value and on the clipboard as well as on
-            // screen, so the account code keeps the shape of the mask.
-            dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludePromptChars;
+            // Separator literals are kept in the stored value, so the account code keeps the
+            // shape of the mask; prompt characters appear only on screen and on the clipboard.
+            dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskDataMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeLiterals;
             dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskDisplayMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludeBoth;
             dgDatosGastos.DisplayLayout.Bands[0].Columns["CodigoCuenta"].MaskClipMode = Infragistics.Win.UltraWinMaskedEdit.MaskMode.IncludePromptChars;
             dgDatosGastos.DisplayLayout.Bands[0].Columns["NombreCuenta"].Header.Caption = "Nombre Cuenta";
