@@ -394,9 +394,9 @@ namespace Cheques
             }
             catch
             {
-                // The error is shown but not rethrown. The list returned still holds the credits
-                // inserted before the failure, and those documents stay in the database.
-                frmMensajes Instance = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
+                // The error is rethrown, so the closing is not saved with a partial list; Agregar
+                // shows the message. Credits inserted before the failure stay in the database.
+                throw;
             }
 
             return listReturn;
