@@ -159,6 +159,11 @@ namespace Cheques
             txtCodigoZona.Text = string.Empty;
             txtZona.Text = string.Empty;
             txtProduccion.Value = 0;
+            txtMontoAcarreoCamion.Value = 0;
+            txtMontoCorta.Value = 0;
+            txtMontoCarga.Value = 0;
+            txtMontoAcarreo.Value = 0;
+            cboFormaPago.SelectedRow = cboFormaPago.Rows[0];
            
             txtNombreCliente.Text = string.Empty;
             txtBanco.Text = string.Empty;
@@ -303,14 +308,15 @@ namespace Cheques
         /// <summary>
         /// Returns true when the code is already taken, which makes VerificaControles fail. The
         /// lookup against the provider table is scoped to the sugarcane provider type and the
-        /// current company, and it runs only while esAgregar is true; otherwise this returns false.
+        /// current company, and it runs for a new record or for a loaded record whose code was
+        /// changed; otherwise this returns false.
         /// </summary>
         private bool VerificaDocumentoDuplicado()
         {
             // Restores the code box to its normal look before the check runs.
             clsUtilidades.ControlNormal(txtCodigo);
             BLLCheques.clsProveedores bllProveedores = new BLLCheques.clsProveedores();
-            if (esAgregar)
+            if (esAgregar || _CodigoCargado != txtCodigo.Value.ToString())
                 if (bllProveedores.ExisteProveedorXCodigo(txtCodigo.Text, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteCania, GIdEmpresa))
                 {
                     frmMensajes frm = new frmMensajes("El Código ya Existe.", "Código", frmMensajes.eMensajesTipo.Informacion);
