@@ -385,7 +385,7 @@ namespace Cheques
             vSubTotal = 0;
             vTotalNeto = 0;
 
-            vTotal = Double.Parse(this.lblVTotal.Text.ToString());
+            vTotal = Double.Parse(this.lblVTotal.Text.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
             vImpuestos = double.Parse(this.txtImpuestos.Value.ToString());
 
             // Only one of subtotal and net total is filled. With no tax, net equals the total and
@@ -642,7 +642,7 @@ namespace Cheques
         #endregion
 
         /// <summary>
-        /// Only a checkbox or a weight edit changes a share. The total is not recomputed here,
+        /// Only a checkbox, weight or unit cost edit changes a share. The total is not recomputed here,
         /// because it reads only the totals row's cost amounts.
         /// </summary>
         private void dgDatos_CellChange(object sender, CellEventArgs e)
@@ -650,7 +650,7 @@ namespace Cheques
             if (_Calculando)
                 return;
 
-            if (e.Cell.Column.Key.StartsWith("check$") || e.Cell.Column.Key == "Peso")
+            if (e.Cell.Column.Key.StartsWith("check$") || e.Cell.Column.Key == "Peso" || e.Cell.Column.Key == "MontoUnitario")
                 CalculaValores();
         }
 
