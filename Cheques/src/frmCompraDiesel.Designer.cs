@@ -1003,6 +1003,13 @@ namespace Cheques
                 return false;
             }
 
+            if (this.cboCentroCosto.Value == null)
+            {
+                frmMensajes frmM = new frmMensajes("El centro de costo es requerido.", "Centro Costo", frmMensajes.eMensajesTipo.Informacion);
+                this.cboCentroCosto.Focus();
+                return false;
+            }
+
             if (clsUtilidades.ControlVacio(this.txtCantidad))
             {
                 frmMensajes frmM = new frmMensajes("La cantidad es requerida.", "Cantidad", frmMensajes.eMensajesTipo.Informacion);
