@@ -79,6 +79,7 @@ namespace Cheques
 				_IdProveedor = pGasto.IdProveedor;
 				txtProveedor.Text = pGasto.ANombreDe;
 				_PorcImpuesto = pGasto.PorcImpuestos;
+				cboCentroCosto.Value = pGasto.IdCentroCosto;
 				txtMontoFactura.Value = pGasto.Monto;
 				lblMontoOriginal.Visible = true;
 				// The Tag keeps the loaded amount as a number. Regenerar compares against it, and
@@ -97,7 +98,6 @@ namespace Cheques
 
 				cboTipoFactura.Value = pGasto.TipoFactura;
 				dtpFechaVencimiento.DateTime = pGasto.FechaCancelacion;
-				cboCentroCosto.Value = pGasto.IdCentroCosto;
 				txtCuenta.Text = pGasto.CodigoCuenta;
 				CargarGrid();
 				dtpFecha.Focus();
@@ -171,6 +171,7 @@ namespace Cheques
 				txtProveedor.Text = pBus.FilaSeleccionada["A Nombre De"].ToString();
 				_PorcImpuesto = (double)pBus.FilaSeleccionada["_PorcImp"];
 				_DiasPlazo = (int)pBus.FilaSeleccionada["_DiasPlazo"];
+				cboCentroCosto.Value = pBus.FilaSeleccionada["_IdCentroCosto"];
 				txtMontoFactura.Value = pBus.FilaSeleccionada["Monto"];
 				txtImpuestos.Value = pBus.FilaSeleccionada["_Impuestos"];
 				cboMoneda.Value = pBus.FilaSeleccionada["_CodigoMoneda"];
@@ -182,7 +183,6 @@ namespace Cheques
 					_EstadoAnulado = true;
 				cboTipoFactura.Value = pBus.FilaSeleccionada["_TipoFactura"];
 				dtpFechaVencimiento.DateTime = (DateTime)pBus.FilaSeleccionada["_FechaVencimiento"];
-				cboCentroCosto.Value = pBus.FilaSeleccionada["_IdCentroCosto"];
 				txtCuenta.Text = pBus.FilaSeleccionada["_CodigoCuenta"].ToString();
 
 				CargarGrid();
@@ -950,8 +950,9 @@ namespace Cheques
 		private void cboCentroCosto_ValueChanged(object sender, System.EventArgs e)
 		{
 			// Account searches are filtered by cost center, so changing the cost center discards
-			// every grid line.
+			// every grid line and recomputes the totals.
 			LimpiarGrid();
+			CalculaTotales();
 		}
 
 		#endregion
