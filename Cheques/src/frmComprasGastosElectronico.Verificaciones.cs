@@ -345,11 +345,10 @@ namespace Cheques
         {
             frmActivosFijos frmActivosFijos = new frmActivosFijos();
             frmActivosFijos.StartPosition = FormStartPosition.CenterScreen;
-            // Num is always the entered exchange rate, even in local currency. The dialog receives
-            // 1.0 unless the currency is "$", but the Monto calculation below still divides by
-            // Num, so a leftover rate from an earlier dollar entry would scale local-currency
-            // amounts.
-            double Num = clsUtilidades.ValorCelda(this.txtTipoCambio.Value.ToString());
+            // Num is the entered exchange rate when the currency is "$" and 1.0 otherwise. Both
+            // the dialog and the Monto calculation below use it, so local-currency amounts are
+            // not scaled by a rate left over from an earlier dollar entry.
+            double Num = this.cboMoneda.Value.ToString() == "$" ? clsUtilidades.ValorCelda(this.txtTipoCambio.Value.ToString()) : 1.0;
             frmActivosFijos.TipoCambio = this.cboMoneda.Value.ToString() == "$" ? Num : 1.0;
             frmActivosFijos.FechaAdquisicion = this.dtpFechaDocumento.DateTime;
             frmActivosFijos.Moneda = this.cboMoneda.Value.ToString();
