@@ -89,7 +89,7 @@ namespace Cheques
                 {
                     // Writing the Value of CodigoCuenta below can re-enter this handler.
                     // _Actualizando blocks that re-entry. If an exception is thrown before it is
-                    // reset, the flag stays true and later edits skip the lookup.
+                    // reset, the catch below resets it.
                     if (!_Actualizando)
                     {
                         string strCodigo = clsUtilidades.ValorCeldaMascara(cell.Text);
@@ -136,8 +136,9 @@ namespace Cheques
             }
             catch
             {
-                // The catch shows a message and discards the exception, and _Actualizando is not
+                // The catch shows a message and discards the exception, and _Actualizando is
                 // restored on this path.
+                _Actualizando = false;
                 frmMensajes msg = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
@@ -485,6 +486,7 @@ namespace Cheques
             }
             catch (Exception ex)
             {
+                _Actualizando = false;
                 frmMensajes msg = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
             }
 
@@ -535,9 +537,9 @@ namespace Cheques
         {
             frmBusqueda BCuentas;
 
-            // For a NotaReembolso, a cost center is not required. Every other type needs one,
-            // because the search without projects filters by it.
-            if (_TipoCV != InfoCheques.clsInfoComprasVentas.Tipos.NotaReembolso)
+            // For a NotaReembolso with projects enabled, a cost center is not required. Every
+            // other case needs one, because the search without projects filters by it.
+            if (_TipoCV != InfoCheques.clsInfoComprasVentas.Tipos.NotaReembolso || !clsDatosGlobales.GConf.HabilitarProyectos)
             {
                 if (clsUtilidades.ControlVacio(cboCentroCosto))
                 {
