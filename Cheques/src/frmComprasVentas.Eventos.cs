@@ -81,6 +81,8 @@ namespace Cheques
                     txtImpuestos.Value = 0;
                     txtImpuestos.Enabled = false;
                 }
+                else
+                    txtImpuestos.Enabled = true;
 
                 // The form is reset before the grid reloads, so the new supplier's records are
                 // shown with a blank entry.
