@@ -108,10 +108,10 @@ namespace Cheques
                 double vMontoComision = (pInfoVenta.Monto - _MontoComisionDesc);
                 string vEsCuenta = this.txtCuenta.Text.IndexOf("(Exentas/Gravadas)") == -1 ? this.txtCuenta.Text : string.Empty;
                 double vImpuestos = 0;
-                // vImpuestos is only ever zero or negative here. That means the taxed branch below
-                // never runs, and exempt sales end up as vMontoComision minus vImpuestos.
+                // vImpuestos is the tax included in vMontoComision. With no tax it stays zero and
+                // the whole note amount is recorded as exempt sales.
                 if (double.Parse(txtImpuestos.Value.ToString()) > 0)
-                    vImpuestos = -(pInfoVenta.PorcImpuestos > 0 ? vMontoComision / (pInfoVenta.PorcImpuestos / 100) : 0);
+                    vImpuestos = (pInfoVenta.PorcImpuestos > 0 ? vMontoComision - vMontoComision / (1 + pInfoVenta.PorcImpuestos / 100) : 0);
                 double vVentasGrabadas = vImpuestos > 0 ? vMontoComision - vImpuestos : 0;
                 double vVentasExentas = vImpuestos > 0 ? vMontoComision - vImpuestos - vVentasGrabadas : vMontoComision - vImpuestos;
                 // The same credit row is reused as the note's payment row. Number 2 and the
@@ -450,6 +450,10 @@ namespace Cheques
             {
                 if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                 {
+                    DataSet vDsRecibo = oLibro.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pIdProveedor, pNumRecibo, -1, -1, "");
+                    vReporte.SetDataSource(vDsRecibo.Tables[0]);
+                    DataSet vFacturasRecibo = oLibro.ReporteRecibosFacturas(GIdEmpresa, pNumRecibo);
+                    vReporte.OpenSubreport("RptFacturasRecibo").SetDataSource(vFacturasRecibo.Tables[0]);
                     clsUtilidades.ImprimirDirecto(vReporte);
                 }
                 else
