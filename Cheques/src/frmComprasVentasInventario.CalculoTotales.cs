@@ -163,10 +163,9 @@ namespace Cheques
                     else
                     {
                         vInfo = (clsInfoComprasVentasImpuestos)_HsImpuestos[vTipo];
-                        // With an exemption, a later line sets MontoConCredito from the group's
-                        // Monto, not from its own previous value.
+                        // With an exemption, a later line adds to the group's MontoConCredito.
                         if (tieneCreditoExento)
-                            vInfo.MontoConCredito = vInfo.Monto + clsUtilidades.RedondearNumero(vMontoSubTotal - _vMontoDes, GNroDecimales);
+                            vInfo.MontoConCredito = vInfo.MontoConCredito + clsUtilidades.RedondearNumero(vMontoSubTotal - _vMontoDes, GNroDecimales);
                         else
                         {
                             vInfo.MontoImpuestos = vInfo.MontoImpuestos + vMontoImpFinal;
@@ -498,11 +497,14 @@ namespace Cheques
             if (clsDatosGlobales.GConf.HabilitarPromociones)
             {
                 // With promotions enabled every row's discount is recomputed, because a promotion
-                // on one line can change the others. The loop keeps only the last result, so the
-                // value comes from CalculaDescuentos, which gives dr1's own discount and 0 for
-                // every other row.
+                // on one line can change the others. The loop keeps only the result for dr1,
+                // which CalculaDescuentos gives as dr1's own discount.
                 foreach (UltraGridRow dr in dgDatos.Rows)
-                    MontoDescuento = CalculaDescuentos(dr, (clsInfoArticulos)dr.Tag, dr1);
+                {
+                    double vDescFila = CalculaDescuentos(dr, (clsInfoArticulos)dr.Tag, dr1);
+                    if (dr == dr1)
+                        MontoDescuento = vDescFila;
+                }
             }
             else
             {
@@ -613,9 +615,8 @@ namespace Cheques
 
                 // When a target row is given, only that row's discount is returned, so the loop in
                 // AsignarDescuento gets dr1's value. For example, with rows A, B and C and dr1 =
-                // B, the calls return 0, then B's discount, then 0. The caller therefore relies on
-                // dr1 being the last row in the grid; if it is not, a later row's 0 overwrites the
-                // value.
+                // B, the calls return 0, then B's discount, then 0. The caller keeps only the
+                // value returned for dr1.
                 if (dr1 != null)
                 {
                     if (dr == dr1)
