@@ -369,10 +369,10 @@ namespace Cheques
 
                 if (!esAgregar)
                 {
-                    // In edit mode the document id comes from the selected grid row, so a row must
-                    // be selected. A document already applied in receivables or payables cannot be
+                    // In edit mode the document id is the one of the document being edited. A
+                    // document already applied in receivables or payables cannot be
                     // changed.
-                    if (BLLCompraVentas.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value.ToString()), _Tipo))
+                    if (BLLCompraVentas.VerificaAplicadaCXCCXP(GIdEmpresa, long.Parse(_IdCompraVenta.ToString()), _Tipo))
                     {
                         new frmMensajes("La Factura está siendo utilizada en " +
                             (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ? "Cuentas por Cobrar" : "Cuentas por Pagar") +
