@@ -51,13 +51,13 @@ namespace Cheques
                 // several lines still reaches a threshold. For example, lines of 4 and 7 give 11
                 // and qualify for a promotion that starts at 10. When promotions are disabled,
                 // only the quantity passed in is used.
-                gridCantidad = clsUtilidades.ValorCelda(((DataTable)dgDatos.DataSource).Compute("SUM(Cantidad)", "Codigo = '" + pInfoArticulo.Codigo + "'").ToString());
+                gridCantidad = clsUtilidades.ValorCelda(((DataTable)dgDatos.DataSource).Compute("SUM(Cantidad)", "Codigo = '" + pInfoArticulo.Codigo?.Replace("'", "''") + "'").ToString());
 
             }
             
             // Each scope takes the largest PorcDescuento among promotions whose Cantidad threshold
             // the quantity meets. A result of 0 or less counts as no promotion for that scope.
-            double promoDepCat = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad).ToString());
+            double promoDepCat = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoDepPorcentaje = null;
             int actualizarPromoPorDepPorcentaje = -1;
@@ -66,18 +66,18 @@ namespace Cheques
                 // Runs only when the MAX above is positive, so at least one row matches and
                 // CopyToDataTable has rows to copy. Sorting by PorcDescuento descending puts the
                 // row holding the maximum first, so its IdPromocion belongs to that percentage.
-                dtPromoDepPorcentaje = _dtPromocionesActivas.Tables[0].Select("Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoDepPorcentaje = _dtPromocionesActivas.Tables[0].Select("Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorDepPorcentaje = int.Parse(dtPromoDepPorcentaje.Rows[0]["IdPromocion"].ToString());
             }
 
-            double promoSubCat = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoSubCat = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoSubCatPorcentaje = null;
             int actualizarPromoPorSubCatPorcentaje = -1;
             //verifica la promocion por Subcategoria
             if (promoSubCat > 0)
             {
-                dtPromoSubCatPorcentaje = _dtPromocionesActivas.Tables[0].Select("Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoSubCatPorcentaje = _dtPromocionesActivas.Tables[0].Select("Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorSubCatPorcentaje = int.Parse(dtPromoSubCatPorcentaje.Rows[0]["IdPromocion"].ToString());
             }
 
@@ -94,14 +94,14 @@ namespace Cheques
             }
 
 
-            double promoArticuloPorcentaje = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "CodigoArticulo = '" + pInfoArticulo.Codigo + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoArticuloPorcentaje = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "CodigoArticulo = '" + pInfoArticulo.Codigo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoArticuloPorcentaje = null;
             int actualizarPromoPorArticuloPorcentaje = -1;
 
             if (promoArticuloPorcentaje > 0)
             {
-                dtPromoArticuloPorcentaje = _dtPromocionesActivas.Tables[0].Select("CodigoArticulo = '" + pInfoArticulo.Codigo + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoArticuloPorcentaje = _dtPromocionesActivas.Tables[0].Select("CodigoArticulo = '" + pInfoArticulo.Codigo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorArticuloPorcentaje = int.Parse(dtPromoArticuloPorcentaje.Rows[0]["IdPromocion"].ToString());
             }
 
@@ -109,27 +109,27 @@ namespace Cheques
 
             // The non-empty test keeps promotions without a group from matching items whose group
             // is empty. The division filter below follows the same rule.
-            double promoGrupoPorcentaje = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoGrupoPorcentaje = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoGrupoPorcentaje = null;
             int actualizarPromoPorGrupoPorcentaje = -1;
 
             if (promoGrupoPorcentaje > 0)
             {
-                dtPromoGrupoPorcentaje = _dtPromocionesActivas.Tables[0].Select("DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoGrupoPorcentaje = _dtPromocionesActivas.Tables[0].Select("DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorGrupoPorcentaje = int.Parse(dtPromoGrupoPorcentaje.Rows[0]["IdPromocion"].ToString());
             }
 
 
 
-            double promoDivisionPorcentaje = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoDivisionPorcentaje = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[0].Compute("MAX(PorcDescuento)", "DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoDivisionPorcentaje = null;
             int actualizarPromoPorDivisionPorcentaje = -1;
 
             if (promoDivisionPorcentaje > 0)
             {
-                dtPromoDivisionPorcentaje = _dtPromocionesActivas.Tables[0].Select("DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoDivisionPorcentaje = _dtPromocionesActivas.Tables[0].Select("DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorDivisionPorcentaje = int.Parse(dtPromoDivisionPorcentaje.Rows[0]["IdPromocion"].ToString());
             }
 
@@ -208,24 +208,24 @@ namespace Cheques
             //VARIADAS
 
             //---DEP
-            double promoDepCat_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad).ToString());
+            double promoDepCat_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoDepPorcentaje_V = null;
             int actualizarPromoPorDepPorcentaje_V = -1;
             if (promoDepCat_V > 0)
             {
-                dtPromoDepPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoDepPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '' AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorDepPorcentaje_V = int.Parse(dtPromoDepPorcentaje_V.Rows[0]["IdPromocion"].ToString());
             }
 
-            double promoSubCat_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoSubCat_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoSubCatPorcentaje_V = null;
             int actualizarPromoPorSubCatPorcentaje_V = -1;
             //verifica la promocion por Subcategoria
             if (promoSubCat_V > 0)
             {
-                dtPromoSubCatPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("Categoria = '" + pInfoArticulo.DescCategoria + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoSubCatPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("Categoria = '" + pInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '" + pInfoArticulo.DescSubCategoria?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorSubCatPorcentaje_V = int.Parse(dtPromoSubCatPorcentaje_V.Rows[0]["IdPromocion"].ToString());
             }
 
@@ -242,53 +242,53 @@ namespace Cheques
             }
 
 
-            double promoArticuloPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "CodigoArticulo = '" + pInfoArticulo.Codigo + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoArticuloPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "CodigoArticulo = '" + pInfoArticulo.Codigo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoArticuloPorcentaje_V = null;
             int actualizarPromoPorArticuloPorcentaje_V = -1;
 
             if (promoArticuloPorcentaje_V > 0)
             {
-                dtPromoArticuloPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("CodigoArticulo = '" + pInfoArticulo.Codigo + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoArticuloPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("CodigoArticulo = '" + pInfoArticulo.Codigo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorArticuloPorcentaje_V = int.Parse(dtPromoArticuloPorcentaje_V.Rows[0]["IdPromocion"].ToString());
             }
 
 
 
-            double promoGrupoPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoGrupoPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoGrupoPorcentaje_V = null;
             int actualizarPromoPorGrupoPorcentaje_V = -1;
 
             if (promoGrupoPorcentaje_V > 0)
             {
-                dtPromoGrupoPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoGrupoPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("DescGrupo <> '' AND DescGrupo = '" + pInfoArticulo.DescGrupo?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorGrupoPorcentaje_V = int.Parse(dtPromoGrupoPorcentaje_V.Rows[0]["IdPromocion"].ToString());
             }
 
 
 
-            double promoDivisionPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision + "'  AND Cantidad <=" + gridCantidad).ToString());
+            double promoDivisionPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoDivisionPorcentaje_V = null;
             int actualizarPromoPorDivisionPorcentaje_V = -1;
 
             if (promoDivisionPorcentaje_V>0)
             {
-                dtPromoDivisionPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoDivisionPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("DescDivision <> '' AND DescDivision = '" + pInfoArticulo.DescDivision?.Replace("'", "''") + "'  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorDivisionPorcentaje_V = int.Parse(dtPromoDivisionPorcentaje_V.Rows[0]["IdPromocion"].ToString());
             }
             
              // Same scope checks as above, run against Tables[1] with the same quantity threshold
              // rule.
-             double promoGlobalPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "Categoria = '' AND Subcategoria = '' AND IdProveedor = -1 AND CodigoArticulo = '' AND DescGrupo = '' AND DescDivision = '' AND IdProveedorCentral = -100 AND Cantidad <=" + gridCantidad).ToString());
+             double promoGlobalPorcentaje_V = clsUtilidades.ValorCelda(_dtPromocionesActivas.Tables[1].Compute("MAX(PorcDescuento)", "Categoria = '' AND Subcategoria = '' AND IdProveedor = -100 AND CodigoArticulo = '' AND DescGrupo = '' AND DescDivision = '' AND IdProveedorCentral = -100 AND Cantidad <=" + gridCantidad).ToString());
 
             DataTable dtPromoGlobalPorcentaje_V = null;
             int actualizarPromoPorGlobalPorcentaje_V = -1;
 
             if (promoGlobalPorcentaje_V > 0)
             {
-                dtPromoGlobalPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("Categoria = '' AND Subcategoria = '' AND IdProveedor = -1 AND CodigoArticulo = '' AND DescGrupo = '' AND DescDivision = '' AND IdProveedorCentral = -100  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
+                dtPromoGlobalPorcentaje_V = _dtPromocionesActivas.Tables[1].Select("Categoria = '' AND Subcategoria = '' AND IdProveedor = -100 AND CodigoArticulo = '' AND DescGrupo = '' AND DescDivision = '' AND IdProveedorCentral = -100  AND Cantidad <=" + gridCantidad, "PorcDescuento DESC").CopyToDataTable();
                 actualizarPromoPorGlobalPorcentaje_V = int.Parse(dtPromoGlobalPorcentaje_V.Rows[0]["IdPromocion"].ToString());
             }
 
@@ -315,7 +315,7 @@ namespace Cheques
                 //PROMOCIONES VARIADAS
                 foreach (UltraGridRow rowAux in dgDatos.Rows)
                 {
-                    DataRow[] drPromoVariadas = _dtPromocionesVariadas.Tables[0].Select("CodigoArticulo ='" + rowAux.Cells["Codigo"].Text + "'");
+                    DataRow[] drPromoVariadas = _dtPromocionesVariadas.Tables[0].Select("CodigoArticulo ='" + rowAux.Cells["Codigo"].Text.Replace("'", "''") + "'");
                     // Quantity is converted to base units. For example, 2 packs of 12 plus 3 loose
                     // units gives 2*12+3 = 27.
                     double cantidadFinal = clsUtilidades.ValorCelda(rowAux.Cells["Cantidad"].Text)*clsUtilidades.ValorCelda(rowAux.Cells["EquivalenteArticulo"].Text)+ clsUtilidades.ValorCelda(rowAux.Cells["CantidadEquivalente"].Text);
@@ -367,7 +367,7 @@ namespace Cheques
                                 }
                                 // Only the line being evaluated feeds its mixed-item percentage
                                 // into the final comparison. Other lines are updated in place.
-                                if (drNumLinea == clsUtilidades.ValorCeldaLong(rowAux.Cells["IdCompraVentaDetalle"].Text)) { 
+                                if (drNumLinea == clsUtilidades.ValorCeldaLong(rowAux.Cells["IdCompraVentaDetalle"].Text) && porcAux > maxPorcentajeVariadas) { 
                                     idActualizarPromoVariada = idPromoAux;
                                     maxPorcentajeVariadas = porcAux;
                             }
@@ -438,7 +438,7 @@ namespace Cheques
 
                 // Every line of this code gets the winning discount unless it already holds a
                 // higher one. This keeps split lines consistent.
-                foreach (DataRow drAux in (((DataTable)dgDatos.DataSource).Select("Codigo = '" + pInfoArticulo.Codigo + "'")))
+                foreach (DataRow drAux in (((DataTable)dgDatos.DataSource).Select("Codigo = '" + pInfoArticulo.Codigo?.Replace("'", "''") + "'")))
                 {
 
                     if (maxPorcentaje >= clsUtilidades.ValorCelda(drAux["Descuentos"].ToString()))
@@ -464,6 +464,8 @@ namespace Cheques
                 if (lRow.Cells["Codigo"].Text != string.Empty)
                     lCodArticulos += "'" + lRow.Cells["Codigo"].Text.Replace("'", "''") + "', ";
             // Drops the trailing ", " left by the loop above.
+            if (lCodArticulos.Length == 0)
+                return;
             lCodArticulos = lCodArticulos.Substring(0, lCodArticulos.Length - 2);
             clsArticulos lBllArticulo = new clsArticulos();
             // The result is keyed by code, and rows are matched by their Codigo text.
