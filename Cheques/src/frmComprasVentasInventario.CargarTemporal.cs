@@ -176,11 +176,12 @@ namespace Cheques
             if (!(new clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncPermisoAsignarCabys", true, infoRegistroFirma))) //valida el permiso(fncPermisoAsignarCabys) para poder modificar el CodCabys
             {
                 // Without the permission, the user is asked for an electronic signature. The
-                // method returns false whatever that prompt returns.
+                // method returns false when that prompt fails.
                 if (!clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncPermisoAsignarCabys", mensajeFirmaElect, articulo.IdArticulo.ToString(), articulo.Descripcion, dtpFecha.DateTime))
                 {
+                    return false;
                 }
-                return false;
+                return true;
             }
             else
                 return true;
