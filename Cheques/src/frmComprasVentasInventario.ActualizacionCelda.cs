@@ -89,8 +89,7 @@ namespace Cheques
                                 e.Cell.Row.Cells["IdArticulo"].Value = InfoArticulo.IdArticulo;
                                 // Set before the Codigo write so that the write does not re-enter
                                 // the code branch and repeat the lookup. It is cleared at the end
-                                // of this block. An exception before that point leaves it set, and
-                                // every later edit would then be ignored.
+                                // of this block, or in the catch if an exception occurs first.
                                 _Actualizando = true;
                                 e.Cell.Row.Cells["Codigo"].Value = dtsInventario.Tables[0].Rows[0]["Codigo"].ToString();
                                 _ActualizandoDescripcion = true;
@@ -395,8 +394,7 @@ namespace Cheques
                                     }
                                     if (Agrego)
                                     {
-                                        // Row values are written without _Actualizando set. Unlike
-                                        // the code path, this branch does not write Impuestos.
+                                        // Row values are written without _Actualizando set.
                                         e.Cell.Row.Tag = Articulo;
                                         e.Cell.Row.Cells["IdArticulo"].Value = Articulo.IdArticulo;
                                         _ActualizandoDescripcion = true;
@@ -410,6 +408,7 @@ namespace Cheques
                                         e.Cell.Row.Cells["MontoUnitarioIVI"].Value = ObtenerMontoUnitario(infoCosto, Articulo.PrecioVenta, Articulo.PrecioPorMayor, impuesto, Articulo.PrecioOferta, Articulo.CodigoMoneda, descuento, Articulo.IdArticulo, clsUtilidades.ValorCelda(e.Cell.Row.Cells["Cantidad"].Text) >= Articulo.CantidadDescuento ? Articulo.PrecioCantidad : 0, e.Cell.Row) * (1 + impuesto / 100);
                                         e.Cell.Row.Cells["MontoFraccionIVI"].Value = ObtenerMontoUnitarioFraccion(infoCosto, Articulo.PrecioVenta, Articulo.Equivalente, Articulo.PrecioPorMayor, impuesto, Articulo.PrecioOferta, Articulo.CodigoMoneda, descuento, Articulo.IdArticulo, e.Cell.Row) * (1 + impuesto / 100);
                                         e.Cell.Row.Cells["MontoDigitado"].Value = e.Cell.Row.Cells["MontoFraccion"].Value;
+                                        e.Cell.Row.Cells["Impuestos"].Value = impuesto;
                                         e.Cell.Row.Cells["EquivalenteArticulo"].Value = Articulo.Equivalente;
                                         e.Cell.Row.Cells["Presentacion"].Value = Articulo.Presentacion;
                                         e.Cell.Row.Cells["CostoArticulo"].Value = Articulo.Costo;
@@ -532,6 +531,7 @@ namespace Cheques
             }
             catch (System.Exception ex)
             {
+                _Actualizando = false;
                 new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
             }
         }
