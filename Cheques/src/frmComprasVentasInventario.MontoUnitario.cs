@@ -232,7 +232,10 @@ namespace Cheques
                         // cancelled, and the rest of the selection is abandoned.
                         double lLdbCanitdadDigitada = MostrarPantallaDigitacionPreciosCantidades(lInfoArticulo, false);
                         if (lLdbCanitdadDigitada == -1)
+                        {
+                            _Actualizando = false;
                             return;
+                        }
 
                         lDblCantidad = lLdbCanitdadDigitada;
 
@@ -320,7 +323,7 @@ namespace Cheques
                     // The lot is copied from the search row only under the same condition that
                     // made the search include lots; otherwise it is empty.
                     lDrFila.Cells["Lote"].Value = (GInventarioLotes && (_CargaSolicitudFacturacion || _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Compras ||
-                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega) ? lFrmBusqueda.FilaSeleccionada["Lote"].ToString() : "");
+                        _Tipo == InfoCheques.clsInfoComprasVentas.Tipos.Bodega) ? lDrArticulo["Lote"].ToString() : "");
                     #endregion
 
                     // A line takes the header warehouse only when inventory by warehouse and
