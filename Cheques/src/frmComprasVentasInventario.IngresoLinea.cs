@@ -436,7 +436,10 @@ namespace Cheques
 
                         if (pantallaArticulo.Agrego)
                         {
-                            SeleccionProductoParaLinea(infoArticulo, false, txtCodigoArticulo.Text, 1);
+                            vListaArticulo = infoArticuloBLL.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf,
+                                (_InfoClienteProveedor != null ? _InfoClienteProveedor.IdProveedor : -2), _EstadoArticulos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                            if (vListaArticulo.Count > 0)
+                                SeleccionProductoParaLinea(vListaArticulo[0], false, txtCodigoArticulo.Text, 1);
                         }
                     }
                 }
