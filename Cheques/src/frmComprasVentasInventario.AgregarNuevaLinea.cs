@@ -337,9 +337,9 @@ namespace Cheques
                     if (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Proforma || _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas || _Tipo == clsInfoComprasVentas.Tipos.Apartado)
                     {
 
-                        // This check uses only the article's PermiteDescuento flag. The client
-                        // override used for new lines is not consulted here.
-                        if (pInfoArticulo.PermiteDescuento == false || pInfoArticulo.PrecioOferta > 0)
+                        // This check applies the same client and global-promotion overrides used
+                        // for new lines.
+                        if (!(pInfoArticulo.PermiteDescuento || _InfoClienteProveedor != null && _InfoClienteProveedor.SinBloqueoDescuento || pInfoArticulo.EsDescGlobalPromo) || pInfoArticulo.PrecioOferta > 0)
                         {
                             dr["Descuentos"] = 0;
                             dr["Descuentos2"] = 0;
@@ -416,9 +416,12 @@ namespace Cheques
                     dgDatos.PerformAction(UltraGridAction.ActivateCell);
                 }
             }
-            ValidarModificacionPrecio(dgDatos.Rows[pPocision], pInfoArticulo);
-            DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(dgDatos.Rows[pPocision].Cells["Cantidad"].Text), clsUtilidades.ValorCelda(dgDatos.Rows[pPocision].Cells["CantidadEquivalente"].Text), pInfoArticulo, dgDatos.Rows[pPocision]);
-            ValidarMonedaClienteSucursal(dgDatos.Rows[pPocision], true);
+            if (dgDatos.Rows.Count > pPocision)
+            {
+                ValidarModificacionPrecio(dgDatos.Rows[pPocision], pInfoArticulo);
+                DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(dgDatos.Rows[pPocision].Cells["Cantidad"].Text), clsUtilidades.ValorCelda(dgDatos.Rows[pPocision].Cells["CantidadEquivalente"].Text), pInfoArticulo, dgDatos.Rows[pPocision]);
+                ValidarMonedaClienteSucursal(dgDatos.Rows[pPocision], true);
+            }
             // Totals are recalculated after every add or merge. _Actualizando stays set until
             // then.
             CalculaTotales();
@@ -452,7 +455,7 @@ namespace Cheques
             // Example: CostoDolares 24 with Equivalente 12 gives a fraction cost of 2.
             dr["MontoFraccion"] = frmLinea.InfoArticulo.CostoDolares / frmLinea.InfoArticulo.Equivalente;
             dr["MontoUnitarioIVI"] = frmLinea.InfoArticulo.CostoDolares * (1 + frmLinea.InfoArticulo.Impuesto / 100);
-            dr["MontoFraccionIVI"] = frmLinea.InfoArticulo.CostoDolares * (1 + frmLinea.InfoArticulo.Impuesto / 100);
+            dr["MontoFraccionIVI"] = frmLinea.InfoArticulo.CostoDolares / frmLinea.InfoArticulo.Equivalente * (1 + frmLinea.InfoArticulo.Impuesto / 100);
             dr["MontoDigitado"] = dr["MontoFraccion"];
             dr["Impuestos"] = frmLinea.ImpuestoCompra;
             dr["EquivalenteArticulo"] = frmLinea.InfoArticulo.Equivalente;
