@@ -56,7 +56,7 @@ namespace Cheques
                 // row" means the bonus row, so the checks that follow apply to that row.
                 if (Linea.CantidadBono > 0 || Linea.CantidadEquiBono > 0)
                 {
-                    dtDetalle.Rows.Add(CrearRegistroCompra(Linea, Linea.CantidadBono, Linea.CantidadEqui));
+                    dtDetalle.Rows.Add(CrearRegistroCompra(Linea, Linea.CantidadBono, Linea.CantidadEquiBono));
                     dgDatos.UpdateData();
                     dgDatos.ActiveRowScrollRegion.Scroll(RowScrollAction.LineDown);
 
