@@ -396,7 +396,7 @@ namespace Cheques
                                 // Each record is replaced by deleting the old entry and inserting
                                 // the new one, not by an update.
                                 clsOP.EliminarOrdenTrabajoProdArticulos(long.Parse(dgDatos.Selected.Rows[0].Cells["Detalle"].Value.ToString()), GIdEmpresa, infoOP.IdDetalleArticulo,
-                                                                              long.Parse(dgDatos.Selected.Rows[0].Cells["IdArticulo"].Value.ToString()));
+                                                                              long.Parse(drArticulo["IdArticulo"].ToString()));
                                 clsOP.InsertarOrdenTrabajoProdArticulos(infoOP);
 
                                 // **********************************************************************
