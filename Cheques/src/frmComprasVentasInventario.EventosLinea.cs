@@ -23,6 +23,8 @@ namespace Cheques
             if (FrmMensaje.Presionado == frmMensajes.eMensajesBoton.Ok)
             {
                 UltraGridRow row = dgDatos.ActiveRow;
+                if (row == null)
+                    return;
 
                 // Sales and quotations need either the quantity-change permission or an electronic
                 // signature with justification; other document types change quantity freely.
