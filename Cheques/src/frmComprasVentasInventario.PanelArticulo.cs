@@ -38,8 +38,8 @@ namespace Cheques
                 {
                     // The unit price from the XML replaces the catalogue sale price before the
                     // line is added, so the imported price is what gets billed.
-                    vInfo.PrecioVenta = double.Parse(vRow["PrecioUnitario"].ToString());
-                    AgregarLineaUltraGrid(vInfo, double.Parse(vRow["Cantidad"].ToString()), 0, 0);
+                    vInfo.PrecioVenta = double.Parse(vRow["PrecioUnitario"].ToString(), CultureInfo.InvariantCulture);
+                    AgregarLineaUltraGrid(vInfo, double.Parse(vRow["Cantidad"].ToString(), CultureInfo.InvariantCulture), 0, 0);
                 }
                 
            }
@@ -283,8 +283,8 @@ namespace Cheques
                                     if (!clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncEliminarLineaVenta",
                                            "Se eliminó una Linea." + Environment.NewLine + "Usuario Emisión: " + _UsuarioFirma + Environment.NewLine +
                                            "Justificación: " + _JustificacionFirma + Environment.NewLine + "Fecha Emisión: " + DateTime.Today.ToShortDateString(),
-                                           txtNumFactura.Text, txtProveedor.Text, this.dtpFecha.DateTime)) this.txtCodArticuloV.Clear();
-                                    return;
+                                           txtNumFactura.Text, txtProveedor.Text, this.dtpFecha.DateTime))
+                                    { this.txtCodArticuloV.Clear(); e.Handled = true; return; }
                                 }
                             }
                             dgDatos.ActiveRow.Cells["Cantidad"].Value = clsUtilidades.ValorCelda(dgDatos.ActiveRow.Cells["Cantidad"].Text) - 1;
@@ -303,8 +303,8 @@ namespace Cheques
                                         if (!clsUtilidades.ValidaFirmaElectronica(ref _UsuarioFirma, ref _JustificacionFirma, "fncEliminarLineaVenta",
                                             "Se eliminó una Linea." + Environment.NewLine + "Usuario Emisión: " + _UsuarioFirma + Environment.NewLine +
                                             "Justificación: " + _JustificacionFirma + Environment.NewLine + "Fecha Emisión: " + DateTime.Today.ToShortDateString(),
-                                            txtNumFactura.Text, txtProveedor.Text, this.dtpFecha.DateTime)) this.txtCodArticuloV.Clear();
-                                        return;
+                                            txtNumFactura.Text, txtProveedor.Text, this.dtpFecha.DateTime))
+                                        { this.txtCodArticuloV.Clear(); e.Handled = true; return; }
                                     }
                                 }
                                 EliminarLineaActiva();
