@@ -175,12 +175,12 @@ namespace Cheques
                     }
                     else if(clsDatosGlobales.GConf.InventarioXBodegas && !(int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")) == -1))  // Si existe una bodega de registrado en el usuario se cargará como predefinida
                     {
-                        var BodegaArticulo = new BLLCheques.clsBodegas().CargarBodega(int.Parse(row.Cells["IdBodega"].Text), GIdEmpresa);
+                        var BodegaArticulo = new BLLCheques.clsBodegas().CargarBodega(int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")), GIdEmpresa);
 
-                        row.Cells["IdBodega"].Value = BodegaArticulo.IdBodega;
+                        row.Cells["IdBodega"].Value = BodegaArticulo != null ? BodegaArticulo.IdBodega : -1;
                         row.Cells["CodBodega"].Value = BodegaArticulo != null ? BodegaArticulo.Codigo : "";
 
-                        if (!_HtBodegas.ContainsKey(BodegaArticulo.IdBodega) && BodegaArticulo.IdBodega != -1 &&
+                        if (BodegaArticulo != null && !_HtBodegas.ContainsKey(BodegaArticulo.IdBodega) && BodegaArticulo.IdBodega != -1 &&
                             !(BodegaArticulo.IdBodega ==
                               int.Parse(clsParamsEquipo.ObtenerValorUsuario("Bodega", "-1")
                                   .ToString())))
