@@ -120,7 +120,7 @@ namespace Cheques
                 double LMontoImpuesto = 0;
                 if (double.Parse(txtImpuestos.Value.ToString()) > 0)
                 {
-                    LMontoImpuesto = -(pInfoVenta.PorcImpuestos > 0 ? LSaldo / (pInfoVenta.PorcImpuestos / 100) : 0);
+                    LMontoImpuesto = pInfoVenta.PorcImpuestos > 0 ? LSaldo - LSaldo / (1 + pInfoVenta.PorcImpuestos / 100.0) : 0;
                 }
                 // When LMontoImpuesto is not above zero, LMontoPB is 0 and LMontoEX gets LSaldo -
                 // LMontoImpuesto. When it is above zero, LMontoPB takes LSaldo - LMontoImpuesto,
@@ -472,10 +472,9 @@ namespace Cheques
 
                         if (!esAgregar)
                         {
-                            // Edits are refused once the invoice has been applied in receivables
-                            // or payables. This reads the selected grid row, so a row must be
-                            // selected.
-                            if (LBLLComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, (long)dgDatos.Selected.Rows[0].Cells["IdCompraVenta"].Value, _Tipo))
+                            // Edits are refused once the invoice being edited has been applied
+                            // in receivables or payables.
+                            if (LBLLComprasVentas.VerificaAplicadaCXCCXP(GIdEmpresa, _IdCompraVenta, _Tipo))
                             {
                                 new frmMensajes("La Factura está siendo utilizada en " + (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas ? "Cuentas por Cobrar" : "Cuentas por Pagar") + ". No podrá ser modificada.", "Factura", frmMensajes.eMensajesTipo.Informacion);
                                 return false;
