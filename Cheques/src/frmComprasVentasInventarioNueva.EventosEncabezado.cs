@@ -143,12 +143,12 @@ namespace Cheques
                     frm.ShowDialog();
 
                     _lstReservas = frm.lstReservas;                    
+
+                    // Only the list just chosen in the dialog is added.
+                    foreach (InfoCheques.clsInfoReservasClientes r in _lstReservas)
+                        AgregarLinea(new BLLCheques.clsArticulos().CargarArticulos(GIdEmpresa, r.IdArticulo, 0, -1), r.Cantidad, r.CantidadEquivalente);               
                 }
             
-            // This loop runs even when no prompt was shown. Any list already held in _lstReservas
-            // is added again.
-            foreach (InfoCheques.clsInfoReservasClientes r in _lstReservas)
-                AgregarLinea(new BLLCheques.clsArticulos().CargarArticulos(GIdEmpresa, r.IdArticulo, 0, -1), r.Cantidad, r.CantidadEquivalente);               
         }
 
         /// <summary>
@@ -240,12 +240,12 @@ namespace Cheques
 
 		private void cboMoneda_ValueChanged(object sender, System.EventArgs e)
 		{
-			// Skipped during form start-up. A selected currency row is required, because
-			// SelectedRow is read without a null check.
+			// Skipped during form start-up. Nothing is done while no currency row is
+			// selected.
 			if (esInicio)
 				return;
 
-			if (cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null)
+			if (cboMoneda.SelectedRow == null || cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null)
 				return;
 
 			clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, _Tipo);
