@@ -129,6 +129,9 @@ namespace Cheques
                         frmArticuloBase.ShowDialog();
                         if (frmArticuloBase.Agrego)
                         {
+                            ListaArticulos = Articulos.CargarArticuloXCodigosArr(GIdEmpresa, txtCodigoArticulo.Text, clsDatosGlobales.GConf,
+                                InfoCheques.clsInfoArticulos.Estados.Activo, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                            if (ListaArticulos.Count > 0) InfoArticulos = ListaArticulos[0];
                             SeleccionProductoParaLinea(InfoArticulos, false);
                         }
                     }
