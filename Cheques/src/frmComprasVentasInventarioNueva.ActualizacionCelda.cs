@@ -96,9 +96,8 @@ namespace Cheques
                                 e.Cell.Row.Tag = info;
                                 e.Cell.Row.Cells["IdArticulo"].Value = info.IdArticulo;
                                 // Raised before the code cell is written, so setting Codigo does
-                                // not re-run the code branch. It is cleared only at the end of
-                                // this block, so an exception in between leaves it set, and later
-                                // edits are ignored until something else resets it.
+                                // not re-run the code branch. It is cleared at the end of this
+                                // block, and again whenever the handler exits.
                                 _Actualizando = true;
                                 e.Cell.Row.Cells["Codigo"].Value = ds.Tables[0].Rows[0]["Codigo"].ToString();
                                 this._ActualizandoDescripcion = true;
@@ -296,8 +295,8 @@ namespace Cheques
                                         a = f.InfoArticulo;
                                     }
 
-                                    // The created article is loaded into the row without the
-                                    // Impuestos cell being set, unlike the other branches. A
+                                    // The created article is loaded into the row, including the
+                                    // Impuestos cell, as in the other branches. A
                                     // cancelled dialog resets the row.
                                     if (Agrego)
                                     {
@@ -313,6 +312,7 @@ namespace Cheques
                                         e.Cell.Row.Cells["MontoUnitarioIVI"].Value = this.ObtenerMontoUnitario(a.Costo, a.PrecioVenta, a.PrecioPorMayor, Impuesto, a.PrecioOferta, a.CodigoMoneda, double.Parse(e.Cell.Row.Cells["Descuentos"].Value.ToString()), a.IdArticulo) * (1 + Impuesto / 100);
                                         e.Cell.Row.Cells["MontoFraccionIVI"].Value = this.ObtenerMontoUnitarioFraccion(a.Costo, a.PrecioVenta, a.Equivalente, a.PrecioPorMayor, Impuesto, a.PrecioOferta, a.CodigoMoneda, double.Parse(e.Cell.Row.Cells["Descuentos"].Value.ToString()), a.IdArticulo) * (1 + Impuesto / 100);
                                         e.Cell.Row.Cells["MontoDigitado"].Value = e.Cell.Row.Cells["MontoFraccion"].Value;
+                                        e.Cell.Row.Cells["Impuestos"].Value = Impuesto;
                                         e.Cell.Row.Cells["EquivalenteArticulo"].Value = a.Equivalente;
                                         e.Cell.Row.Cells["Presentacion"].Value = a.Presentacion;
                                         e.Cell.Row.Cells["CostoArticulo"].Value = a.Costo;
@@ -412,6 +412,10 @@ namespace Cheques
             catch
             {
                 new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
+            }
+            finally
+            {
+                _Actualizando = false;
             }
         }
 
