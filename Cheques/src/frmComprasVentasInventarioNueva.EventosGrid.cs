@@ -298,6 +298,8 @@ namespace Cheques
             // _Actualizando stays true while every row is repriced, so the work per cell change is
             // skipped and totals are computed once at the end.
             _Actualizando = true;
+            try
+            {
             clsArticulos NArticulos = new clsArticulos();
             clsInfoArticulos NInfoArticulos = null;
             foreach (UltraGridRow Row in this.dgDatos.Rows)
@@ -322,7 +324,11 @@ namespace Cheques
                     Row.Cells["MontoFraccionIVI"].Value = ObtenerMontoUnitarioFraccion(NInfoArticulos.Costo, NInfoArticulos.PrecioVenta, NInfoArticulos.Equivalente, NInfoArticulos.PrecioPorMayor, NInfoArticulos.Impuesto, NInfoArticulos.PrecioOferta, NInfoArticulos.CodigoMoneda, double.Parse(Row.Cells["Descuentos"].Value.ToString()), NInfoArticulos.IdArticulo) * (1 + (NInfoArticulos.Impuesto / 100));
                 }
             }
-            _Actualizando = false;
+            }
+            finally
+            {
+                _Actualizando = false;
+            }
             // Totals are recomputed only after the flag is cleared, so they reflect every repriced
             // line.
             CalculaTotales();
