@@ -420,7 +420,7 @@ namespace Cheques
                     // _DiasPlazo has been updated.
                     _DiasPlazo = lProveedor.DiasPlazo;
                     CalculaVencimiento();
-                    txtConsigActual.Value = lProveedor.ConsignacionActual - lProveedor.ConsignacionActual;
+                    txtConsigActual.Value = lProveedor.LimiteConsignacion - lProveedor.ConsignacionActual;
                     // The invoice type is derived only for document types outside this list. For
                     // those types, a 100% discount forces "Contado". Otherwise the supplier type
                     // is used, with "Credito" spelled as the accented combo value "Crédito".
