@@ -106,10 +106,13 @@ namespace Cheques
                     _EsBuscando = true;
 
                     // Passing -1 would make CargarClienteProveedor look the party up by code, so
-                    // this relies on the row carrying a real id. On failure _EsBuscando stays true
+                    // this relies on the row carrying a real id. On failure _EsBuscando is cleared
                     // and no line further down runs.
                     if (!CargarClienteProveedor((long)dRowSeleccionada["_IdProveedor"], "", true))//Verificar Saldo
+                    {
+                        _EsBuscando = false;
                         return false;
+                    }
 
                     // The type of the found document is kept apart from _Tipo, the type being
                     // created; the discount, seller, priority and number-visibility rules below
@@ -122,7 +125,10 @@ namespace Cheques
                         && _Tipo == clsInfoComprasVentas.Tipos.Ventas)
                     {
                         if (!ModificarCliente(_InfoClienteProveedor))
+                        {
+                            _EsBuscando = false;
                             return false;
+                        }
 
                     }
 
