@@ -237,6 +237,13 @@ namespace Cheques
                     return false;
                 }
 
+                if (String.IsNullOrEmpty(Convert.ToString(gr.Cells["TipoDocumento"].Value)))
+                {
+                    new frmMensajes("El Tipo de Documento es requerido para todas las lineas.", "Tipo Documento", frmMensajes.eMensajesTipo.Informacion);
+                    clsUtilidades.SetFocus(this.dgDatos, gr.Cells["TipoDocumento"]);
+                    return false;
+                }
+
                 if (clsUtilidades.ControlVacio(gr.Cells["MontoCargo"]))
                 {
                     clsUtilidades.SetFocus(this.dgDatos, gr.Cells["MontoCargo"]);
