@@ -65,8 +65,16 @@ namespace Cheques
                     return false;
                 }
 
+                long NumNuevo;
+                if (!Int64.TryParse(txtNumDocNuevo.Text, out NumNuevo))
+                {
+                    frmMensajes MsgForm = new frmMensajes("El Número de Documento Nuevo debe ser numérico", "No Documento", frmMensajes.eMensajesTipo.Informacion);
+                    txtNumDocNuevo.Focus();
+                    return false;
+                }
+
                 // Buscar Repetido
-                if (x.ExisteCheque(Int64.Parse(txtNumDocNuevo.Text), GIdEmpresa, _TipoDocumento == "Cheque" ? InfoCheques.clsInfoCheque.Tipos.Cheque : InfoCheques.clsInfoCheque.Tipos.Transferencia, _CuentaBancaria))
+                if (x.ExisteCheque(NumNuevo, GIdEmpresa, _TipoDocumento == "Cheque" ? InfoCheques.clsInfoCheque.Tipos.Cheque : InfoCheques.clsInfoCheque.Tipos.Transferencia, _CuentaBancaria))
                 {
                     clsUtilidades.ControlDuplicado(txtNumDocNuevo);
                     frmMensajes MsgForm = new frmMensajes("El Número de " + _TipoDocumento + " " + txtNumDocNuevo.Value + " ya existe para la cuenta " + _CuentaBancaria + ".", "Repetido" ,frmMensajes.eMensajesTipo.Informacion);
@@ -77,7 +85,7 @@ namespace Cheques
                 // The number is written only after both the existence and duplicate checks pass,
                 // so a rejected input leaves the stored movement unchanged; ValidarControles
                 // therefore saves as well as validates.
-                InfoCheque.NumCheque = Int64.Parse(txtNumDocNuevo.Text);
+                InfoCheque.NumCheque = NumNuevo;
                 x.ModificarChequeInfo(InfoCheque);
             }
 
