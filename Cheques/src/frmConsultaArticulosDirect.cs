@@ -432,13 +432,13 @@ namespace Cheques
             }
         }
         /// <summary>
-        /// The grid is checked first. Whenever it has a focused row, SUP edits that cell. A cell
-        /// emptied this way becomes "0": "5" gives "0" and "12" gives "1".
+        /// The entered text box is checked first. Otherwise, whenever the grid has a focused row,
+        /// SUP edits that cell. A cell emptied this way becomes "0": "5" gives "0" and "12" gives "1".
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
             string Valor = "";
-            if (gvArticulos.FocusedRowHandle >= 0)
+            if ((_ControlActivo == null || _ControlActivo.GetType().Name != "UltraTextEditor") && gvArticulos.FocusedRowHandle >= 0)
             {
                 DataRow vFila = gvArticulos.GetDataRow(gvArticulos.FocusedRowHandle);
                 Valor = vFila[gvArticulos.FocusedColumn.FieldName].ToString();
