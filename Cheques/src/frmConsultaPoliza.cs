@@ -64,6 +64,7 @@ namespace Cheques
 
             // The header and the grid load separately and both read _IdPoliza and GIdEmpresa;
             // neither uses the other's result.
+            CargarCombos();
             CargarPoliza();
             CargarGrid();
         }
