@@ -50,6 +50,7 @@ namespace Cheques
             // The grid is bound to a DataTable, and ckSoloPendientes_CheckedChanged casts
             // DataSource back to DataTable, so the binding must stay a table.
             this.dgDatos.DataSource = objConsulta.CargarConsultaPrestamos(this.GIdEmpresa, this._IdProveedor, this._IdEmpleado, DateTime.Parse(this.dtpFechaInicio.Value.ToString()), DateTime.Parse(this.dtpFechaFin.Value.ToString())).Tables[0];
+            ckSoloPendientes_CheckedChanged(this.ckSoloPendientes, EventArgs.Empty);
 
             this.dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.False;
             this.dgDatos.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
