@@ -117,6 +117,7 @@ namespace Cheques
         public frmConsultasArticulosTablet()
         {
             this.InitializeComponent();
+            _ControlActivo = this.txtCodArticulo;
         }
 
         private void InicializaPantalla()
@@ -214,7 +215,7 @@ namespace Cheques
             string xTexto = ((Infragistics.Win.Misc.UltraButton)sender).Text;
             if (xTexto == "") xTexto = " ";
 
-            // _ControlActivo must already have been set by Control_Enter. Only UltraTextEditor
+            // _ControlActivo starts as the code box and is then set by Control_Enter. Only UltraTextEditor
             // targets receive key input; other control types ignore the keys.
             switch (_ControlActivo.GetType().Name)
             {
@@ -385,6 +386,8 @@ namespace Cheques
                 // The selected row must carry an "IdArticulo" column holding a value long.Parse
                 // accepts. The load then repeats the same price rules as BuscaArticulo.
                 clsInfoArticulos xInfArtic = new clsArticulos().CargarArticulo(clsDatosGlobales.GIdEmpresa, long.Parse(xfrm.FilaSeleccionada["IdArticulo"].ToString()), -1, -2);
+                lblPrecioOferta.Visible = false;
+                lblTituloXMayor.Visible = lblPrecio4Fracc.Visible = lblPrecio4Paq.Visible = false;
 
                 lblID.Text = xInfArtic.IdArticulo.ToString();
                 lblCodigo.Text = xInfArtic.Codigo;
