@@ -194,10 +194,9 @@ namespace Cheques
                 txtTelCelular.Text = dgDatos.Selected.Rows[0].Cells["TelCelular"].Value.ToString();
                 txtTelCasa.Text = dgDatos.Selected.Rows[0].Cells["TelCasa"].Value.ToString();
                 txtTelFax.Text = dgDatos.Selected.Rows[0].Cells["TelFax"].Value.ToString();
-                // This overwrites the id passed to the constructor with the selected row's id.
-                // Nuevo and CargarGrid read this field later, so it now decides which provider is
-                // preloaded and which rows are loaded.
-                _IdProveedor = clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString());
+                // The selected row's provider id is kept apart from the id passed to the
+                // constructor, which Nuevo and CargarGrid still read.
+                Int64 IdProveedorFila = clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdProveedor"].Value.ToString());
                 txtNombre.Focus();
                 // EnvioCorreos holds the codes written by ChecksSeleccionados. Each piece must
                 // equal a code exactly: the match is case-sensitive and does not trim, so "fe" or
@@ -212,7 +211,7 @@ namespace Cheques
                 }
                 BLLCheques.clsProveedores oProveedor = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores oInfoProveedor = new InfoCheques.clsInfoProveedores();
-                oInfoProveedor = oProveedor.CargarProveedorXId(_IdProveedor, GIdEmpresa);
+                oInfoProveedor = oProveedor.CargarProveedorXId(IdProveedorFila, GIdEmpresa);
                 if (oInfoProveedor != null)
                 {
                     txtCliente.Text = oInfoProveedor.NombreProveedor; 
