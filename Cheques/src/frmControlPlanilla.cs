@@ -449,9 +449,9 @@ namespace Cheques
                     // Key and name columns are skipped; every other column is treated as numeric.
                     if (dc.Key == "IdDetalle" || dc.Key == "IdEmpleado" || dc.Key == "NombreEmpleado" || dc.Key == "CodigoDepartamento") continue;
                     // On load, each data column is recalculated without dividing. The
-                    // second-to-last row is passed as the total and Rows[1] as the count, so the
+                    // TOTALES row (Rows[0]) is passed as the total and Rows[1] as the count, so the
                     // grid's fixed row layout from the data source must hold.
-                    CalcularTotal(dc, clsUtilidades.ValorCelda(dgDatos.Rows[dgDatos.Rows.Count-2].Cells[dc.Key].Text) , clsUtilidades.ValorCelda(dgDatos.Rows[1].Cells[dc.Key].Text),false);
+                    CalcularTotal(dc, clsUtilidades.ValorCelda(dgDatos.Rows[0].Cells[dc.Key].Text) , clsUtilidades.ValorCelda(dgDatos.Rows[1].Cells[dc.Key].Text),false);
                 }
             }
             else
