@@ -220,7 +220,7 @@ namespace Cheques
 
                         if (mReporte != null)
                         {
-                            i = 1;
+                            i = 0;
                             // The attachment is named from _NombreArchivo plus ".pdf". With the
                             // constructors that do not set it, the name starts empty.
                             lstAdjuntos.Add(new System.Net.Mail.Attachment(clsCrystalReports.ExportarReporteToPDF(mReporte), _NombreArchivo + ".pdf"));
@@ -267,7 +267,7 @@ namespace Cheques
 
                         if (mReporte != null)
                         {
-                            i = 1;
+                            i = 0;
 
                             // MAPI attaches files by path, so the report is written to a temporary
                             // PDF first. The SMTP path uses the stream export instead.
@@ -412,10 +412,12 @@ namespace Cheques
                     // are untyped. That is why it goes through ToString and int.Parse.
                     DataSet Tds = Configuracion.CargarContactosXGrupo(GIdEmpresa, int.Parse(frmBus.FilaSeleccionada["_IdGrupo"].ToString()));                
                     
-                    // Every contact in the group is added, even one with an empty Correo. Unlike
-                    // the single search, nothing filters blank addresses here.
+                    // Contacts in the group without a Correo are skipped, as in the single search.
                     foreach (DataRow Row in Tds.Tables[0].Rows)
                     {
+                        if (Row["Correo"].ToString().Trim() == "")
+                            continue;
+
                         ListViewItem Item = new ListViewItem();
                         Item.Text = Row["Nombre"].ToString();
                         Item.SubItems.Add(Row["Correo"].ToString());
