@@ -71,6 +71,8 @@ namespace Cheques
             BLLCheques.clsCorteArqueo dlc = new BLLCheques.clsCorteArqueo();
             // Requires a selected register, since its value is parsed as an int; -1 is passed as
             // the first argument to CargarCorteArqueo.
+            if (cboNumCaja.Value == null)
+                return;
             dgDatos.DataSource = dlc.CargarCorteArqueo(-1,GIdEmpresa, dtpFechaDesde.DateTime, dtpFechaHasta.DateTime , int.Parse(cboNumCaja.Value.ToString()));
             //ocultar columnas
             dgDatos.DisplayLayout.Bands[0].Columns["IdCorte"].Hidden = true;
