@@ -158,9 +158,10 @@ namespace Cheques
                 {
                     // The search dataset names its price columns with a leading underscore
                     // (_PrecioPrimera and so on), while the grid uses plain names; the two sets of
-                    // keys are not interchangeable. Unlike OnLineaSeleccionada, this path leaves
-                    // dtpFecha enabled.
+                    // keys are not interchangeable. As in OnLineaSeleccionada, dtpFecha is locked
+                    // afterwards.
                     dtpFecha.Value = System.DateTime.Parse(frmConsulta.FilaSeleccionada["Fecha"].ToString());
+                    dtpFecha.Enabled = false;
                     txtPrimera.Value = frmConsulta.FilaSeleccionada["_PrecioPrimera"].ToString();
                     txtSegunda.Value = frmConsulta.FilaSeleccionada["_PrecioSegunda"].ToString();
                     txtTercera.Value = frmConsulta.FilaSeleccionada["_PrecioTercera"].ToString();
