@@ -1615,16 +1615,20 @@ namespace Cheques
         {
             BLLCheques.clsLineaProduccionInsumo lBLLLineaProduccionInsumo = new BLLCheques.clsLineaProduccionInsumo();
 
-            lBLLLineaProduccionInsumo.EliminarLineaProduccionInsumo(GIdEmpresa, this._IdLinea);
+            System.Collections.Generic.List<InfoCheques.clsInfoLineaProduccionInsumo> lInsumos = new System.Collections.Generic.List<InfoCheques.clsInfoLineaProduccionInsumo>();
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow Fila in this.dgDatosInsumos.Rows)
             {
                 // IdArticulo and IdProceso must parse. VerificaGrids checks only that they are not
                 // empty.
-                lBLLLineaProduccionInsumo.InsertarLineaProduccionInsumo(new InfoCheques.clsInfoLineaProduccionInsumo(
+                lInsumos.Add(new InfoCheques.clsInfoLineaProduccionInsumo(
                     GIdEmpresa, this._IdLinea, long.Parse(Fila.Cells["IdArticulo"].Value.ToString()),
                     clsUtilidades.ValorCelda(Fila.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(Fila.Cells["Costo"].Text),
                     int.Parse(Fila.Cells["IdProceso"].Value.ToString())));
             }
+
+            lBLLLineaProduccionInsumo.EliminarLineaProduccionInsumo(GIdEmpresa, this._IdLinea);
+            foreach (InfoCheques.clsInfoLineaProduccionInsumo lInsumo in lInsumos)
+                lBLLLineaProduccionInsumo.InsertarLineaProduccionInsumo(lInsumo);
         }
 
         private void CargarGridRecursos()
