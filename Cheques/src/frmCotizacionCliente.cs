@@ -82,6 +82,7 @@ namespace Cheques
                     BLLCheques.clsCotizacionProd rCotizacionProd = new clsCotizacionProd();
 
                     txtNumCotizacion.Text = rCotizacionProd.CargarConsecutivo(GIdEmpresa);
+                    _IdCotizacion = -1;
                     BotonModificarVisible = false;
                     BotonAgregarActivado = true;
                     BotonImprimirActivado = true;
@@ -107,7 +108,7 @@ namespace Cheques
                 ds = rOt.CargarOrdenTrabajoProd(GIdEmpresa, -1, "", clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[0].Cells["IdMaster"].Value.ToString()));
             }
 
-            if (ds.Tables[0].Rows.Count > 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 frmMensajes frmMsg = new frmMensajes("La línea seleccionada pertenece a una orden de trabajo. Por favor verífique.", "Eliminar", frmMensajes.eMensajesTipo.Exclamacion);
             }
@@ -565,6 +566,7 @@ namespace Cheques
             {
                 _IdCotizacion = clsUtilidades.ValorCeldaLong(objBusqueda.FilaSeleccionada["_IdCotizacion"].ToString());
                 txtNumCotizacion.Text = objBusqueda.FilaSeleccionada["NumCotizacion"].ToString();
+                _DtDetalle = null;
                 CargarCotizacion();
                 CargarGrid();
                 return true;
@@ -1045,33 +1047,32 @@ namespace Cheques
         private void dgDatos_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
             if (_EliminandoLineas) return;
-            UltraGridRow Activerow = dgDatos.ActiveRow;
             clsOrdenTrabajoProd rOt = new clsOrdenTrabajoProd();
-            DataSet ds = new DataSet();
-            // With no active row nothing is checked or deleted in storage, but the grid still
-            // removes the rows.
-            if (Activerow != null)
+            // Every row being deleted is checked first. If any has a work order, nothing is
+            // deleted in storage and the grid keeps the rows.
+            foreach (UltraGridRow Activerow in e.Rows)
             {
+                DataSet ds = new DataSet();
                 if (Activerow.Cells["IdMaster"].Value.ToString() != "" && Activerow.Cells["IdMaster"].Value.ToString() != "-1")
                 {
                     ds = rOt.CargarOrdenTrabajoProd(GIdEmpresa, -1, "", clsUtilidades.ValorCeldaLong(Activerow.Cells["IdMaster"].Value.ToString()));
                 }
-                // ds stays empty for catalogue lines because no work order lookup runs. Reading
-                // Tables[0] then depends on an empty DataSet having a table, which a new DataSet
-                // does not.
-                if (ds.Tables[0].Rows.Count > 0)
+                // ds stays empty for catalogue lines because no work order lookup runs, so it
+                // has no table.
+                if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     frmMensajes frmMsg = new frmMensajes("La línea seleccionada pertenece a una orden de trabajo. Por favor verífique.", "Eliminar", frmMensajes.eMensajesTipo.Exclamacion);
                     e.Cancel = true;
-                }
-                else
-                {
-                    _EliminandoLineas = true;
-                    clsCotizacionDetalleProd rCotizacionProdDetalle = new clsCotizacionDetalleProd();
-                    rCotizacionProdDetalle.EliminarCotizacionDetalleProd(clsUtilidades.ValorCeldaLong(Activerow.Cells["IdCotizacion"].Value.ToString()), clsUtilidades.ValorCeldaInt(Activerow.Cells["IdDetalle"].Value.ToString()), GIdEmpresa);
-                    _EliminandoLineas = false;
+                    return;
                 }
             }
+            _EliminandoLineas = true;
+            clsCotizacionDetalleProd rCotizacionProdDetalle = new clsCotizacionDetalleProd();
+            foreach (UltraGridRow Activerow in e.Rows)
+            {
+                rCotizacionProdDetalle.EliminarCotizacionDetalleProd(clsUtilidades.ValorCeldaLong(Activerow.Cells["IdCotizacion"].Value.ToString()), clsUtilidades.ValorCeldaInt(Activerow.Cells["IdDetalle"].Value.ToString()), GIdEmpresa);
+            }
+            _EliminandoLineas = false;
         }
 
         /// <summary>
@@ -1089,8 +1090,8 @@ namespace Cheques
 
         /// <summary>
         /// Re-prices every line from CostoOriginal whenever the currency changes, including while
-        /// the form loads a quote. ValidaTipoCambio runs first so that txtTipoCambio holds the rate
-        /// for the new currency before it is used.
+        /// the form loads a quote; a line without one keeps its cost. ValidaTipoCambio runs first so
+        /// that txtTipoCambio holds the rate for the new currency before it is used.
         /// </summary>
         private void cboMoneda_ValueChanged(object sender, EventArgs e)
         {
@@ -1105,6 +1106,7 @@ namespace Cheques
                 // the sheet's.
                 if (row.Cells["IdMaster"].Value.ToString() == "" || row.Cells["IdMaster"].Value.ToString() == "-1")
                 {
+                    if (row.Cells["CostoOriginal"].Value.ToString() == "") continue;
                     Total = double.Parse(row.Cells["CostoOriginal"].Value.ToString());
 
                     if (cboMoneda.Value.ToString() == "$")
