@@ -301,6 +301,7 @@ namespace Cheques
 
                                 // INGRESA EL CABYS A LA BASE LOCAL
                                 BLLArticulos.InsertarCodigosCABYS(_info);
+                                r.Cells["CabysIVA"].Value = infoCabys.impuesto;
                             }
                             else
                             {
