@@ -112,7 +112,7 @@ namespace Cheques
                                         return true;
                                     }
                                     else
-                                        if (clsUtilidades.ControlVacio(cboEstadoCivil))
+                                        if (int.Parse(cboTipoCedula.Value.ToString()) == (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica && clsUtilidades.ControlVacio(cboEstadoCivil))
                                         {
                                             new frmMensajes("El Estado Civil no puede ser vacío.", "Estado Civil", frmMensajes.eMensajesTipo.Informacion);
                                             cboEstadoCivil.Focus();
