@@ -200,8 +200,7 @@ namespace Cheques
             bllBitacora.InsertarBitacoraMovimientos(new clsInfoBitacoraMovimientos(GIdEmpresa, GUsuario, DateTime.Now,
             clsInfoBitacoraMovimientos.Tipos.Agregar, clsInfoBitacoraMovimientos.Modulos.CuentasContables,_InfoCuenta.CodigoCuenta, _InfoCuenta.NombreCuenta));
 
-            // The flag stays set after this call. Nothing in this form clears it, apart from the
-            // next add that checks a parent with postings.
+            // The flag stays set after this call until the next validation clears it.
             if (_EsMoverRegistros)
             {
                 // Moves to the code just created, taken from the parent shown in
@@ -315,6 +314,7 @@ namespace Cheques
                 return false;
             }
 
+            _EsMoverRegistros = false;
             // Applies only when adding under a parent. The date range 1990–2200 is meant to take
             // every posting of that parent in the selected cost centre.
             if (txtCuentaMayor.Text.ToString() != "Es Cuenta Mayor" && esAgregar)
