@@ -268,6 +268,12 @@ namespace Cheques
                 cboFormato.Focus();
                 return false;
             }
+            else if (cboBancoPlanilla.Value == null)
+            {
+                frmMensajes frm = new frmMensajes("El Banco de Planilla es requerido.", "Banco Planilla", frmMensajes.eMensajesTipo.Informacion);
+                cboBancoPlanilla.Focus();
+                return false;
+            }
             else if (clsUtilidades.ControlVacio(txtConsecutivoBanker))
             {
                 frmMensajes frm = new frmMensajes("El Consecutivo es requerido.", "Consecutivo", frmMensajes.eMensajesTipo.Informacion);
