@@ -45,11 +45,12 @@ namespace Cheques
                         _ActualizandoRetencion = false;
                     }
                     // Reads e.Cell.Text, which can still hold the uncapped text after the cap
-                    // above, and subtracts it from the current AbonoTotal.
-                    e.Cell.Row.Cells["AbonoTotal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Text);
-                    // SaldoFinal = SaldoConvertido - AbonoTotal - Retencion. With SaldoConvertido
-                    // 1000, AbonoTotal 800 and Retencion 50, SaldoFinal is 150.
-                    e.Cell.Row.Cells["SaldoFinal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoConvertido"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Text);
+                    // above, and subtracts it from the payment before withholding, which is
+                    // SaldoTotal less SaldoFinal.
+                    e.Cell.Row.Cells["AbonoTotal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoFinal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Text);
+                    // SaldoFinal = SaldoTotal - AbonoTotal - Retencion. With SaldoTotal 1000,
+                    // AbonoTotal 800 and Retencion 50, SaldoFinal is 150.
+                    e.Cell.Row.Cells["SaldoFinal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Text);
                     _ActualizandoRetencion = true;
                     // Percentage is taken against the converted balance: 50 / 1000 * 100 = 5. A
                     // SaldoConvertido of zero divides by zero here.
@@ -59,16 +60,16 @@ namespace Cheques
                 else if (e.Cell.Column.Key == "PorcRetencion")
                 {
                     _ActualizandoRetencion = true;
-                    // The amount is taken from the percentage of AbonoTotal, not of
-                    // SaldoConvertido as in the branch above. With AbonoTotal 800 and 5 percent,
-                    // Retencion becomes 40.
-                    e.Cell.Row.Cells["Retencion"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) * clsUtilidades.ValorCelda(e.Cell.Text) / 100;
+                    // The amount is taken from the percentage of the payment before withholding
+                    // (SaldoTotal less SaldoFinal), not of SaldoConvertido as in the branch above.
+                    // With a payment of 800 and 5 percent, Retencion becomes 40.
+                    e.Cell.Row.Cells["Retencion"].Value = (clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoFinal"].Value.ToString())) * clsUtilidades.ValorCelda(e.Cell.Text) / 100;
                     _ActualizandoRetencion = false;
-                    // The withholding just computed is subtracted from AbonoTotal, so AbonoTotal
-                    // must be read before this write. 800 - 40 leaves 760.
-                    e.Cell.Row.Cells["AbonoTotal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["Retencion"].Value.ToString());
+                    // The withholding just computed is subtracted from that payment: 800 - 40
+                    // leaves 760.
+                    e.Cell.Row.Cells["AbonoTotal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoFinal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["Retencion"].Value.ToString());
                     // Uses the reduced AbonoTotal from the line above: 1000 - 760 - 40 = 200.
-                    e.Cell.Row.Cells["SaldoFinal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoConvertido"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["Retencion"].Value.ToString());
+                    e.Cell.Row.Cells["SaldoFinal"].Value = clsUtilidades.ValorCelda(e.Cell.Row.Cells["SaldoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["AbonoTotal"].Value.ToString()) - clsUtilidades.ValorCelda(e.Cell.Row.Cells["Retencion"].Value.ToString());
                 }
                 // The header total and the exchange-rate controls depend on the row values written
                 // above, so they are refreshed only after the row is consistent.
