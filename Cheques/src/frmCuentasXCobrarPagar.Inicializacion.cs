@@ -363,7 +363,7 @@ namespace Cheques
             _TotalNotas = 0;
             foreach (UltraGridRow row in dgDatos.Rows)
             {
-                if (row.Cells["SaldoConvertido"].GetType().Name != "DBNull")
+                if (!(row.Cells["SaldoConvertido"].Value is DBNull))
                 {
                     _Total += double.Parse(row.Cells["SaldoConvertido"].Value.ToString());
                 }
@@ -430,7 +430,7 @@ namespace Cheques
                     && int.Parse(pFila.Cells["Tipo"].Text) != (int)clsInfoComprasVentas.Tipos.OC
                     && int.Parse(pFila.Cells["Tipo"].Text) != (int)clsInfoComprasVentas.Tipos.Solicitud)
                 {
-                    if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
+                    if (!(pFila.Cells["SaldoConvertido"].Value is DBNull) && !(pFila.Cells["FechaIntereses"].Value is DBNull))
                     {
                         // The daily rate treats a month as 30 days. For example, a converted
                         // balance of 1000 at 3% for 10 days gives 1000 * 3 / 100 / 30 * 10 =
