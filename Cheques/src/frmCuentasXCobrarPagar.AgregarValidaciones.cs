@@ -198,6 +198,7 @@
             string NombreImpresora = "";
             // Cleared before Agregar so that only the receipts saved in this run are printed.
             _RecibosAImprimir = "";
+            _InfoCaja = null;
             if (VerificaControles())
             {
                 Agregar();
@@ -224,6 +225,7 @@
 
                     if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                     {
+                        rpt.SetDataSource(ds.Tables[0]);
                         clsUtilidades.ImprimirDirecto(rpt);
                     }
                     else
@@ -240,9 +242,9 @@
                         vista.ShowDialog();
                     }
                 }
-                // _InfoCaja exists only when the deposit screen returned data, which is the same
-                // condition checked here.
-                if (_InfoPantallaDeposito != null)
+                // _InfoCaja exists only when the deposit screen returned data and a retail receipt
+                // was built, so both are checked here.
+                if (_InfoPantallaDeposito != null && _InfoCaja != null)
                 {
                     frmMensajes msj = new frmMensajes("¿Desea imprimir el Comprobante del Déposito?", "Déposito", frmMensajes.eMensajesTipo.Pregunta);
                     if (msj.Presionado == frmMensajes.eMensajesBoton.Si)
