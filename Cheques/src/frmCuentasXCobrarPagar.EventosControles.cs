@@ -196,7 +196,7 @@ namespace Cheques
                 {
                     if (abono == intMorosidad)
                     {
-                        e.Cell.Row.Cells["AbonoConvertido"].Value = abono;
+                        e.Cell.Row.Cells["AbonoConvertido"].Value = 0;
                         e.Cell.Row.Cells["AbonoInteres"].Value = abono;
                     }
                     else if (abono > intMorosidad)
