@@ -406,9 +406,9 @@ namespace Cheques
                 // Detail lines are grouped by payable account, so suppliers that share an account
                 // produce a single detail line for it.
                 if (htCuentas.ContainsKey(Dr.Cells["CodigoCuenta"].Text))
-                    htCuentas[Dr.Cells["CodigoCuenta"].Text] = TotalCheque;
+                    htCuentas[Dr.Cells["CodigoCuenta"].Text] = clsUtilidades.ValorCelda(htCuentas[Dr.Cells["CodigoCuenta"].Text].ToString()) + clsUtilidades.ValorCelda(Dr.Cells["Abono"].Text);
                 else
-                    htCuentas.Add(Dr.Cells["CodigoCuenta"].Text, TotalCheque);
+                    htCuentas.Add(Dr.Cells["CodigoCuenta"].Text, clsUtilidades.ValorCelda(Dr.Cells["Abono"].Text));
 
                 foreach (DataRow DrFac in ((DataTable)Dr.Tag).Rows)
                     dtFacturas.ImportRow(DrFac);                
@@ -429,6 +429,7 @@ namespace Cheques
 
             // Only rows with a positive payment go to the bank file.
             DataRow[] drFacturasSeleccionadasPagar = ((DataTable)dgDatos.DataSource).Select("Abono > 0");
+            bool ArchivoGenerado = false;
 
             // The file format depends on the bank of the chosen account. Each branch asks for its
             // own file type and writes its own layout.
@@ -440,6 +441,7 @@ namespace Cheques
                     clsArchivoBanco.GeneraArchivosProveedoresBNCR(sfdArchivo .FileName, txtCuentaBancaria.Text,
                         drFacturasSeleccionadasPagar, Fecha);
                     frmMensajes objMensaje = new frmMensajes("El Archivo fue generado con exito. Recordar revisarlo en el modulo local.", "Archivo BNCR", frmMensajes.eMensajesTipo.Informacion);
+                    ArchivoGenerado = true;
                 }
             }
             else if (_InfoCuentaBancaria.Banco == 2)
@@ -462,6 +464,7 @@ namespace Cheques
                         sfdArchivo.FileName, Fecha, new DateTime(DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day, 20, 0, 0),
                         _InfoCuentaBancaria.CodigoMoneda == clsDatosGlobales.GInfoEmpresa.MonedaLocal ? "01" : "02");
                     frmMensajes objMensaje = new frmMensajes("El Archivo fue generado con éxito.", "Archivo Banco de Costa Rica", frmMensajes.eMensajesTipo.Informacion);                    
+                    ArchivoGenerado = true;
                 }
             }
             if (_InfoCuentaBancaria.Banco == 5)
@@ -472,8 +475,12 @@ namespace Cheques
                     clsArchivoBanco.GenerarArchivoProveedoresBAC(txtCuentaBancaria.Text, drFacturasSeleccionadasPagar,
                         sfdArchivo.FileName, Fecha, _InfoCuentaBancaria.ClienteNetBanker);
                     frmMensajes objMensaje = new frmMensajes("El Archivo fue generado con exito.", "Archivo BAC", frmMensajes.eMensajesTipo.Informacion);
+                    ArchivoGenerado = true;
                 }
             }
+
+            if (!ArchivoGenerado)
+                return;
 
             List<clsInfoChequesPagosMultiples> lsChequesPagosMulti = new List<clsInfoChequesPagosMultiples>();
 
