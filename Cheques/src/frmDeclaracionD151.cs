@@ -121,7 +121,7 @@ namespace Cheques
             }
             catch (Exception ex)
             {
-                
+                frmMensajes frmMensajes = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
 
@@ -369,9 +369,8 @@ namespace Cheques
         {
             foreach (UltraGridRow ugr in dgDatos.Rows)
             {
-                // Each filter assigns Hidden on every row rather than adding to it. Whichever
-                // filter runs last decides visibility, and CargarGrid runs the confirmation filter
-                // last.
+                // The confirmation filter runs after this one and applies both conditions, so
+                // the two filters combine.
                 ugr.Hidden = bool.Parse(ugr.Cells["Notificado"].Text) && ckPendientesNot.Checked;
             }
         }
@@ -384,7 +383,8 @@ namespace Cheques
                 estadoD151 = (InfoCheques.clsInfoDeclaracionD151.Estados)clsUtilidades.ValorCeldaInt(ugr.Cells["Estado"].Text);
                 // Both Confirmado and Diferencia count as no longer pending. Only Pendiente and
                 // Ajustado stay visible while the box is checked.
-                ugr.Hidden = (estadoD151 == InfoCheques.clsInfoDeclaracionD151.Estados.Confirmado || estadoD151 == InfoCheques.clsInfoDeclaracionD151.Estados.Diferencia) && ckPendientesConf.Checked;
+                ugr.Hidden = ((estadoD151 == InfoCheques.clsInfoDeclaracionD151.Estados.Confirmado || estadoD151 == InfoCheques.clsInfoDeclaracionD151.Estados.Diferencia) && ckPendientesConf.Checked)
+                    || (bool.Parse(ugr.Cells["Notificado"].Text) && ckPendientesNot.Checked);
             }
         }
 
@@ -683,7 +683,7 @@ namespace Cheques
         private void ckPendientesNot_CheckedChanged(object sender, EventArgs e)
         {
             FiltarPendientesNotificacion();
-
+            FiltarPendientesConfirmacion();
         }
 
         private void ckPendientesConf_CheckedChanged(object sender, EventArgs e)
