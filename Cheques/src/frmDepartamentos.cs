@@ -128,9 +128,10 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            // Staff are looked up only for the first selected row's code, before anything is
-            // deleted.
-            bool EmpleadosAsignados = _objEmpleados.ExisteEmpleadosDepartamento(dgDatos.Selected.Rows[0].Cells["CodigoDepartamento"].Value.ToString(), GIdEmpresa, true);
+            // Staff are looked up for every selected row's code, before anything is deleted.
+            bool EmpleadosAsignados = false;
+            for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
+                EmpleadosAsignados = EmpleadosAsignados || _objEmpleados.ExisteEmpleadosDepartamento(dgDatos.Selected.Rows[i].Cells["CodigoDepartamento"].Value.ToString(), GIdEmpresa, true);
             if (EmpleadosAsignados)
             {
                 frmMensajes Mensajes = new frmMensajes("Este departamento está asignado a uno o más colaboradores. Favor verificar antes de eliminar.", "Departamento", frmMensajes.eMensajesTipo.Informacion);
@@ -140,7 +141,7 @@ namespace Cheques
                 BLLCheques.clsDepartamentos objDepartamentos = new BLLCheques.clsDepartamentos();
                 for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
                 {
-                    objDepartamentos.EliminarDepartamentos(dgDatos.Selected.Rows[0].Cells["CodigoDepartamento"].Value.ToString(), GIdEmpresa);
+                    objDepartamentos.EliminarDepartamentos(dgDatos.Selected.Rows[i].Cells["CodigoDepartamento"].Value.ToString(), GIdEmpresa);
                 }
             }
         }
