@@ -156,10 +156,10 @@ namespace Cheques
             // receipt 1000, deposit 950, discount 30 gives 20 left over, shown as a "Menor"
             // adjustment of 20; deposit 1010 with no discount gives -10, shown as a "Mayor"
             // adjustment of 10.
-            double _MontoDireferencia =
+            double _MontoDireferencia = Math.Round(
                 _InfoPantallaDeposito.MontoRecibo -
                 double.Parse(txtMontoDeposito.Value.ToString()) -
-                double.Parse(txtMontoDescuento.Value.ToString());
+                double.Parse(txtMontoDescuento.Value.ToString()), 2);
 
             // The adjustment group is shown only while the difference is non-zero, so an exact
             // deposit hides the adjustment account and both adjustment amounts.
