@@ -102,9 +102,10 @@ namespace Cheques
 
             try
             {
-                // The lookup runs only while no client is held. A positive id (from the search
-                // dialog) loads by id; -1 (from the code box) loads by code as a Cliente.
-                if (_InfoCliente == null)
+                // The lookup is skipped only on the first load of a client already held. A
+                // positive id (from the search dialog) loads by id; -1 (from the code box) loads
+                // by code as a Cliente.
+                if (_InfoCliente == null || esInicio == false)
                     _InfoCliente = (pIdCliente != -1) ?
                         new clsProveedores().CargarProveedorXId(pIdCliente, GIdEmpresa) :
                         new clsProveedores().CargarProveedorXCodigo(pCodigo, clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
@@ -600,9 +601,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// A deleted row is removed from storage by type. The keys are taken from the editing
-        /// fields and _InfoProveedor, not from the row's Id. OnLineaSeleccionada fills those fields
-        /// from the selected row, so the row must be selected before it is deleted.
+        /// Each deleted row is removed from storage by type. The keys are taken from each row's Id.
         /// </summary>
         private void dgDatos_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
@@ -612,26 +611,29 @@ namespace Cheques
                 clsClasificaciones BllClasificacion = new clsClasificaciones();
                 clsProveedoresXCliente BllProveedoresXCliente = new clsProveedoresXCliente();
 
-                // A row with no Tipo has nothing to remove, so the grid delete goes ahead with no
-                // storage call.
-                if (e.Rows[0].Cells["Tipo"].Value == null) return;
-
-                switch (e.Rows[0].Cells["Tipo"].Value.ToString())
+                foreach (UltraGridRow fila in e.Rows)
                 {
-                    case "A":
-                        BllArticulo.EliminarClientes(long.Parse(txtCodigoArticulo.Tag.ToString()), _InfoCliente.IdProveedor, GIdEmpresa);
-                        LimpiarArticulos();
-                        break;
-                    case "P":
-                        BllProveedoresXCliente.EliminarProveedoresXCliente(_InfoCliente.IdProveedor, _InfoProveedor.IdProveedor, GIdEmpresa);
-                        LimpiarProveedores();
-                        break;
-                    case "C":
-                        BllClasificacion.EliminarClasificacionXCliente(int.Parse(txtClasificacion.Tag.ToString()),
-                            _InfoCliente.IdProveedor, GIdEmpresa);
-                        LimpiarClasificaciones();
-                        break;
+                    // A row with no Tipo has nothing to remove, so the grid delete goes ahead with
+                    // no storage call.
+                    if (fila.Cells["Tipo"].Value == null) continue;
 
+                    switch (fila.Cells["Tipo"].Value.ToString())
+                    {
+                        case "A":
+                            BllArticulo.EliminarClientes(long.Parse(fila.Cells["Id"].Value.ToString()), _InfoCliente.IdProveedor, GIdEmpresa);
+                            LimpiarArticulos();
+                            break;
+                        case "P":
+                            BllProveedoresXCliente.EliminarProveedoresXCliente(_InfoCliente.IdProveedor, long.Parse(fila.Cells["Id"].Value.ToString()), GIdEmpresa);
+                            LimpiarProveedores();
+                            break;
+                        case "C":
+                            BllClasificacion.EliminarClasificacionXCliente(int.Parse(fila.Cells["Id"].Value.ToString()),
+                                _InfoCliente.IdProveedor, GIdEmpresa);
+                            LimpiarClasificaciones();
+                            break;
+
+                    }
                 }
 
             }
