@@ -1253,6 +1253,11 @@ namespace Cheques
         private void btnOk_Click(object sender, EventArgs e)
         {
             BLLCheques.clsArticulos objArticulos = new BLLCheques.clsArticulos();
+            if (_InfoArticulo == null)
+            {
+                this.Close();
+                return;
+            }
             // Notes are copied onto the loaded item and the whole item is written back, so every
             // other field is saved as it was read in CargaInfoArticulo.
             _InfoArticulo.Notas = txtNotas.Text;
@@ -1265,6 +1270,8 @@ namespace Cheques
             {
                 // IdProveedor is the hidden column filled by dgDatosProveedores_ClickCellButton.
                 // The name shown in the grid is not saved, only this id and the code.
+                if (string.IsNullOrEmpty(fila.Cells["IdProveedor"].Text.Trim()))
+                    continue;
                 objArticulos.InsertarProveedores(_IdArticulo, long.Parse(fila.Cells["IdProveedor"].Text), fila.Cells["Codigo"].Text, GIdEmpresa);
             }
             this.Close();
