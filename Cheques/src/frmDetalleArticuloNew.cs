@@ -423,6 +423,11 @@ namespace Cheques
         {
             BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
 
+            if (_InfoArticulo == null)
+            {
+                this.Close();
+                return;
+            }
             //Guarda Notas
             _InfoArticulo.Notas = txtNotas.Text;
             // Notes are saved before the supplier codes are deleted and reinserted. If anything in
