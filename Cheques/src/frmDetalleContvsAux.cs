@@ -63,7 +63,10 @@ namespace Cheques
 
         private void CargarGridAuxiliar()
         {
-            dgAuxiliar.DataSource = DeterminarDatos().Tables[0];
+            DataSet datos = DeterminarDatos();
+            if (datos == null)
+                return;
+            dgAuxiliar.DataSource = datos.Tables[0];
             // This replaces the designer's RowSelect. Since every column is NoEdit, cells let text
             // be selected and copied but never changed.
             dgAuxiliar.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.EditAndSelectText;
