@@ -370,9 +370,9 @@ namespace Cheques
                     oActivos.ShowDialog();
                     if (oActivos.Agrego)
                     {
-                        // The asset goes into the cell Tag, while delete and save read the asset
-                        // from the row Tag.
-                        pCelda.Tag = oActivos.InfoActivoFijo;
+                        // The asset goes into the row Tag, where delete and save read the asset
+                        // from.
+                        pCelda.Row.Tag = oActivos.InfoActivoFijo;
                         pCelda.Row.Cells["CodigoCuenta"].Value = oActivos.InfoActivoFijo.CodigoCuenta;
                         pCelda.Row.Cells["Descripcion"].Value = oActivos.InfoActivoFijo.NombreActivo;
                         pCelda.Row.Cells["Monto"].Value = oActivos.InfoActivoFijo.Costo;
