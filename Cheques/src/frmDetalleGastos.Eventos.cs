@@ -33,23 +33,24 @@ namespace Cheques
             {
                 foreach (UltraGridRow row in dgDatos.Rows)
                 {
-                    // This assumes every row's Tag holds a clsInfoActivosFijos. A row with a null
-                    // Tag would throw here, whereas the ValueChanged handler below skips such
-                    // rows.
+                    // Rows whose Tag holds no clsInfoActivosFijos are skipped, as in the
+                    // ValueChanged handler below.
                     clsInfoActivosFijos InfoActivoFijo = (clsInfoActivosFijos)row.Tag;
+                    if (InfoActivoFijo == null) continue;
                     // Monto is the cost plus tax, converted by the exchange rate. A rate of 0 is
                     // treated as 1 so there is no division by zero. Example: cost 1000, tax 13%,
                     // rate 500 gives 1130 / 500 = 2.26.
                     row.Cells["Monto"].Value = InfoActivoFijo.Costo * (1 + (clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text) / 100)) / (dTipoCambio == 0 ? 1 : dTipoCambio);
-                    // Impuestos is divided by the rate again from its current cell value. This is
-                    // not a fresh calculation from the cost.
-                    row.Cells["Impuestos"].Value = clsUtilidades.ValorCelda(row.Cells["Impuestos"].Text) / (dTipoCambio == 0 ? 1 : dTipoCambio);
+                    // Impuestos is taken back out of the gross Monto just written, as in the
+                    // ValueChanged handler below.
+                    row.Cells["Impuestos"].Value = clsUtilidades.ValorCelda(row.Cells["Monto"].Text) - (clsUtilidades.ValorCelda(row.Cells["Monto"].Text) / (1 + (clsUtilidades.ValorCelda(row.Cells["PorcImpuesto"].Text) / 100)));
                 }
             }
         }
 
         private void cboTipoFactura_ValueChanged(object sender, EventArgs e)
         {
+            if (cboTipoFactura.SelectedRow == null) return;
             // Due date controls only make sense on credit invoices. The match is on the exact text
             // "Crédito" in the Codigo cell.
             dtpFechaVencimiento.Visible = cboTipoFactura.SelectedRow.Cells["Codigo"].Value.ToString() == "Crédito";
