@@ -112,23 +112,23 @@ namespace Cheques
                     // Values are copied as text. The typed columns (DateTime, Int64, Single,
                     // Int32) convert them on assignment, so a value that cannot be converted
                     // throws here.
-                    iRowTemp["FechaInicio"] = myDataSetDetalle.Tables[0].Rows[0]["FechaInicio"].ToString();
-                    iRowTemp["FechaFin"] = myDataSetDetalle.Tables[0].Rows[0]["FechaFin"].ToString();
-                    iRowTemp["IdDetalleSigte"] = myDataSetDetalle.Tables[0].Rows[0]["IdDetalleSigte"].ToString();
-                    iRowTemp["IdDetalle"] = myDataSetDetalle.Tables[0].Rows[0]["IdDetalle"].ToString();
-                    iRowTemp["DuracionReal"] = myDataSetDetalle.Tables[0].Rows[0]["DuracionReal"].ToString();
-                    iRowTemp["NumOrdenTrabajo"] = myDataSetDetalle.Tables[0].Rows[0]["NumOrdenTrabajo"].ToString();
-                    iRowTemp["Mecanico"] = myDataSetDetalle.Tables[0].Rows[0]["Mecanico"].ToString();
-                    iRowTemp["NombreProveedor"] = myDataSetDetalle.Tables[0].Rows[0]["NombreProveedor"].ToString();
-                    iRowTemp["Maquina"] = myDataSetDetalle.Tables[0].Rows[0]["Maquina"].ToString();
-                    iRowTemp["Proceso"] = myDataSetDetalle.Tables[0].Rows[0]["Proceso"].ToString();
-                    iRowTemp["Rubro"] = myDataSetDetalle.Tables[0].Rows[0]["Rubro"].ToString();
-                    iRowTemp["DuracionTotal"] = myDataSetDetalle.Tables[0].Rows[0]["DuracionTotal"].ToString();
-                    iRowTemp["CantiInicial"] = myDataSetDetalle.Tables[0].Rows[0]["CantiInicial"].ToString();
-                    iRowTemp["CantScrap"] = myDataSetDetalle.Tables[0].Rows[0]["CantScrap"].ToString();
-                    iRowTemp["CantFinal"] = myDataSetDetalle.Tables[0].Rows[0]["CantFinal"].ToString();
-                    iRowTemp["NombreEstado"] = myDataSetDetalle.Tables[0].Rows[0]["NombreEstado"].ToString();
-                    iRowTemp["Estado"] = myDataSetDetalle.Tables[0].Rows[0]["Estado"].ToString();
+                    iRowTemp["FechaInicio"] = iRow["FechaInicio"].ToString();
+                    iRowTemp["FechaFin"] = iRow["FechaFin"].ToString().Length == 0 ? (object)DBNull.Value : iRow["FechaFin"].ToString();
+                    iRowTemp["IdDetalleSigte"] = iRow["IdDetalleSigte"].ToString();
+                    iRowTemp["IdDetalle"] = iRow["IdDetalle"].ToString();
+                    iRowTemp["DuracionReal"] = iRow["DuracionReal"].ToString();
+                    iRowTemp["NumOrdenTrabajo"] = iRow["NumOrdenTrabajo"].ToString();
+                    iRowTemp["Mecanico"] = iRow["Mecanico"].ToString();
+                    iRowTemp["NombreProveedor"] = iRow["NombreProveedor"].ToString();
+                    iRowTemp["Maquina"] = iRow["Maquina"].ToString();
+                    iRowTemp["Proceso"] = iRow["Proceso"].ToString();
+                    iRowTemp["Rubro"] = iRow["Rubro"].ToString();
+                    iRowTemp["DuracionTotal"] = iRow["DuracionTotal"].ToString();
+                    iRowTemp["CantiInicial"] = iRow["CantiInicial"].ToString();
+                    iRowTemp["CantScrap"] = iRow["CantScrap"].ToString();
+                    iRowTemp["CantFinal"] = iRow["CantFinal"].ToString();
+                    iRowTemp["NombreEstado"] = iRow["NombreEstado"].ToString();
+                    iRowTemp["Estado"] = iRow["Estado"].ToString();
 
                     table.Rows.Add(iRowTemp);
                     // Only the first query uses the entry passed in. From then on pIdDetalle is
