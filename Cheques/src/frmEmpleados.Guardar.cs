@@ -324,10 +324,8 @@ namespace Cheques
                     }
             }
 
-            // Salary and pension go through float here, unlike the double used in Agregar, so
-            // large or many-decimal amounts can be rounded.
             _InfoEmpleado = new clsInfoEmpleados(_InfoEmpleado.IdEmpleado, GIdEmpresa, txtNombre.Text, txtApellido1.Text, txtApellido2.Text, txtConocidoComo.Text, txtCedula.Text, (clsInfoEmpleados.TiposIdentificacion)int.Parse(cboTipoIdentificacion.Value.ToString()),
-                int.Parse(txtPuesto.Tag.ToString()), (double)float.Parse(txtSalarioMensual.Value.ToString()), (clsInfoEmpleados.Estados)int.Parse(cboEstado.Value.ToString()), txtTelefono.Text,
+                int.Parse(txtPuesto.Tag.ToString()), double.Parse(txtSalarioMensual.Value.ToString()), (clsInfoEmpleados.Estados)int.Parse(cboEstado.Value.ToString()), txtTelefono.Text,
                 txtFax.Text, txtEmail.Text, txtDireccion.Text, DateTime.Parse(dtpFechaIngreso.Value.ToString()), FechaSalida, _JornadaLaboral, _HoraEntrada, _HoraSalida, _MontoPrestaciones, _FechaPrestaciones,
                 _MontoLiquidacion, _FechaLiquidacion, _MontoVacaciones, _FechaVacaciones, FotoEmpleado, AccionLogo, (clsInfoEmpleados.TiposPago)int.Parse(cboTipoPago.Value.ToString()),
                 ckAplicaDeduccion.Checked, txtCodigo.Text, _SaldoObrInicial, _SaldoPatrInicial,
@@ -335,7 +333,7 @@ namespace Cheques
                 (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()), byte.Parse(cboTipoPoliza.Value.ToString()), cboNumPoliza.Text, (clsInfoEmpleados.EstadosCiviles)int.Parse(cboEstadoCivil.Value.ToString()), int.Parse(cboNacionalidad.Value.ToString()), dtpFechaNacimiento.DateTime, txtNumAsegurado.Text,
                 cboBanco.Value.ToString(), txtCtaBancaria.Text, int.Parse(txtNumHijos.Value.ToString()), ckAplicaIVM.Checked, ckAplicaSEM.Checked, cboDepartamento.Value.ToString(), -1, double.Parse(txtSalarioCCSS.Value.ToString()), cboMoneda.Value.ToString(), 
                 clsInfoEmpleados.TiposHorario.Mensual, ckAdminBio.Checked, ckRegistroCompleto.Checked, clsUtilidades.ValorCelda(txtSalarioFinal.Value.ToString()), txtCuentaIban.Text, ckCreditoFamiliar.Checked,
-                float.Parse(txtSalarioPension.Value.ToString()));
+                double.Parse(txtSalarioPension.Value.ToString()));
             
             _InfoSaludOcupacional = new clsInfoSaludOcupacional(_InfoEmpleado.IdEmpleado, GIdEmpresa, (clsInfoSaludOcupacional.TiposSangre)int.Parse(cboTipoSangre.Value.ToString()), (clsInfoSaludOcupacional.Rhs)(-1), txtContactoEmergencia.Text.ToString(), mskTelefonoEmergencia.Text.ToString());
 
