@@ -105,9 +105,7 @@ namespace Cheques
         private void btnCargarFoto_Click(object sender, EventArgs e)
         {
 
-            opdBuscarFoto.ShowDialog();
-            // Cancelling leaves FileName as it was, so a path picked earlier is loaded again.
-            if (opdBuscarFoto.FileName != String.Empty)
+            if (opdBuscarFoto.ShowDialog() == DialogResult.OK && opdBuscarFoto.FileName != String.Empty)
             {
                 picFotoEmpleado.Image = Cheques.clsUtilidades.CargarImagen(opdBuscarFoto.FileName);
                 picFotoEmpleado.Tag = opdBuscarFoto.FileName;
