@@ -49,8 +49,11 @@ namespace Cheques
             _PosProyecto = 0;
             // Tag holds the cost-centre id that the bank-file handler reads; Text only shows the
             // description. Every navigation path sets both from the same row so they stay paired.
-            this.txtProyecto.Tag = _Proyectos.Tables[0].Rows[_PosProyecto]["IdCentroCosto"].ToString();
-            this.txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DescripcionCentroCosto"].ToString();
+            if (_CantProyectos > 0)
+            {
+                this.txtProyecto.Tag = _Proyectos.Tables[0].Rows[_PosProyecto]["IdCentroCosto"].ToString();
+                this.txtProyecto.Text = _Proyectos.Tables[0].Rows[_PosProyecto]["DescripcionCentroCosto"].ToString();
+            }
 
           
             clsCargarCombos.CargarPlanillas(cboPlanilla, clsInfoPlanillas.Estados.Activa);
@@ -106,6 +109,7 @@ namespace Cheques
 
         private void btnAnterior_Click(object sender, EventArgs e)
         {
+            if (_CantProyectos == 0) return;
             _PosProyecto--;
             // Moving back from the first project wraps to the last. With 5 projects, position 0
             // goes to 4.
@@ -119,6 +123,7 @@ namespace Cheques
 
         private void btnSiguiente_Click(object sender, EventArgs e)
         {
+            if (_CantProyectos == 0) return;
             _PosProyecto++;
             // Moving forward from the last project wraps to the first. With 5 projects, position 4
             // goes to 0.
