@@ -53,8 +53,8 @@ namespace Cheques
             table.Columns.Add("Agroservicio");
             table.Columns.Add("Zona");
             table.Columns.Add("Producto");
-            table.Columns.Add("Cantidad");
-            table.Columns.Add("Total");
+            table.Columns.Add("Cantidad", typeof(decimal));
+            table.Columns.Add("Total", typeof(decimal));
             return table;
         }
 

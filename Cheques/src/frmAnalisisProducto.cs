@@ -52,9 +52,9 @@ namespace Cheques
             DataTable table = new DataTable();
             table.Columns.Add("Producto");
             table.Columns.Add("Cliente");
-            table.Columns.Add("Cantidad");
-            table.Columns.Add("Precio");
-            table.Columns.Add("Total");
+            table.Columns.Add("Cantidad", typeof(decimal));
+            table.Columns.Add("Precio", typeof(decimal));
+            table.Columns.Add("Total", typeof(decimal));
             return table;
         }
 
