@@ -156,7 +156,7 @@ END //
 
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_Recursos(pIdEmpresa INT)
 BEGIN
-    SELECT Codigo AS _Codigo, Codigo, NombreRecurso AS Nombre, Valor AS _Valor, Tipo AS _Tipo FROM Recursos WHERE IdEmpresa = pIdEmpresa ORDER BY Codigo;
+    SELECT IdRecurso AS _Codigo, Codigo, NombreRecurso AS Nombre, Valor AS _Valor, Tipo AS _Tipo FROM Recursos WHERE IdEmpresa = pIdEmpresa ORDER BY Codigo;
 END //
 
 -- Prefijos por clasificación --------------------------------------------------------------------------------
