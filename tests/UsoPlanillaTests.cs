@@ -96,6 +96,53 @@ namespace Tests
         }
 
         /// <summary>
+        /// Apertura de Planilla: borrada la única planilla de la última página, la lista se vuelve a cargar en la que queda.
+        /// </summary>
+        [Fact]
+        public void BorradaLaUnicaPlanillaDeLaUltimaPaginaLaListaSeVuelveACargar()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            foreach (string vTabla in new[] { "Planillas", "TiposPlanilla" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            // Diez planillas llenan la primera página; la undécima queda sola en la segunda.
+            clsInfoPlanillas vUltima = null;
+            for (int vMes = 1; vMes <= 11; vMes++)
+            {
+                vUltima = new clsInfoPlanillas(new DateTime(2026, vMes, 28), "MES " + vMes, vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(2026, vMes, 1),
+                    clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+                new clsPlanillas().InsertarPlanilla(vUltima, null);
+            }
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Exception vError = null;
+            int vFilas = -1;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    frmAperturaPlanilla f = new frmAperturaPlanilla();
+                    f.Show();
+                    typeof(frmAperturaPlanilla).GetMethod("btnUltimo_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    new clsPlanillas().EliminarPlanilla(vUltima.IdPlanilla, vIdEmpresa);
+                    typeof(frmAperturaPlanilla).GetMethod("Nuevo", ProgramaAbierto.Privado).Invoke(f, null);
+                    vFilas = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").Rows.Count;
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            Assert.Equal(10, vFilas);
+        }
+
+        /// <summary>
         /// Planillas (frmPlanillas) redondea el salario del período, las horas extra y la deducción de la CCSS a cinco
         /// céntimos por su centésimo (clsUtilidades.RendodearMultiplosCinco): 6 y 7 bajan a 5 y 3 y 4 suben a 5, también
         /// cuando el monto queda más cerca del colón siguiente.
