@@ -53,6 +53,51 @@ namespace Tests
             }
         }
 
+        /// <summary>Proyectos (frmAgricolaProyecto): el subproyecto que el usuario borra de la rejilla del proyecto se borra guardado.</summary>
+        [Fact]
+        public void ElSubproyectoBorradoDeLaRejillaSeBorraGuardado()
+        {
+            const int IdEmpresa = 9616;
+            Sql("DELETE FROM ProyectoAgricola WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM CentrosCosto WHERE IdEmpresa = " + IdEmpresa +
+                "; DELETE FROM Departamentos WHERE IdEmpresa = " + IdEmpresa);
+            RecursosHumanosTests.NuevaEmpresa(IdEmpresa);
+            try
+            {
+                foreach (string[] vProyecto in new[] { new[] { "PS", "" }, new[] { "PS-1", "PS" } })
+                    new clsProyectoAgricola().InsertarProyectoAgricola(new clsInfoProyectoAgricola(vProyecto[0], IdEmpresa, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31),
+                        -1, 100, false, "", vProyecto[1], 50),
+                        new clsInfoCentrosCosto(vProyecto[0], IdEmpresa, "Finca " + vProyecto[0], clsInfoCentrosCosto.Estados.Activo, false, clsInfoCentrosCosto.Tipos.Proyecto, "", "", ""));
+                Cheques.clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                Exception vError = null;
+                System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        Cheques.frmAgricolaProyecto f = new Cheques.frmAgricolaProyecto();
+                        f.Show();
+                        SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").Rows[0].Selected = true;
+                        typeof(Cheques.frmAgricolaProyecto).GetMethod("OnLineaSeleccionada", ProgramaAbierto.Privado).Invoke(f, null);
+                        Infragistics.Win.UltraWinGrid.UltraGrid vSubproyectos = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosSubProyectos");
+                        vSubproyectos.Rows[0].Selected = true;
+                        vSubproyectos.DeleteSelectedRows(false);
+                        f.Close();
+                    }
+                    catch (Exception ex) { vError = ex; }
+                });
+                vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+                vHilo.Start();
+                Assert.True(vHilo.Join(120000));
+                Assert.Null(vError);
+                Assert.Equal(0, new clsProyectoAgricola().CargarSubProyectosAgricola(IdEmpresa, "PS").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                Sql("DELETE FROM ProyectoAgricola WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM CentrosCosto WHERE IdEmpresa = " + IdEmpresa +
+                    "; DELETE FROM Departamentos WHERE IdEmpresa = " + IdEmpresa);
+                new clsEmpresas().EliminarEmpresa(IdEmpresa);
+            }
+        }
+
         [Fact]
         public void LaListaDeRecibosDaElEstadoYElTipoQueLeeLaCompraQueGenera()
         {
