@@ -142,6 +142,44 @@ namespace Tests
             Assert.Equal(10, vFilas);
         }
 
+        /// <summary>Colaboradores agrícolas (frmAgricolaEmpleados): el salario modificado se guarda con sus céntimos.</summary>
+        [Fact]
+        public void ElSalarioDelColaboradorAgricolaSeGuardaConSusCentimos()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            foreach (string vTabla in new[] { "Empleados", "TiposPlanilla" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoEmpleados vEmpleado = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, vTipo.IdTipoPlanilla, 300000);
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(vIdEmpresa, false);
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    frmAgricolaEmpleados f = new frmAgricolaEmpleados();
+                    f.Show();
+                    SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").Rows[0].Selected = true;
+                    typeof(frmAgricolaEmpleados).GetMethod("OnLineaSeleccionada", ProgramaAbierto.Privado).Invoke(f, null);
+                    SesionGrilla.Campo<txtNumerico>(f, "txtSalarioMensual").Value = 350000.55;
+                    typeof(frmAgricolaEmpleados).GetMethod("Modificar", ProgramaAbierto.Privado).Invoke(f, null);
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            Assert.Equal(350000.55, new clsEmpleados().CargarEmpleado(vEmpleado.IdEmpleado, vIdEmpresa, false).SalarioMensual, 2);
+        }
+
         /// <summary>
         /// Planillas (frmPlanillas) redondea el salario del período, las horas extra y la deducción de la CCSS a cinco
         /// céntimos por su centésimo (clsUtilidades.RendodearMultiplosCinco): 6 y 7 bajan a 5 y 3 y 4 suben a 5, también
