@@ -49,9 +49,8 @@ namespace Cheques {
             } else if (e.Cell.Row.Index == 1) {
                 dCosto = clsUtilidades.ValorCelda(e.Cell.Text);
                 // Pre-tax price back to margin. A price of 130 over a discounted cost of 100 gives
-                // 30 percent. A discounted cost of zero turns this into infinity or NaN, because
-                // double division does not throw.
-                dPercentUtilidad = ((dCosto / double.Parse(txtCostoConDescuento.Value.ToString())) * 100) - 100;
+                // 30 percent. A discounted cost of zero gives a margin of 0.
+                dPercentUtilidad = double.Parse(txtCostoConDescuento.Value.ToString()) == 0 ? 0 : ((dCosto / double.Parse(txtCostoConDescuento.Value.ToString())) * 100) - 100;
                 dgArticulosPrecios.Rows[0].Cells[e.Cell.Column.Index].Value = Math.Round(dPercentUtilidad, 2);
                 dPrecioVenta = dCosto * (1 + (double.Parse(cboTiposImpuestos.Value.ToString()) / 100));
                 dgArticulosPrecios.Rows[2].Cells[e.Cell.Column.Index].Value = Math.Round(dPrecioVenta, iCantidadDecimales);
@@ -66,7 +65,7 @@ namespace Cheques {
                 // that produced the price.
                 dCosto = clsUtilidades.TruncarDecimales(dPrecioVenta / (1 + (double.Parse(cboTiposImpuestos.Value.ToString()) / 100)), 2);
                 dgArticulosPrecios.Rows[1].Cells[e.Cell.Column.Index].Value = Math.Round(dCosto, iCantidadDecimales);
-                dPercentUtilidad = ((dCosto / double.Parse(txtCostoConDescuento.Value.ToString())) * 100) - 100;
+                dPercentUtilidad = double.Parse(txtCostoConDescuento.Value.ToString()) == 0 ? 0 : ((dCosto / double.Parse(txtCostoConDescuento.Value.ToString())) * 100) - 100;
                 dgArticulosPrecios.Rows[0].Cells[e.Cell.Column.Index].Value = Math.Round(dPercentUtilidad, 2);
                 dPrecioFracciones = 0;
                 // The fraction price is taken from the price as typed, not from the value
