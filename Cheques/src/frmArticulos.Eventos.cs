@@ -602,7 +602,7 @@ namespace Cheques
             {
                 // Se capturó el precio sin impuesto.
                 Precio = clsUtilidades.ValorCelda(e.Cell.Text);
-                PorUtilidad = Precio / double.Parse(txtCosto2.Value.ToString()) * 100 - 100;
+                PorUtilidad = double.Parse(txtCosto2.Value.ToString()) == 0 ? 0 : Precio / double.Parse(txtCosto2.Value.ToString()) * 100 - 100;
                 dgArticulosPrecios.Rows[0].Cells[e.Cell.Column.Index].Value = Math.Round(PorUtilidad, 2);  // Se cargar el % de utilidad.
 
                 Impuesto = Math.Round(Precio * (1 + (double.Parse(cboImpuesto.Value.ToString()) / 100)), 2);
@@ -626,7 +626,7 @@ namespace Cheques
 
                 // The margin is recovered from the price and the cost. For example, a price of 125
                 // on a cost of 100 gives 125/100*100-100 = 25.
-                PorUtilidad = Precio / double.Parse(txtCosto2.Value.ToString()) * 100 - 100;
+                PorUtilidad = double.Parse(txtCosto2.Value.ToString()) == 0 ? 0 : Precio / double.Parse(txtCosto2.Value.ToString()) * 100 - 100;
                 dgArticulosPrecios.Rows[0].Cells[e.Cell.Column.Index].Value = Math.Round(PorUtilidad, 2);  // Se cargar el % de utilidad.
 
                 DatoDestino = 0;
