@@ -404,10 +404,10 @@ namespace Cheques
                 pCelda.Row.Cells["IdArticulo"].Value = oInfo.IdArticulo;
                 pCelda.Row.Cells["Descripcion"].Value = oInfo.Descripcion;
                 pCelda.Row.Cells["Presentacion"].Value = oInfo.Presentacion;
-                double lImpuesto = oInfo.Impuesto;
+                pCelda.Row.Cells["Impuesto"].Value = oInfo.Impuesto;
                 pCelda.Row.Cells["PrecioVenta"].Value = oInfo.PrecioVenta;
-                // Only the net prices are written here. CalculaTotales below works out the
-                // tax-inclusive columns from them.
+                // Only the net prices and the tax are written here. CalculaTotales below works
+                // out the tax-inclusive columns from them.
                 pCelda.Row.Cells["PrecioEqui"].Value = oInfo.PrecioVenta / oInfo.Equivalente;
                 if (oInfo.SM)
                 {
@@ -528,6 +528,7 @@ namespace Cheques
                             e.Cell.Row.Cells["Impuesto"].Value = lInfo.Impuesto;
                             e.Cell.Row.Cells["PrecioIVA"].Value = lInfo.PrecioVenta + (lInfo.PrecioVenta * (lInfo.Impuesto / 100));
                             e.Cell.Row.Cells["PrecioVenta"].Value = lInfo.PrecioVenta;
+                            e.Cell.Row.Cells["PrecioEqui"].Value = lInfo.PrecioVenta / lInfo.Equivalente;
                             if (lInfo.SM)
                             {
                                 e.Cell.Row.Cells["Descripcion"].Appearance.FontData.Bold = lInfo.SM ? Infragistics.Win.DefaultableBoolean.True : Infragistics.Win.DefaultableBoolean.False;
