@@ -155,6 +155,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// INVENTARIO > Artículos, a new article with 20% charges, a 25% margin and a price list at 50%: the final price typed
+        /// (150 plus tax) gives back the cost before charges (100), and a purchase cost of 200 typed then reprices the list
+        /// from its margin (200 with charges is 240, at 50% 360).
+        /// </summary>
+        [Fact]
+        public void ElPrecioFinalYElCostoDigitadosRecalculanElCostoYLaListaDePrecios()
+        {
+            Preparar();
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsArticulosDivision().InsertarArticulosDivision(new clsInfoArticulosDivision(-1, IdEmpresa, "General", false), new List<clsInfoArticulosDivisionUsuarios>());
+            new clsTiposPrecios().InsertarTiposPrecios(new clsInfoTiposPrecios(IdEmpresa, "MAYOREO", 0));
+            double vCostoUnd = 0, vPrecioLista = 0;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmArticulos f = s.Abrir<frmArticulos>("mnuArticulos");
+                s.Hacer(() =>
+                {
+                    UltraGrid g = Campo<UltraGrid>(f, "dgArticulosPrecios");
+                    Campo<txtNumerico>(f, "txtPorCargos").Value = 20;
+                    Campo<txtNumerico>(f, "txtPorcentaje").Value = 25;
+                    Campo<txtNumerico>(f, "txtPrecioFinal").Value = 150 * (1 + double.Parse(Campo<cboCombo>(f, "cboImpuesto").Value.ToString()) / 100);
+                    vCostoUnd = Convert.ToDouble(Campo<txtNumerico>(f, "txtCostoUnd").Value);
+                    g.Rows[0].Cells[1].Value = 50;
+                    Campo<txtNumerico>(f, "txtCostoDolares").Value = 200;
+                    vPrecioLista = Cheques.clsUtilidades.ValorCelda(g.Rows[1].Cells[1].Text);
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(100, vCostoUnd);
+            Assert.Equal(360, vPrecioLista);
+        }
+
+        /// <summary>
         /// PRESUPUESTOS > Presupuesto: 300000 typed into the income account's amount cell and into the expense account's
         /// (a click starts the edit), each with Tab: the amounts stay, the lines' totals follow and Agregar saves them.
         /// </summary>
