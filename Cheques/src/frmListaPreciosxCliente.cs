@@ -303,12 +303,12 @@ namespace Cheques
 
                 if (Codigo != "")
                 {
-                    // A code that starts with "@" is read as an internal article id. The text
-                    // after "@" must parse as a long, or long.Parse throws.
+                    // A code that starts with "@" is read as an internal article id. Text after
+                    // "@" that is not a number loads no article, so the search dialog opens.
                     if (pCelda.Value.ToString().IndexOf("@") == 0)
                     {
-
-                        pInfoArticulo = objArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, long.Parse(pCelda.Value.ToString().Substring(1)));
+                        long lIdArticulo;
+                        pInfoArticulo = long.TryParse(pCelda.Value.ToString().Substring(1), out lIdArticulo) ? objArticulo.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
                     }
                     else
                     {
