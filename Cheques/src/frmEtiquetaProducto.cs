@@ -294,10 +294,11 @@ namespace Cheques
                 BLLCheques.clsArticulos art = new BLLCheques.clsArticulos();
 
                 // In CODINTERNOS mode, a code such as "@123" loads the article by its numeric id
-                // 123. Any text after "@" that is not a number makes Int64.Parse throw.
+                // 123. Any text after "@" that is not a number loads no article.
                 if (txtCodigo.Text.Contains("@") && _MarcaImpresora == MarcasImpresora.CODINTERNOS)
                 {
-                    _InfoArticulo = art.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, Int64.Parse(txtCodigo.Text.Substring(1)));
+                    long lIdArticulo;
+                    _InfoArticulo = Int64.TryParse(txtCodigo.Text.Substring(1), out lIdArticulo) ? art.CargarArticuloSinFoto(clsDatosGlobales.GInfoEmpresa.IdEmpresa, lIdArticulo) : null;
 
                 }
                 else
