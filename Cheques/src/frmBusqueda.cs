@@ -683,8 +683,9 @@ namespace Cheques
                         foreach (string s in palabras)
                         {
                             // Single quotes are doubled so a word like O'Brien stays inside the
-                            // LIKE literal instead of ending it.
-                            if (s.Trim() != string.Empty) filtrostring += " AND [" + Campo + "] LIKE '%" + s.Replace("'", "''") + "%'";
+                            // LIKE literal instead of ending it; *, %, [ and ] are bracketed so
+                            // they match themselves.
+                            if (s.Trim() != string.Empty) filtrostring += " AND [" + Campo + "] LIKE '%" + System.Text.RegularExpressions.Regex.Replace(s, @"[*%\[\]]", "[$0]").Replace("'", "''") + "%'";
                         }
                     }
                     else if (col.DataType.Name == "Double")
