@@ -221,8 +221,9 @@ namespace SELLERA
                             if (palabra.Trim() != string.Empty)
                             {
                                 // Doubling the quote keeps a word like O'Brien inside the string
-                                // literal of the filter expression.
-                                RowFilter += " AND [" + columna + "] LIKE '%" + palabra.Replace("'", "''") + "%'";
+                                // literal of the filter expression; *, %, [ and ] are bracketed so
+                                // they match themselves.
+                                RowFilter += " AND [" + columna + "] LIKE '%" + System.Text.RegularExpressions.Regex.Replace(palabra, @"[*%\[\]]", "[$0]").Replace("'", "''") + "%'";
                             }
                         }                        
                     }
