@@ -75,16 +75,17 @@ namespace Cheques
             frmBusqueda f = new frmBusqueda("Tipo Trabajo", objBIO_TipoTrabajo.BusquedaBIO_TipoTrabajo(GIdEmpresa));
             f.ShowDialog();
             // FilaSeleccionada is null when the search closes without a pick; the form keeps its
-            // current data and Buscar still returns true.
+            // current data and Buscar returns false.
             if (f.FilaSeleccionada != null)
             {
                 // The "_IdTipoTrabajo" column must be in the search results and hold an integer,
                 // or Int32.Parse throws.
                 _InfoBioTipoTrabajo = objBIO_TipoTrabajo.CargarBIO_TipoTrabajo(GIdEmpresa, Int32.Parse(f.FilaSeleccionada["_IdTipoTrabajo"].ToString()));
                 this.CargarBIO_TipoTrabajo(_InfoBioTipoTrabajo);
+                return true;
             }
 
-            return true;
+            return false;
         }
 
         #endregion
