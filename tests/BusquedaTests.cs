@@ -379,5 +379,42 @@ namespace Tests
             Assert.Equal(new[] { "Fecha: 2", "Monto: 2" }, vResultado);
             Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
         }
+
+        /// <summary>
+        /// A word of the filter row holding an asterisk or brackets, as an article's name can ("1*2", "[PVC]"), lists
+        /// the row whose text holds it, where the search used to stop on an invalid LIKE pattern.
+        /// </summary>
+        [Fact]
+        public void UnaPalabraConAsteriscoOCorchetesEnElFiltroListaSuFila()
+        {
+            DataSet vDatos = new DataSet();
+            DataTable vTabla = vDatos.Tables.Add();
+            vTabla.Columns.Add("Descripcion", typeof(string));
+            vTabla.Rows.Add("TUBO 1*2 [PVC]");
+            vTabla.Rows.Add("TUBO 3/4");
+            _Programa.Mensajes.Clear();
+            List<string> vResultado = new List<string>();
+            _Programa.Dialogo = pDialogo =>
+            {
+                if (!(pDialogo is frmBusqueda)) return false;
+                Infragistics.Win.UltraWinGrid.UltraGrid vFiltros = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgFiltros");
+                foreach (string vPalabra in new[] { "1*2", "[PVC]" })
+                {
+                    vFiltros.ActiveCell = vFiltros.Rows[0].Cells["Descripcion"];
+                    vFiltros.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    Campo<DataGridView>(vFiltros, "dgv").EditingControl.Text = vPalabra;
+                    try
+                    {
+                        typeof(frmBusqueda).GetMethod("dgFiltros_KeyUp", Privado).Invoke(pDialogo, new object[] { vFiltros, new KeyEventArgs(Keys.Enter) });
+                        vResultado.Add(vPalabra + ": " + Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda").Rows.Count);
+                    }
+                    catch (TargetInvocationException e) { vResultado.Add(vPalabra + ": " + e.InnerException.Message); }
+                }
+                pDialogo.Close();
+                return true;
+            };
+            _Programa.Ejecutar(() => new frmBusqueda("Artículos", vDatos).ShowDialog());
+            Assert.Equal(new[] { "1*2: 1", "[PVC]: 1" }, vResultado);
+        }
     }
 }
