@@ -416,5 +416,52 @@ namespace Tests
             _Programa.Ejecutar(() => new frmBusqueda("Artículos", vDatos).ShowDialog());
             Assert.Equal(new[] { "1*2: 1", "[PVC]: 1" }, vResultado);
         }
+
+        /// <summary>
+        /// The plant areas screen as the work request opens it: the area picked in its search and Agregar with the
+        /// description untouched give back that area (its id), not an area of id -1.
+        /// </summary>
+        [Fact]
+        public void ElAreaDePlantaEscogidaEnLaBusquedaEsLaQueDevuelveLaPantalla()
+        {
+            // A menu screen loads the company first, as the work request is reached from the menu.
+            Form vMenu = _Programa.AbrirPantalla("mnuCuentasBancarias");
+            _Programa.Ejecutar(() => vMenu.Close());
+            clsInfoBIO_AreasPlanta vArea = new clsInfoBIO_AreasPlanta(-1, IdEmpresa, "AREA DE BUSQUEDA");
+            new clsBIO_AreasPlanta().InsertarBIO_AreasPlanta(vArea);
+            try
+            {
+                _Programa.Mensajes.Clear();
+                _Programa.Dialogo = pDialogo =>
+                {
+                    if (!(pDialogo is frmBusqueda)) return false;
+                    Infragistics.Win.UltraWinGrid.UltraGrid vLista = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda");
+                    vLista.ActiveRow = vLista.Rows[0];
+                    typeof(frmBusqueda).GetMethod("dgBusqueda_KeyUp", Privado).Invoke(pDialogo, new object[] { vLista, new KeyEventArgs(Keys.Enter) });
+                    return true;
+                };
+                clsInfoBIO_AreasPlanta vDevuelta = null;
+                _Programa.Ejecutar(() =>
+                {
+                    frmBIO_AreasPlanta vPantalla = new frmBIO_AreasPlanta();
+                    vPantalla.MdiParent = _Programa.Principal;
+                    vPantalla.Show();
+                    foreach (string vBoton in new[] { "barBuscar", "barAgregar" })
+                    {
+                        DevExpress.XtraBars.BarItem vItem = Campo<DevExpress.XtraBars.BarItem>(vPantalla, vBoton);
+                        typeof(Formularios.frmMantenimientosSGridNew).GetMethod("ItemPresionado", Privado).Invoke(vPantalla, new object[] { vItem, new DevExpress.XtraBars.ItemClickEventArgs(vItem, null) });
+                    }
+                    vDevuelta = vPantalla.InfoBIOAreasPlanta;
+                });
+                Assert.True(_Programa.Mensajes.Count == 0, string.Join(" | ", _Programa.Mensajes));
+                Assert.Equal(vArea.IdArea, vDevuelta.IdArea);
+                Assert.Single(new clsBIO_AreasPlanta().BusquedaBIO_AreasPlanta(IdEmpresa).Tables[0].Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                foreach (DataRow vFila in new clsBIO_AreasPlanta().BusquedaBIO_AreasPlanta(IdEmpresa).Tables[0].Rows)
+                    new clsBIO_AreasPlanta().EliminarBIO_AreasPlanta(Convert.ToInt32(vFila["_IdArea"]), IdEmpresa);
+            }
+        }
     }
 }
