@@ -550,6 +550,7 @@ namespace Cheques
             var lMontoDescuento2 = 0.0;
             double lMontoPedido = 0.0;
             double lMontoGravado = 0.0;
+            double lBaseGravada = 0.0;
             double lImpuesto = 0;
             double lDescuento = 0;
             double lDescuento2 = 0;
@@ -594,6 +595,8 @@ namespace Cheques
                 var lImpuestoB = ((lMonto - lInfoDescuentos) * (lImpuesto / 100));
 
                 lMontoImpuesto = lMontoImpuesto + lImpuestoB;
+                if (lImpuesto != 0)
+                    lBaseGravada += lMonto - lInfoDescuentos;
 
                 // The line total with tax, 85.50 + 11.115 = 96.615, gets sales rounding per line
                 // and again on the sum below.
@@ -625,9 +628,9 @@ namespace Cheques
             lMontoGravado = RedondeoVentas(lMontoGravado);
             lMontoImpuesto = Math.Round(lMontoImpuesto, 2);
 
-            // The taxed base is rebuilt from the tax and the configured rate, rounded to a whole
-            // number. Tax of 13 at 13% gives 100.
-            var lGravadoSinImpuesto = Math.Round(lMontoImpuesto / (clsDatosGlobales.GConf.PorcentajeImpuestos / 100));
+            // The taxed base is the sum of the taxed lines net of discounts, rounded to cents.
+            // A line of 100 at 13% gives 100.
+            var lGravadoSinImpuesto = Math.Round(lBaseGravada, 2);
             // Exempt is whatever remains. For a total of 150, tax of 13 and a base of 100, exempt
             // is 37.
             var lExento = lMontoGravado - lMontoImpuesto - lGravadoSinImpuesto;
