@@ -43,6 +43,37 @@ namespace Tests
             }
         }
 
+        /// <summary>BANCOS > Cajas, Copiar and then Imprimir: the copy is saved as a new cash box, and the one copied stays as it was.</summary>
+        [Fact]
+        public void UnaCajaCopiadaSeImprimeComoCajaNuevaYLaCopiadaQuedaIgual()
+        {
+            Empresa();
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new System.DateTime(System.DateTime.Today.Year, 1, 1),
+                new System.DateTime(System.DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            foreach (string[] c in new[] { new[] { "1-01", "CAJA" }, new[] { "4-01", "VENTAS" } })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c[0], c[1], IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, System.DateTime.Today, 0, "", "", 1,
+                    clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            object vIdCaja = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, "Proc_Cajas_Insertar", IdEmpresa, System.DateTime.Today, "¢", 0,
+                "Caja chica", 1.0).Tables[0].Rows[0][0];
+            foreach (object[] l in new[] { new object[] { "1-01", 500.0, 0.0 }, new object[] { "4-01", 0.0, 500.0 } })
+                Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, "Proc_CajaDetalle_Insertar", vIdCaja, l[0], System.DateTime.Today, "", l[1], l[2], IdEmpresa, 0, "");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCajas f = s.Abrir<frmCajas>("mnuCajas");
+                System.Func<System.Windows.Forms.Form, bool> vBuscar = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}")), vSi = UsoBancosGastosTests.Responder(s);
+                s.Responder = v => vBuscar(v) || vSi(v);
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barCopiar").PerformClick());
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<System.Windows.Forms.Control>(f, "rtbObservaciones").Text = "Copia";
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barImprimir").PerformClick();
+                });
+                Assert.DoesNotContain(s.Mensajes, m => m.Contains("inesperado"));
+            }
+            Assert.Equal(new[] { "Caja chica", "Copia" }, Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT Observaciones FROM Cajas WHERE IdEmpresa = " + IdEmpresa + " ORDER BY IdCaja").Tables[0].Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
         /// <summary>BANCOS > Cheques: the cheque is saved with the bank and bank account picked for it.</summary>
         [Fact]
         public void UnChequeSeGuardaConSuCuentaBancaria()
