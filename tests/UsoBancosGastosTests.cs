@@ -141,6 +141,36 @@ namespace Tests
             vConfiguracion.AppSettings.Settings.Add(pClave, pValor);
         }
 
+        /// <summary>CATALOGOS > Centros de Costo: a cost centre with a logo, picked from its list, changed and saved keeps its logo.</summary>
+        [Fact]
+        public void UnCentroDeCostoConLogoSeModificaYConservaSuLogo()
+        {
+            const int vIdEmpresa = IdEmpresa + 7;
+            string vUsuario = Empresa(vIdEmpresa);
+            string vImagen = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png");
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
+                System.IO.File.Copy(vImagen, System.IO.Path.Combine(Application.StartupPath, "empty.png"));
+            byte[] vLogo = System.IO.File.ReadAllBytes(vImagen);
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("01", vIdEmpresa, "CENTRAL", clsInfoCentrosCosto.Estados.Activo, vLogo, 1,
+                false, clsInfoCentrosCosto.Tipos.Normal, "", "", "001"));
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = Responder(s);
+                frmCentrosCosto c = s.Abrir<frmCentrosCosto>("mnuCentrosCosto");
+                UltraGrid g = Campo<UltraGrid>(c, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DescripcionCentroCosto"]));
+                s.Hacer(() =>
+                {
+                    Campo<Control>(c, "txtDescripcion").Text = "CENTRAL NORTE";
+                    Campo<DevExpress.XtraBars.BarItem>(c, "barModificar").PerformClick();
+                });
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Error")), string.Join(" | ", s.Mensajes));
+            }
+            DataRow vCentro = Sql("SELECT DescripcionCentroCosto, Logo FROM CentrosCosto WHERE IdEmpresa = " + vIdEmpresa).Rows[0];
+            Assert.Equal("CENTRAL NORTE", vCentro["DescripcionCentroCosto"]);
+            Assert.Equal(vLogo, vCentro["Logo"] as byte[]);
+        }
+
         /// <summary>
         /// CATALOGOS > Centros de Costo: a cost centre saved with no logo chosen opens again from its list; a cash sale of it
         /// printed in the OPOS format (INVENTARIO > Ventas, Imprimir) writes its ticket through the receipt printer stand-in
