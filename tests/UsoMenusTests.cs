@@ -129,6 +129,38 @@ namespace Tests
         }
 
         /// <summary>
+        /// PRODUCCION AZUCAR > Clientes Caña: once a farm is saved the screen is new again, and the next farm saved there
+        /// keeps none of the first one's rebates.
+        /// </summary>
+        [Fact]
+        public void UnaFincaNuevaNoTomaLosRebajosDeLaAnterior()
+        {
+            Empresa();
+            clsInfoGallaza vTecle = new clsInfoGallaza(-1, IdEmpresa, "TECLE NORTE", 12, 100, 200);
+            new clsGallaza().InsertarGallaza(vTecle);
+            new clsTarifaAcarreo().InsertarTarifaAcarreo(new clsInfoTarifaAcarreo(1, IdEmpresa, "TABLON", 500, 400, 300, 5));
+            new clsZona().InsertarZona(new clsInfoZona(IdEmpresa, "NORTE", ""));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmClientesCania f = s.Abrir<frmClientesCania>("mnuClientesCania");
+                foreach (string vCodigo in new[] { "101", "102" })
+                    s.Hacer(() =>
+                    {
+                        foreach (var vCampo in new[] { Tuple.Create("txtCodigo", vCodigo), Tuple.Create("txtNombreCliente", "FINCA " + vCodigo),
+                            Tuple.Create("txtCodigoDistrito", "1"), Tuple.Create("txtCodigoTecle", vTecle.IdTecle.ToString()), Tuple.Create("txtCodigoTipoPropiedad", "1"),
+                            Tuple.Create("txtCodigoTarifaAcarreo", "1"), Tuple.Create("txtCodigoZona", new clsZona().BusquedaZona(IdEmpresa).Tables[0].Rows[0]["Codigo"].ToString()) })
+                            Campo<Control>(f, vCampo.Item1).Text = vCampo.Item2;
+                        if (vCodigo == "101")
+                            Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "txtMontoCorta").Value = 50;
+                        Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                    });
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.Equal("101 50|102 0", string.Join("|", Consulta("SELECT CONCAT(Codigo, ' ', RebajoCorta) FROM ClienteCania WHERE IdEmpresa = " + IdEmpresa
+                + " ORDER BY Codigo").Rows.Cast<DataRow>().Select(r => r[0].ToString())));
+        }
+
+        /// <summary>
         /// ACTIVOS FIJOS > Tipos Activos: the asset, expense and accumulated-depreciation accounts are picked from their searches;
         /// the month's depreciation (Depreciación) of an asset of that type debits the expense account.
         /// </summary>
