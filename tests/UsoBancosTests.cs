@@ -118,6 +118,29 @@ namespace Tests
             Assert.Equal(vBanco.IdBanco, System.Convert.ToInt32(vCheque["IdBanco"]));
         }
     
+        /// <summary>BANCOS > Cheques: a payee picked after one with an e-mail, and with none of its own, gets no payment receipt e-mail.</summary>
+        [Fact]
+        public void ElComprobanteNoSeEnviaAlBeneficiarioAnterior()
+        {
+            Empresa();
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "ALFA", Tipo = clsInfoProveedores.TipoProveedor.Proveedor,
+                Codigo = "P1", CorreoElectronico = "alfa@valle.co.cr" });
+            new clsProveedores().InsertarProveedor(new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "BETA", Tipo = clsInfoProveedores.TipoProveedor.Proveedor,
+                Codigo = "P2" });
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCheques f = s.Abrir<frmCheques>("mnuCheques");
+                foreach (string vNombre in new[] { "ALFA", "BETA" })
+                {
+                    s.Responder = GrillaTests.Buscar(s, vNombre, r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarProveedor").PerformClick());
+                    Assert.Equal(vNombre, SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtProveedor").Text);
+                    Assert.Equal(vNombre == "ALFA", SesionGrilla.Campo<clsInfoCorreoElectronico>(f, "_InfoCorreoElectronico") != null);
+                }
+                Assert.Empty(s.Mensajes);
+            }
+        }
+
         /// <summary>BANCOS > Conciliación: a click on a movement's Conciliar cell marks it, so it leaves the pending credits.</summary>
         [Fact]
         public void LaConciliacionMarcaUnMovimientoConUnClic()
