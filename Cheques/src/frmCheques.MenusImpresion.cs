@@ -456,6 +456,7 @@ namespace Cheques
                     // resets _IdEmpleado to -1.
                     _IdProveedor = (long)frm.FilaSeleccionada["_IdProveedor"];
                     txtProveedor.Text = frm.FilaSeleccionada["NombreProveedor"].ToString();
+                    _InfoCorreoElectronico = null;
                 }
             }
             catch
