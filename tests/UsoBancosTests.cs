@@ -166,6 +166,42 @@ namespace Tests
             }
         }
 
+        /// <summary>BANCOS > Conciliación: a cheque's new number typed with a letter is refused with a message, not an error, and nothing changes.</summary>
+        [Fact]
+        public void ElNuevoNumeroDeUnChequeConLetrasSeRechaza()
+        {
+            Empresa();
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9812", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", true, -1, 0), Usuario);
+            new clsCheques().InsertarCheque(new clsInfoCheque(8, -1, vBanco.IdBanco, System.DateTime.Today, 15000, "QUINCE MIL COLONES", "100-9812",
+                clsInfoCheque.Tipos.Cheque, "Alquiler", "¢", clsInfoCheque.Estados.Activo, IdEmpresa, -1, -1, -1, Usuario, 1, "", "", System.DateTime.Today, false),
+                new ArrayList { new clsInfoChequeDetalle(-1, "5-01", "Alquiler", 15000, 0, IdEmpresa, ""), new clsInfoChequeDetalle(-1, "1-01", "Banco", 0, 15000, IdEmpresa, "") },
+                null, null, null, null, null, null, null, null, false, false, null, null);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmConciliacion f = s.Abrir<frmConciliacion>("mnuConciliacion");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                s.Hacer(() => SesionGrilla.Campo<Infragistics.Win.Misc.UltraButton>(f, "btnBuscarCuentaBancaria").PerformClick());
+                s.Responder = null;
+                bool vAplico = true;
+                s.Hacer(() =>
+                {
+                    // the screen a double click on the cheque's row opens
+                    using (frmConciliacionCambiarNoDoc c = new frmConciliacionCambiarNoDoc("8", "Cheque", "100-9812", long.Parse(g.Rows[0].Cells["IdMovimiento"].Value.ToString())))
+                    {
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(c, "txtNumDocNuevo").Text = "8A";
+                        typeof(frmConciliacionCambiarNoDoc).GetMethod("btnAceptar_Click", ProgramaAbierto.Privado).Invoke(c, new object[] { c, System.EventArgs.Empty });
+                        vAplico = c.AplicoCambio;
+                    }
+                });
+                Assert.False(vAplico);
+                Assert.Contains("debe ser numérico", Assert.Single(s.Mensajes));
+            }
+        }
+
         /// <summary>CONTABILIDAD > Asientos Diario: a new entry's two lines are typed in its grid (account from the search, debit, credit) and saved.</summary>
         [Fact]
         public void UnAsientoManualSeDigitaEnSuGrillaYSeGuarda()
