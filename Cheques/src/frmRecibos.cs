@@ -353,6 +353,8 @@ namespace Cheques
             {
                 if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                 {
+                    ReporteReciboCxC.SetDataSource(ComprasVentas.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), long.Parse(row.Cells["IdProveedor"].Value.ToString()), row.Cells["NumRecibo"].Value.ToString(), -1, -1, "").Tables[0]);
+                    ReporteReciboCxC.OpenSubreport("RptFacturasRecibo").SetDataSource(ComprasVentas.ReporteRecibosFacturas(GIdEmpresa, row.Cells["NumRecibo"].Value.ToString()).Tables[0]);
                     clsUtilidades.ImprimirDirecto(ReporteReciboCxC);
                 }
                 else
