@@ -549,6 +549,8 @@ clsDatosGlobales.GNumCaja);
             {
                 if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                 {
+                    vReportDocument.SetDataSource(vBLLCompraVenta.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), pIdProveedor, pNumRecibo, -1, -1L, "").Tables[0]);
+                    vReportDocument.OpenSubreport("RptFacturasRecibo").SetDataSource(vBLLCompraVenta.ReporteRecibosFacturas(GIdEmpresa, pNumRecibo).Tables[0]);
                     clsUtilidades.ImprimirDirecto(vReportDocument);
                 }
                 else
