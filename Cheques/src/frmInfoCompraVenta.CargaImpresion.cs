@@ -273,10 +273,12 @@ namespace Cheques
             }
             else
             {
-                // Direct printing sends the report without loading the receipt data, the subreport
-                // or the email details, and opens no preview.
+                // Direct printing sends the report with the receipt and its invoices, without the
+                // email details, and opens no preview.
                 if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                 {
+                    r.SetDataSource(_bllCompraVenta.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), long.Parse(pDr.Cells["IdProveedor"].Value.ToString()), pDr.Cells["NumRecibo"].Value.ToString(), -1, -1, "").Tables[0]);
+                    r.OpenSubreport("RptFacturasRecibo").SetDataSource(_bllCompraVenta.ReporteRecibosFacturas(GIdEmpresa, pDr.Cells["NumRecibo"].Value.ToString()).Tables[0]);
                     clsUtilidades.ImprimirDirecto(r);
                     return;
                 }
