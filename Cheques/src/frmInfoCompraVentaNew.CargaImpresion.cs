@@ -253,6 +253,8 @@ namespace Cheques
             {
                 if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                 {
+                    lRptSignos.SetDataSource(lLogicaFacturas.ReporteRecibos(GIdEmpresa, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"), long.Parse(pDr["IdProveedor"].ToString()), pDr["NumRecibo"].ToString(), -1, -1, "").Tables[0]);
+                    lRptSignos.OpenSubreport("RptFacturasRecibo").SetDataSource(lLogicaFacturas.ReporteRecibosFacturas(GIdEmpresa, pDr["NumRecibo"].ToString()).Tables[0]);
                     clsUtilidades.ImprimirDirecto(lRptSignos);
                 }
                 else
