@@ -248,8 +248,7 @@ namespace Cheques
             if (int.Parse(pFila.Cells["Tipo"].Text) != 5 && int.Parse(pFila.Cells["Tipo"].Text) != 15 &&
                 int.Parse(pFila.Cells["Tipo"].Text) != 7 && int.Parse(pFila.Cells["Tipo"].Text) != 19)
             {
-                // This tests the type name of the cell object itself, not of its value.
-                if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
+                if (!(pFila.Cells["SaldoConvertido"].Value is DBNull))
                 {
                     // FechaVencimiento must parse as a date, otherwise this throws. The sign of
                     // Dias decides whether the row is overdue.
