@@ -280,7 +280,7 @@ namespace Cheques
             // integer makes int.Parse throw.
             if (int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Devolucion && int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaAbonoDebito)
             {
-                if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
+                if (!(pFila.Cells["SaldoConvertido"].Value is DBNull))
                 {
                     // Interest is counted from FechaVencimiento to today. The cell must hold a
                     // date that DateTime.Parse accepts, or the whole grid load fails.
