@@ -469,7 +469,7 @@ namespace Cheques
                 int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Ventas &&
                 int.Parse(pFila.Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
-                if (pFila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
+                if (!(pFila.Cells["SaldoConvertido"].Value is DBNull))
                 {
                     int DiferenciaDias = clsUtilidades.RestaDias(DateTime.Today, DateTime.Parse(pFila.Cells["FechaVencimiento"].Value.ToString()));
                     if (DiferenciaDias > 0)
@@ -490,7 +490,7 @@ namespace Cheques
             double Monto = 0;
             foreach (UltraGridRow fila in this.dgCXC.Rows)
             {
-                if (fila.Cells["SaldoConvertido"].GetType().Name != "DBNull")
+                if (!(fila.Cells["SaldoConvertido"].Value is DBNull))
                 {
                     Monto += double.Parse(fila.Cells["SaldoConvertido"].Value.ToString());
                 }
