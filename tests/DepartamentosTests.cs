@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Data;
 using DALCheques;
 using InfoCheques;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Tests
@@ -59,6 +61,44 @@ namespace Tests
             {
                 empleados.EliminarEmpleado(empleado.IdEmpleado, IdEmpresa);
             }
+        }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Departamentos: two departments picked in the list and Eliminar (answered Yes) deletes both.
+        /// </summary>
+        [Fact]
+        public void DosDepartamentosEscogidosSeEliminanLosDos()
+        {
+            const int vEmpresa = 9302;
+            const string vUsuario = "usod9302";
+            new BLLCheques.clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(vEmpresa);
+            new BLLCheques.clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vEmpresa, "EMPRESA USO DEPARTAMENTOS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "usod@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", System.DateTime.Now, "3-101-930200",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "USO DEPARTAMENTOS", "Empresa.2026", true,
+                false, false, false, true, System.DateTime.Parse("2200-01-01"), 1, "", "", "3-101-930200", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vEmpresa) }, 1, vEmpresa);
+            clsDepartamentos departamentos = new clsDepartamentos();
+            departamentos.InsertarDepartamentos(new clsInfoDepartamentos(vEmpresa, "D1", "Empaque", "", 8, 4, "", "", "", 1, "", ""));
+            departamentos.InsertarDepartamentos(new clsInfoDepartamentos(vEmpresa, "D2", "Bodega", "", 8, 4, "", "", "", 1, "", ""));
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vEmpresa, "", "frmPrincipalNew"))
+            {
+                Cheques.frmDepartamentos f = s.Abrir<Cheques.frmDepartamentos>("mnuDepartamentos");
+                UltraGrid g = SesionGrilla.Campo<UltraGrid>(f, "dgDatos");
+                s.Responder = v =>
+                {
+                    if (v.GetType().Name != "frmMensajes" || !SesionGrilla.Campo<System.Windows.Forms.Control>(v, "btnSi").Visible) return false;
+                    v.GetType().GetMethod("btnSi_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, System.EventArgs.Empty });
+                    return true;
+                };
+                s.Hacer(() =>
+                {
+                    foreach (UltraGridRow vFila in g.Rows) vFila.Selected = true;
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barEliminar").PerformClick();
+                });
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.Empty(departamentos.CargarDepartamentos(vEmpresa, "").Tables[0].Rows);
         }
     }
 }
