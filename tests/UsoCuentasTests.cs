@@ -231,6 +231,28 @@ namespace Tests
         }
 
         /// <summary>
+        /// VENTAS > Cuentas por Cobrar: a payment of 500 on a credit sale of 1,130 whose withholding is typed as 50 and then
+        /// corrected to 30 pays 470, with 630 left.
+        /// </summary>
+        [Fact]
+        public void LaRetencionCorregidaSeRebajaUnaSolaVezDelAbono()
+        {
+            Empresa();
+            Documento(clsInfoComprasVentas.Tipos.Ventas, "F-1", Parte(clsInfoProveedores.TipoProveedor.ClienteVentas, "C1", "ANA MORA"), 1130);
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCuentasXCobrarPagar f = s.Abrir<frmCuentasXCobrarPagar>("mnuCuentasXCobrar");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                Teclear(s, f, "c1", "txtMontoAbono");
+                s.Teclear("500");
+                s.Hacer(() => g.Rows[0].Cells["Retencion"].Value = 50);
+                s.Hacer(() => g.Rows[0].Cells["Retencion"].Value = 30);
+                Assert.Empty(s.Mensajes);
+                Assert.Equal("470 630", g.Rows[0].Cells["AbonoTotal"].Value + " " + g.Rows[0].Cells["SaldoFinal"].Value);
+            }
+        }
+
+        /// <summary>
         /// CUENTAS POR PAGAR (from Cheques) > Descuento por Pronto Pago: the supplier's note is saved, as the screen saves it, with
         /// the next temporary number, and Cambio de Facturas Temporales lists it for its real number.
         /// </summary>
