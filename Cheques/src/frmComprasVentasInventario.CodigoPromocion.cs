@@ -60,7 +60,7 @@ namespace Cheques
                         {
                             clsInfoArticulos lInfoArticulo = (clsInfoArticulos)lRow.Tag;
                             //1
-                            double mPorcDesc1 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "Categoria = '" + lInfoArticulo.DescCategoria + "' AND Subcategoria = ''").ToString());
+                            double mPorcDesc1 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "Categoria = '" + lInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = ''").ToString());
                             DataTable mFilaDescuento1 = null;
                             int mIdPromocion1 = -1;
                             if (mPorcDesc1 > 0)
@@ -69,16 +69,16 @@ namespace Cheques
                                 // least one row exists and CopyToDataTable has a row to copy;
                                 // sorting descending puts the row that produced the maximum first,
                                 // giving its IdPromocion.
-                                mFilaDescuento1 = mDTablaPromociones.Select("Categoria = '" + lInfoArticulo.DescCategoria + "' AND Subcategoria = ''", "PorcDescuento DESC").CopyToDataTable();
+                                mFilaDescuento1 = mDTablaPromociones.Select("Categoria = '" + lInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = ''", "PorcDescuento DESC").CopyToDataTable();
                                 mIdPromocion1 = int.Parse(mFilaDescuento1.Rows[0]["IdPromocion"].ToString());
                             }
                             //2
-                            double mPorcDesc2 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "Categoria = '" + lInfoArticulo.DescCategoria + "' AND Subcategoria = '" + lInfoArticulo.DescSubCategoria + "'").ToString());
+                            double mPorcDesc2 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "Categoria = '" + lInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '" + lInfoArticulo.DescSubCategoria?.Replace("'", "''") + "'").ToString());
                             DataTable mFilaDescuento2 = null;
                             int mIdPromocion2 = -1;
                             if (mPorcDesc2 > 0)
                             {
-                                mFilaDescuento2 = mDTablaPromociones.Select("Categoria = '" + lInfoArticulo.DescCategoria + "' AND Subcategoria = '" + lInfoArticulo.DescSubCategoria + "'", "PorcDescuento DESC").CopyToDataTable();
+                                mFilaDescuento2 = mDTablaPromociones.Select("Categoria = '" + lInfoArticulo.DescCategoria?.Replace("'", "''") + "' AND Subcategoria = '" + lInfoArticulo.DescSubCategoria?.Replace("'", "''") + "'", "PorcDescuento DESC").CopyToDataTable();
                                 mIdPromocion2 = int.Parse(mFilaDescuento2.Rows[0]["IdPromocion"].ToString());
                             }
                             //3
@@ -91,30 +91,30 @@ namespace Cheques
                                 mIdPromocion3 = int.Parse(mFilaDescuento3.Rows[0]["IdPromocion"].ToString());
                             }
                             //4
-                            double mPorcDesc4 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "CodigoArticulo = '" + lInfoArticulo.Codigo + "'").ToString());
+                            double mPorcDesc4 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "CodigoArticulo = '" + lInfoArticulo.Codigo?.Replace("'", "''") + "'").ToString());
                             DataTable mFilaDescuento4 = null;
                             int mIdPromocion4 = -1;
                             if (mPorcDesc4 > 0)
                             {
-                                mFilaDescuento4 = mDTablaPromociones.Select("CodigoArticulo = '" + lInfoArticulo.Codigo + "'", "PorcDescuento DESC").CopyToDataTable();
+                                mFilaDescuento4 = mDTablaPromociones.Select("CodigoArticulo = '" + lInfoArticulo.Codigo?.Replace("'", "''") + "'", "PorcDescuento DESC").CopyToDataTable();
                                 mIdPromocion4 = int.Parse(mFilaDescuento4.Rows[0]["IdPromocion"].ToString());
                             }
                             //5
-                            double mPorcDesc5 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "DescGrupo <> '' AND DescGrupo = '" + lInfoArticulo.DescGrupo + "'").ToString());
+                            double mPorcDesc5 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "DescGrupo <> '' AND DescGrupo = '" + lInfoArticulo.DescGrupo?.Replace("'", "''") + "'").ToString());
                             DataTable mFilaDescuento5 = null;
                             int mIdPromocion5 = -1;
                             if (mPorcDesc5 > 0)
                             {
-                                mFilaDescuento5 = mDTablaPromociones.Select("DescGrupo <> '' AND DescGrupo = '" + lInfoArticulo.DescGrupo + "'", "PorcDescuento DESC").CopyToDataTable();
+                                mFilaDescuento5 = mDTablaPromociones.Select("DescGrupo <> '' AND DescGrupo = '" + lInfoArticulo.DescGrupo?.Replace("'", "''") + "'", "PorcDescuento DESC").CopyToDataTable();
                                 mIdPromocion5 = int.Parse(mFilaDescuento5.Rows[0]["IdPromocion"].ToString());
                             }
                             //6
-                            double mPorcDesc6 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "DescDivision <> '' AND DescDivision = '" + lInfoArticulo.DescDivision + "'").ToString());
+                            double mPorcDesc6 = clsUtilidades.ValorCelda(mDTablaPromociones.Compute("MAX(PorcDescuento)", "DescDivision <> '' AND DescDivision = '" + lInfoArticulo.DescDivision?.Replace("'", "''") + "'").ToString());
                             DataTable mFilaDescuento6 = null;
                             int mIdPromocion6 = -1;
                             if (mPorcDesc6 > 0)
                             {
-                                mFilaDescuento6 = mDTablaPromociones.Select("DescDivision <> '' AND DescDivision = '" + lInfoArticulo.DescDivision + "'", "PorcDescuento DESC").CopyToDataTable();
+                                mFilaDescuento6 = mDTablaPromociones.Select("DescDivision <> '' AND DescDivision = '" + lInfoArticulo.DescDivision?.Replace("'", "''") + "'", "PorcDescuento DESC").CopyToDataTable();
                                 mIdPromocion6 = int.Parse(mFilaDescuento6.Rows[0]["IdPromocion"].ToString());
                             }
                             //7
