@@ -245,6 +245,7 @@ namespace Cheques
                     // Direct printing skips the preview, so no e-mail details are prepared.
                     if (clsDatosGlobales.GConf.ImpresionDirectaRecibos)
                     {
+                        Reporte.SetDataSource(Objetos.Tables[0]);
                         clsUtilidades.ImprimirDirecto(Reporte);
                     }
                     else
