@@ -587,5 +587,62 @@ namespace Tests
                 if (vIdFisica > 0) new clsEmpresas().EliminarEmpresa(vIdFisica);
             }
         }
+
+        /// <summary>
+        /// A sale to an exempt customer (a diplomat) of two lines of goods at 13%: the tax line the sale saves carries
+        /// both lines as exempt amount, not only the last one.
+        /// </summary>
+        [Fact]
+        public void UnaVentaAUnClienteExentoLlevaTodasSusLineasAlMontoExento()
+        {
+            EmpresaNueva(IdEmpresa);
+            double vExento = 0;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Todos, false))
+                {
+                    f.Show();
+                    typeof(frmComprasVentasInventario).GetField("_InfoClienteProveedor", Privado).SetValue(f,
+                        new clsInfoProveedores { TipoExencion = clsInfoProveedores.TiposExenciones.Diplomatico });
+                    DataTable vLineas = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource;
+                    foreach (double vPrecio in new[] { 1000.0, 2000.0 })
+                    {
+                        DataRow vLinea = vLineas.NewRow();
+                        vLinea["Cantidad"] = 1;
+                        vLinea["MontoUnitario"] = vPrecio;
+                        vLinea["Impuestos"] = 13;
+                        vLinea["TipoProducto"] = (int)clsInfoComprasVentasImpuestos.TiposProductos.Bien;
+                        vLineas.Rows.Add(vLinea);
+                    }
+                    Llamar(f, "CalculaTotales");
+                    vExento = ((clsInfoComprasVentasImpuestos)Campo<System.Collections.Hashtable>(f, "_HsImpuestos")["Bien-13"]).MontoConCredito;
+                }
+            });
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado")), string.Join(" | ", vMensajes));
+            Assert.Equal(3000, vExento);
+        }
+
+        /// <summary>
+        /// The quantity promotions of a sale line are looked up for an article whose category and code carry an
+        /// apostrophe (a brand such as D'Luca): no promotion applies and nothing fails.
+        /// </summary>
+        [Fact]
+        public void LasPromocionesDeUnArticuloConApostrofoSeBuscanSinError()
+        {
+            EmpresaNueva(IdEmpresa);
+            object vDescuento = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Todos, false))
+                {
+                    f.Show();
+                    clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "D'L1", DescCategoria = "D'Luca", DescSubCategoria = "",
+                        DescGrupo = "", DescDivision = "" };
+                    vDescuento = Llamar(f, "VerificarPromocionesCantidad", vArticulo, 1.0, -1L);
+                }
+            });
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado")), string.Join(" | ", vMensajes));
+            Assert.Equal(0.0, vDescuento);
+        }
     }
 }
