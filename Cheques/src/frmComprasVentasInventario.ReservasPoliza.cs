@@ -241,9 +241,8 @@ namespace Cheques
                 if (pPregunta)
                     frmMsj = new frmMensajes("El Cliente seleccionado tiene Artículos reservados. ¿Desea agregarlos a la lista?", "Reservas", frmMensajes.eMensajesTipo.Pregunta);
 
-                // When pPregunta is false the list opens without asking. If no dialog is shown,
-                // _lstReservas keeps whatever it held before, and those reservations are added
-                // again below.
+                // When pPregunta is false the list opens without asking. Only the reservations
+                // chosen in it are added.
                 if ((pPregunta && frmMsj.Presionado == frmMensajes.eMensajesBoton.Si) || !pPregunta)
                 {
                     frmReservasLista frmRes = new frmReservasLista(frmReservasLista.TiposAccion.Retiros, dtDatos, frmReservasLista.TiposPantalla.Reservas);
@@ -251,15 +250,15 @@ namespace Cheques
                     frmRes.Tag = this;
                     frmRes.ShowDialog();
                     _lstReservas = frmRes.lstReservas;
+
+                    foreach (InfoCheques.clsInfoReservasClientes infoReserva in _lstReservas)
+                    {
+
+                        // A separate line is added for each reservation, each with its own totals
+                        // recalculation.
+                        AgregarLinea(new BLLCheques.clsArticulos().CargarArticulos(GIdEmpresa, infoReserva.IdArticulo, 0, -1), infoReserva.Cantidad, infoReserva.CantidadEquivalente);
+                    }
                 }
-            }
-
-            foreach (InfoCheques.clsInfoReservasClientes infoReserva in _lstReservas)
-            {
-
-                // A separate line is added for each reservation, each with its own totals
-                // recalculation.
-                AgregarLinea(new BLLCheques.clsArticulos().CargarArticulos(GIdEmpresa, infoReserva.IdArticulo, 0, -1), infoReserva.Cantidad, infoReserva.CantidadEquivalente);
             }
 
         }
