@@ -168,12 +168,14 @@ END //
 -- Líneas de las promociones activas hoy (fecha, hora y día de la semana, las letras L,K,M,J,V,S,D que guarda
 -- frmPromocion) de la categoría; la venta pide Articulo (4) o Cliente (5): las de descuento porcentual y por cantidad.
 -- Tables[0] las de clase Global; Tables[1] las de clase Cliente asignadas al cliente pIdProveedor.
--- pIdEmpresa = -1 no filtra por empresa.
+-- pIdEmpresa = -1 no filtra por empresa. Sin proveedor ni proveedor central (-1) la línea da -100, el "ninguno" que
+-- leen los filtros de la venta.
 CREATE OR REPLACE PROCEDURE Proc_PromocionesDetalle_Activas(pCategoria INT, pIdProveedor BIGINT, pIdEmpresa INT)
 BEGIN
     SELECT d.IdPromocion, d.IdDetalle, IFNULL(d.Categoria, '') AS Categoria, IFNULL(d.Subcategoria, '') AS Subcategoria,
-           d.IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
-           IFNULL(d.DescDivision, '') AS DescDivision, d.Cantidad, d.IdProveedorCentral, d.IdClaseProveedor, d.IdZona,
+           IF(d.IdProveedor = -1, -100, d.IdProveedor) AS IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
+           IFNULL(d.DescDivision, '') AS DescDivision, d.Cantidad,
+           IF(d.IdProveedorCentral = -1, -100, d.IdProveedorCentral) AS IdProveedorCentral, d.IdClaseProveedor, d.IdZona,
            d.IdEmpleado, p.ApartirDe, p.Clase
     FROM Promociones p
     JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
@@ -185,8 +187,9 @@ BEGIN
       AND (IFNULL(p.Dias, '') = '' OR FIND_IN_SET(ELT(DAYOFWEEK(CURDATE()), 'D', 'L', 'K', 'M', 'J', 'V', 'S'), p.Dias) > 0);
 
     SELECT d.IdPromocion, d.IdDetalle, IFNULL(d.Categoria, '') AS Categoria, IFNULL(d.Subcategoria, '') AS Subcategoria,
-           d.IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
-           IFNULL(d.DescDivision, '') AS DescDivision, d.Cantidad, d.IdProveedorCentral, d.IdClaseProveedor, d.IdZona,
+           IF(d.IdProveedor = -1, -100, d.IdProveedor) AS IdProveedor, IFNULL(d.CodigoArticulo, '') AS CodigoArticulo, d.PorcDescuento, IFNULL(d.DescGrupo, '') AS DescGrupo,
+           IFNULL(d.DescDivision, '') AS DescDivision, d.Cantidad,
+           IF(d.IdProveedorCentral = -1, -100, d.IdProveedorCentral) AS IdProveedorCentral, d.IdClaseProveedor, d.IdZona,
            d.IdEmpleado, p.ApartirDe, p.Clase
     FROM Promociones p
     JOIN PromocionesDetalle d ON d.IdPromocion = p.IdPromocion
