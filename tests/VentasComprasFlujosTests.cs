@@ -644,5 +644,40 @@ namespace Tests
             Assert.False(vMensajes.Any(m => m.Contains("inesperado")), string.Join(" | ", vMensajes));
             Assert.Equal(0.0, vDescuento);
         }
+
+        /// <summary>
+        /// A global promotion as frmPromocionDetalle saves it (no category, article or supplier: -1) discounts an
+        /// article that has a supplier.
+        /// </summary>
+        [Fact]
+        public void LaPromocionGlobalRebajaUnArticuloConProveedor()
+        {
+            EmpresaNueva(IdEmpresa);
+            clsPromocion vPromociones = new clsPromocion();
+            int vIdPromocion = vPromociones.InsertarPromociones(new clsInfoPromocion("Todo", DateTime.Today, DateTime.Today, clsInfoPromocion.Tipo.SinCodigo,
+                clsInfoPromocion.Categoria.DescuentoCantidad, DateTime.Parse("1990/01/01 00:00:00"), DateTime.Parse("1990/01/01 23:59:59"),
+                "L,K,M,J,V,S,D", clsInfoPromocion.Estados.Activo, clsInfoPromocion.Clases.Global, IdEmpresa, 1, "", "prueba", DateTime.Now, false),
+                new List<clsInfoPromocionesDetalle> { new clsInfoPromocionesDetalle(-1, "", "", -1, "", 10, "", "", "", 1, -1, -1, -1, -1, IdEmpresa) });
+            object vDescuento = null;
+            clsDatosGlobales.GConf.HabilitarPromociones = false; // the quantity asked for, not the grid's lines
+            try
+            {
+                EnPantalla(() =>
+                {
+                    using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Todos, false))
+                    {
+                        f.Show();
+                        clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "G1", DescCategoria = "Varios", DescSubCategoria = "",
+                            DescGrupo = "", DescDivision = "", IdProveedorUltimo = 77, IdProveedorCentral = 77 };
+                        vDescuento = Llamar(f, "VerificarPromocionesCantidad", vArticulo, 1.0, -1L);
+                    }
+                });
+            }
+            finally
+            {
+                vPromociones.EliminarPromociones(vIdPromocion, IdEmpresa);
+            }
+            Assert.Equal(10.0, vDescuento);
+        }
     }
 }
