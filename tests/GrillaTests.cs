@@ -32,6 +32,10 @@ namespace Tests
         public SesionGrilla(string pUsuario, int pIdEmpresa, string pTipoMaquina, string pVentana)
         {
             Ajustar(pTipoMaquina, pIdEmpresa);
+            // the single-instance mutex of a program that ended goes only when Mono finalizes its handle, which it may not do
+            // for a while after a program ends: Program.Main started before that returns at once, as a second instance does.
+            // The sessions run as an installation that allows several windows (SECE.MultiVentanas) does.
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "UPDATE SECE SET MultiVentanas = 1");
             GC.Collect();
             GC.WaitForPendingFinalizers();
             clsDatosGlobales.GIdEmpresa = -1;
