@@ -536,7 +536,7 @@ namespace Cheques
                     clsInfoComprasVentas compraventa = new clsInfoComprasVentas(dtpFecha.DateTime, Consecutivo, long.Parse(txtProveedor.Tag.ToString()),
                         0, Monto, Impuestos, cboMoneda.Value.ToString(), Gravadas, Exentas, (double)txtTipoCambio.Value,
                         clsInfoComprasVentas.Tipos.NotaCreditoCXC, clsInfoComprasVentas.Estados.Activa, GIdEmpresa, "Crédito", dtpFecha.DateTime, DateTime.Today.Date, long.Parse(txtCodigoEmpleado.Tag.ToString()), -1, true,
-                        (double)txtDescuentos.Value, txtProveedor.Text, clsDatosGlobales.GUsuario, "01", "", txtDetallesFact.Text, "",
+                        Descuentos, txtProveedor.Text, clsDatosGlobales.GUsuario, "01", "", txtDetallesFact.Text, "",
                         (double)txtDescuentos2.Value, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
 
                     List<clsInfoComprasVentasImpuestos> lstInfoComprasVentasImpuestos1 = comprasVentas.CargarComprasVentasImpuestos(items2, false);
@@ -590,6 +590,7 @@ namespace Cheques
         protected override void Nuevo()
         {
             dtpFecha.DateTime = DateTime.Now;
+            _InfoClienteProveedor = null;
             txtCodCliente.Text = "";
             txtProveedor.Tag = -1;
             txtProveedor.Text = "";
