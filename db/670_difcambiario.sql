@@ -75,11 +75,11 @@ BEGIN
           WHERE cb.IdEmpresa = pIdEmpresa AND cb.Estado = 0 AND cb.CodigoMoneda <> vMonedaLocal) b;
 END //
 
--- Fecha del último diferencial registrado (UltimoDifCambiario); sin ninguno, la misma fecha consultada, que
--- frmDifCambiario acepta.
+-- Fecha del último diferencial registrado (UltimoDifCambiario); sin ninguno, el día anterior a la fecha consultada,
+-- que frmDifCambiario acepta.
 CREATE OR REPLACE PROCEDURE Proc_DifCambiario_UltimaFecha(pFecha DATETIME, pIdEmpresa INT)
 BEGIN
-    SELECT IFNULL(MAX(Fecha), pFecha) AS UltimoDifCambiario FROM DifCambiario WHERE IdEmpresa = pIdEmpresa;
+    SELECT IFNULL(MAX(Fecha), DATE_SUB(pFecha, INTERVAL 1 DAY)) AS UltimoDifCambiario FROM DifCambiario WHERE IdEmpresa = pIdEmpresa;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_DifCambiarioDetalle_Insertar(pIdDiferencial INT, pIdEmpresa INT, pAuxiliar VARCHAR(20),

@@ -175,10 +175,10 @@ namespace Cheques
             // exception lands in its catch.
             DateTime FUltimoDiferencial = DateTime.Parse(FechaUltimoDifCambio);
 
-            // Rejects the date when it falls on or before the day before the last recorded run.
-            // Example: last run 31 Jan gives a cutoff of 30 Jan, so 30 Jan is rejected and 31 Jan
-            // passes this check.
-            if (dtpFecha.DateTime <= FUltimoDiferencial.AddDays(-1))
+            // Rejects the date when it falls on or before the last recorded run.
+            // Example: last run 31 Jan, so 31 Jan and earlier are rejected and only a later
+            // date passes this check.
+            if (dtpFecha.DateTime <= FUltimoDiferencial)
             {
                 frmMensajes Mensaje = new frmMensajes("La fecha debe ser mayor al último diferencial cambiario registrado.", "Diferencial Cambiario", frmMensajes.eMensajesTipo.Informacion);
                 dtpFecha.Focus();
