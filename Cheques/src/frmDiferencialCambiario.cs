@@ -95,7 +95,7 @@ namespace Cheques
 
             objDiferencial = new clsDiferencialCambiario();
             // A rate that this query reports as in use is not changed; the update is skipped.
-            if (objDiferencial.VerificarDiferencialEliminar(DateTime.Parse(dtpFecha.Value.ToString()), cboMoneda.Value.ToString(),GIdEmpresa).Tables[0].Rows.Count > 0)
+            if (objDiferencial.VerificarDiferencialEliminar(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Text), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text,GIdEmpresa).Tables[0].Rows.Count > 0)
             {
                 frmMensajes frmMensaje = new frmMensajes("Este Tipo de Cambio no se puede eliminar.", "Diferencial Cambiario", frmMensajes.eMensajesTipo.Informacion);
             }
@@ -114,7 +114,7 @@ namespace Cheques
 
             objDiferencial = new clsDiferencialCambiario();
             // Same in-use check as Modificar; the delete runs only when the query returns no rows.
-            if (objDiferencial.VerificarDiferencialEliminar(DateTime.Parse(dtpFecha.Value.ToString()), cboMoneda.Value.ToString(), GIdEmpresa).Tables[0].Rows.Count > 0)
+            if (objDiferencial.VerificarDiferencialEliminar(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Text), dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text, GIdEmpresa).Tables[0].Rows.Count > 0)
             {
                 frmMensajes frmMensaje = new frmMensajes("Este Tipo de Cambio no se puede eliminar.", "Diferencial Cambiario", frmMensajes.eMensajesTipo.Informacion);
             }
@@ -145,8 +145,8 @@ namespace Cheques
 
         protected override void OnLineaSeleccionada()
         {
-            // Copies the selected row into the editors, which Modificar and Eliminar then use for
-            // the in-use check.
+            // Copies the selected row into the editors; Modificar and Eliminar run the in-use
+            // check on the selected row itself.
             txtTipoCambio.Value =clsUtilidades.ValorCelda( dgDatos.Selected.Rows[0].Cells["TipoCambio"].Text);
             dtpFecha.Value =DateTime.Parse( dgDatos.Selected.Rows[0].Cells["Fecha"].Text);
             cboMoneda.Value = dgDatos.Selected.Rows[0].Cells["CodigoMoneda"].Text;
