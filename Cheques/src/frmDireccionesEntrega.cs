@@ -215,7 +215,7 @@ namespace Cheques
 
         private void cboPaises_ValueChanged(object sender, EventArgs e)
         {
-            if (cboPaises.Value == null)
+            if (cboPaises.Value == null || cboPaises.SelectedRow == null)
                 return;
 
             // This relies on cboPaises_InitializeRow having already put the flag image on the
