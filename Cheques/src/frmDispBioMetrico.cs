@@ -54,10 +54,10 @@ namespace Cheques
 
         protected override void Agregar()
         {
-            // All four numeric values are parsed here, including fields hidden for the chosen
-            // type, so each of them must hold an integer. The editors allow at most nine digits
-            // (for example 999,999,999), which always fits in an int.
-            this._InfoDispBioMetrico = new clsInfoDispBioMetrico(-1, this.GIdEmpresa, this.txtNombre.Text, this.txtIP.Text, int.Parse(this.txtPuerto.Value.ToString()), int.Parse(this.txtBaudRate.Value.ToString()), int.Parse(this.cboTipoCom.Value.ToString()), int.Parse(this.txtPuertoSerial.Value.ToString()));
+            // All four numeric values are parsed here; baud rate and serial port, which may be
+            // hidden for the chosen type, are stored as 0 when left empty. The editors allow at
+            // most nine digits (for example 999,999,999), which always fits in an int.
+            this._InfoDispBioMetrico = new clsInfoDispBioMetrico(-1, this.GIdEmpresa, this.txtNombre.Text, this.txtIP.Text, int.Parse(this.txtPuerto.Value.ToString()), clsUtilidades.ControlVacio(this.txtBaudRate) ? 0 : int.Parse(this.txtBaudRate.Value.ToString()), int.Parse(this.cboTipoCom.Value.ToString()), clsUtilidades.ControlVacio(this.txtPuertoSerial) ? 0 : int.Parse(this.txtPuertoSerial.Value.ToString()));
             new clsDispBioMetrico().InsertarDispBioMetrico(this._InfoDispBioMetrico);
             // Once a device exists, adding a second one is blocked. Only edit and delete remain
             // available.
@@ -547,7 +547,7 @@ namespace Cheques
         {
             // The stored id is kept, so this updates the existing row rather than adding a new
             // one.
-            this._InfoDispBioMetrico = new clsInfoDispBioMetrico(this._InfoDispBioMetrico.IdDispBioMetrico, this.GIdEmpresa, this.txtNombre.Text, this.txtIP.Text, int.Parse(this.txtPuerto.Value.ToString()), int.Parse(this.txtBaudRate.Value.ToString()), int.Parse(this.cboTipoCom.Value.ToString()), int.Parse(this.txtPuertoSerial.Value.ToString()));
+            this._InfoDispBioMetrico = new clsInfoDispBioMetrico(this._InfoDispBioMetrico.IdDispBioMetrico, this.GIdEmpresa, this.txtNombre.Text, this.txtIP.Text, int.Parse(this.txtPuerto.Value.ToString()), clsUtilidades.ControlVacio(this.txtBaudRate) ? 0 : int.Parse(this.txtBaudRate.Value.ToString()), int.Parse(this.cboTipoCom.Value.ToString()), clsUtilidades.ControlVacio(this.txtPuertoSerial) ? 0 : int.Parse(this.txtPuertoSerial.Value.ToString()));
             new clsDispBioMetrico().ModificarDispBioMetrico(this._InfoDispBioMetrico);
             base.BotonModificarActivado = base.BotonEliminarActivado = true;
         }
@@ -568,7 +568,7 @@ namespace Cheques
                 return false;
             }
             // Which fields are required depends on the type: code 0 requires the IP, and every
-            // other code requires the serial port.
+            // other code requires the serial port and the baud rate.
             if (int.Parse(this.cboTipoCom.Value.ToString()) == 0)
             {
                 if (clsUtilidades.ControlVacio(this.txtIP))
@@ -586,6 +586,13 @@ namespace Cheques
                     new frmMensajes("El Puerto serial es requerido.", "Puerto serial", frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtPuertoSerial.Focus();
+                    return false;
+                }
+                if (clsUtilidades.ControlVacio(this.txtBaudRate))
+                {
+                    new frmMensajes("El Baud Rate es requerido.", "Baud Rate", frmMensajes.eMensajesTipo.Informacion);
+                    this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
+                    this.txtBaudRate.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.cboTipoCom))
