@@ -193,8 +193,11 @@ namespace Cheques
 
             dgDatos.DataSource = tbl;
             dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
-            // Deleting is allowed, and a deleted row is neither grouped nor saved.
-            dgDatos.DisplayLayout.Override.AllowDelete = DefaultableBoolean.True;
+            // Deleting is allowed only when printing locations, so in the split mode every line is
+            // grouped and saved.
+            dgDatos.DisplayLayout.Override.AllowDelete = _TipoPantalla == TipoPantalla.ImprimirUbicacion
+                ? DefaultableBoolean.True
+                : DefaultableBoolean.False;
             dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
 
             dgDatos.DisplayLayout.Bands[0].Columns["Ck"].Header.Caption = "";
@@ -556,6 +559,8 @@ namespace Cheques
             double lDescuento2 = 0;
             double lPeso = 0;
 
+            _LstInfoComprasVentasDetalleFlujo.Clear();
+
             foreach (var lInfoDetalle in pDetallesPedido)
             {
                 var lInfoDet = (clsInfoComprasVentasDetalle)lInfoDetalle;
@@ -616,8 +621,8 @@ namespace Cheques
                                                                                _InfoCompraVenta.IdCompraVenta,
                                                                                GIdEmpresa, _InfoCompraVenta.Tipo);
 
-                    // This list is a field, so it keeps the flow entries of every letter saved
-                    // earlier in the same split.
+                    // This list is a field, emptied at the start of each group, so it holds only
+                    // the flow entries of this letter.
                     if(_EsMayorista) _LstInfoComprasVentasDetalleFlujo.Add(lInfoDet.InfoComprasVentasDetalleFlujo);
                 }
             }
