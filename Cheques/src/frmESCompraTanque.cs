@@ -320,7 +320,7 @@ namespace Cheques
 
                 if (info != null)
                 {
-                    txtProveedor.Tag = info.IdProveedor;
+                    txtCodProve.Tag = info.IdProveedor.ToString();
                     txtProveedor.Text = info.NombreProveedor;
                 }
                 else
@@ -328,7 +328,7 @@ namespace Cheques
                     var b = new frmMensajes("El Código no se encuentra registrado. Verifique Manualmente", "Código Proveedor", frmMensajes.eMensajesTipo.Informacion);
                     txtCodProve.Text = "";
                     // -1 in the Tag marks that no supplier is selected after a failed lookup.
-                    txtProveedor.Tag = -1;
+                    txtCodProve.Tag = -1;
                     txtProveedor.Text = "";
                     txtCodProve.Focus();
                 }
@@ -354,7 +354,7 @@ namespace Cheques
 
                 if (b.FilaSeleccionada != null)
                 {
-                    txtProveedor.Tag = (long)b.FilaSeleccionada["_IdProveedor"];
+                    txtCodProve.Tag = b.FilaSeleccionada["_IdProveedor"].ToString();
                     txtProveedor.Text = b.FilaSeleccionada["Nombre"].ToString();
                 }
             }
