@@ -340,7 +340,7 @@ namespace Cheques
             this.txtNumerico1.Location = new System.Drawing.Point(95, 51);
             this.txtNumerico1.MaskInput = "nnn.nn";
             this.txtNumerico1.MaxValue = 999.99D;
-            this.txtNumerico1.MinValue = 999.99D;
+            this.txtNumerico1.MinValue = -999.99D;
             this.txtNumerico1.Name = "txtNumerico1";
             this.txtNumerico1.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Currency;
             this.txtNumerico1.Size = new System.Drawing.Size(69, 23);
