@@ -108,7 +108,7 @@ namespace Cheques
             if (frm.FilaSeleccionada != null)
             {
                 _InfoESOrdenCompra = new clsESOrdenCompra().CargarESOrdenCompra((long)frm.FilaSeleccionada["_IdOrden"], GIdEmpresa);
-                CargarGrid();
+                CargarESOrdenCompra();
                 dtpFecha.Focus();
                 // Marks the loaded order as one to change rather than add.
                 esAgregar = false;
