@@ -76,9 +76,8 @@ namespace Cheques
         {
             CargarCombosTanques();
             dtpFecha.Value = DateTime.Today;
-            // The default reading time is 06:00, built by parsing a string. Parsing the "a.m."
-            // suffix depends on the current culture.
-            dtpHora.Value = DateTime.Parse(DateTime.Today.ToShortDateString() + " 06:00 a.m.");
+            // The default reading time is 06:00 today.
+            dtpHora.Value = DateTime.Today.AddHours(6);
             txtCentimetro.Value = 0;
             txtLitros.Value = 0;
             // A fresh record object means a following delete has no tank id from an earlier
@@ -107,6 +106,7 @@ namespace Cheques
 
         protected override void Modificar()
         {
+            this.BuscarMedidaenLitros();
             DateTime fecha = DateTime.Parse(DateTime.Parse(dtpFecha.Value.ToString()).ToShortDateString() + " " + DateTime.Parse(dtpHora.Value.ToString()).ToShortTimeString());
             BLLCheques.clsESTomaFisicaTanque _clsTomaFisicaTanque = new BLLCheques.clsESTomaFisicaTanque();
             _InfoESTomaFisica = new InfoCheques.clsInfoESTomaFisicaTanque(int.Parse(cboTanque.Value.ToString()), GIdEmpresa, fecha,
@@ -153,6 +153,12 @@ namespace Cheques
             {
                 frmMensajes _mensaje = new frmMensajes("La Fecha es requerida.", "Toma Física", frmMensajes.eMensajesTipo.Informacion);
                 dtpFecha.Focus();
+                return false;
+            }
+            if (clsUtilidades.ControlVacio(dtpHora))
+            {
+                frmMensajes _mensaje = new frmMensajes("La Hora es requerida.", "Toma Física", frmMensajes.eMensajesTipo.Informacion);
+                dtpHora.Focus();
                 return false;
             }
 
@@ -241,8 +247,8 @@ namespace Cheques
                 else
                 {
                     txtLitros.Value = dtsSerieAnterior.Tables[0].Rows[0]["Litros"].ToString();
-                    // Counts every successful lookup on the current tank, including the one
-                    // Agregar makes. Only a change of tank resets it; Nuevo does not.
+                    // Counts every successful lookup on the current tank, including the ones
+                    // Agregar and Modificar make. Only a change of tank resets it; Nuevo does not.
                     _ContadorIntentos++;
 
                     // Once the count reaches 3, each further lookup raises another alert, not just
@@ -263,6 +269,7 @@ namespace Cheques
             }
             catch 
             {                
+                txtLitros.Value = 0;
                 frmMensajes _mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
                     "Error", frmMensajes.eMensajesTipo.Error);                
             }
