@@ -136,6 +136,7 @@ namespace Cheques
             // A new record has nothing to void until a grid row is selected.
             BotonAnularActivado = false;
             txtNombre.Text = "";
+            txtNombre.Tag = null;
             cboBanco.SelectedRow = cboBanco.Rows[0];
             txtCuentaBancaria.Text = "";
             txtNumCheque.Value = 1;
@@ -253,8 +254,7 @@ namespace Cheques
             cboTipo.Value = int.Parse(dgDatos.Selected.Rows[0].Cells["Tipo"].Text);
 
             // A transfer that is already voided cannot be voided again from this screen.
-            if (_InfoTransferencia.Estado == InfoCheques.clsInfoESTransferencias.Estados.Anulado)
-                BotonAnularVisible = false;
+            BotonAnularVisible = _InfoTransferencia.Estado != InfoCheques.clsInfoESTransferencias.Estados.Anulado;
         }
         /// <summary>
         /// The checks run in field order. The first empty field shows a message, takes focus and
