@@ -84,6 +84,8 @@ namespace Cheques
                         // every file, not just the first.
                         i = 0;
                         StreamReader archivo = new StreamReader(fileName);
+                        try
+                        {
                         while ((linea = archivo.ReadLine()) != null)
                         {
                             i++;
@@ -140,9 +142,13 @@ namespace Cheques
                                 _ObjVenta.InsertarESVentas(_InfoESVenta, Cheques.clsDatosGlobales.GUsuario, objCliente);
                             }
                         }
-                        // The reader must be closed before File.Move. An open handle keeps the
-                        // file locked and the move fails.
-                        archivo.Close();
+                        }
+                        finally
+                        {
+                            // The reader must be closed before File.Move. An open handle keeps the
+                            // file locked and the move fails.
+                            archivo.Close();
+                        }
                         // The archive subfolder is created on first use, so the folder setting
                         // only needs to point at the incoming folder.
                         if (!System.IO.Directory.Exists(System.IO.Path.Combine(Cheques.clsDatosGlobales.GConf.DirectorioVentas, "ArchivosCargados")))
