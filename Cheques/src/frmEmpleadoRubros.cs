@@ -425,14 +425,14 @@ namespace Cheques
 
         private void rbtnOrdenarNombre_CheckedChanged(object sender, EventArgs e)
         {
-            OrdenarNombreColaborador();
+            if (lblDepartamento.Visible) OrdenarNombreColaborador();
         }
 
         private void barImporarRubros_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // This reads the cost-centre value before anything else, so it throws if no cost
-            // centre is selected, even while the department mode is active.
-            string codCentroCosto = cboCentroCosto.Value.ToString();
+            // This reads the cost-centre value before anything else; with no cost centre
+            // selected, as in department mode, it is an empty string.
+            string codCentroCosto = Convert.ToString(cboCentroCosto.Value);
             if (cboPlanilla.Rows.Count != 0)
             {
                 long idPlanila = long.Parse(cboPlanilla.Value.ToString());
