@@ -233,9 +233,10 @@ namespace Cheques
                     // _EsProduccionAceite is set. CargarEmpleado loads them under the same flag.
                     if(this._EsProduccionAceite)
                     {
-                        // This error fires only when all three stage percentages are empty. If any
-                        // one of them is filled, the employee passes this check.
-                        if(this.ckAplicaProduccion.Checked && clsUtilidades.ControlVacio(this.txtPorcCompra) && clsUtilidades.ControlVacio(this.txtPorcProduccion) && clsUtilidades.ControlVacio(this.txtPorcVenta))
+                        // This error fires when all three stage percentages are zero or any box is
+                        // left empty. A stage may be 0 when another one is filled.
+                        if(this.ckAplicaProduccion.Checked && ((clsUtilidades.ControlVacio(this.txtPorcCompra) && clsUtilidades.ControlVacio(this.txtPorcProduccion) && clsUtilidades.ControlVacio(this.txtPorcVenta))
+                            || Convert.ToString(this.txtPorcCompra.Value) == "" || Convert.ToString(this.txtPorcProduccion.Value) == "" || Convert.ToString(this.txtPorcVenta.Value) == ""))
                         {
                             new frmMensajes("Debe indicar el porcentaje que corresponde por etapa.", "Producción", frmMensajes.eMensajesTipo.Informacion);
                             this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Produccion"];
