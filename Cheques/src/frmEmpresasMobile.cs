@@ -147,14 +147,15 @@ namespace Cheques
                     // Only a non-null reply made entirely of digits counts as the new remote
                     // identifier. Any other reply is treated as a failed insert and the local
                     // configuration is left alone.
-                    if (strInsert != null && strInsert.All(char.IsDigit))
+                    int idEmpresaMobileNuevo;
+                    if (strInsert != null && strInsert.All(char.IsDigit) && int.TryParse(strInsert, out idEmpresaMobileNuevo))
                     {
                         // Saves the identifier in this company's stored configuration first, then
                         // updates the in-memory global, so both agree once the form closes.
                         objConfg.ModificarConfiguracion("IdEmpresaMobile", strInsert, GIdEmpresa);
                         // The form's own GIdEmpresaMobile field was captured at construction and
                         // is not refreshed here. The window closes right after.
-                        clsDatosGlobales.GConf.IdEmpresaMobile = int.Parse(strInsert);
+                        clsDatosGlobales.GConf.IdEmpresaMobile = idEmpresaMobileNuevo;
 
                         frmMensajes fm = new frmMensajes("Empresa agregada con exito", "Empresa Agregada", frmMensajes.eMensajesTipo.Informacion);
 
