@@ -326,8 +326,11 @@ namespace Cheques
          {
 
             _Sincronizando = true;
-            prgSincronizacion.Minimum = 0;
-            prgSincronizacion.Value = 0;
+            Invoke((MethodInvoker)delegate
+            {
+               prgSincronizacion.Minimum = 0;
+               prgSincronizacion.Value = 0;
+            });
             String RutaProductos = System.Windows.Forms.Application.StartupPath + "\\PRODUCT.DBF";
             // Works on a local copy of the product file, overwriting any copy left from an earlier
             // run.
@@ -336,8 +339,11 @@ namespace Cheques
                "select COD_PRO, CODIGO2, DES_PRO, UNI_MED, PRE_PRO, BODEGA1, EMPAQUE, FEC_PRO, TARIMA ");
             // The extra 100 keeps the bar below its maximum while the loop steps once per row, so
             // Value++ cannot pass Maximum.
-            prgSincronizacion.Maximum = Productos.Tables[0].Rows.Count + 100;
-            prgSincronizacion.Step = 1;
+            Invoke((MethodInvoker)delegate
+            {
+               prgSincronizacion.Maximum = Productos.Tables[0].Rows.Count + 100;
+               prgSincronizacion.Step = 1;
+            });
             BLLCheques.clsArticulos BLLArticulos = new BLLCheques.clsArticulos();
             System.Data.SqlClient.SqlConnection dbCon = new System.Data.SqlClient.SqlConnection(BLLCheques.clsUtilidades.ObtenerStringConexion());
             dbCon.Open();
@@ -411,8 +417,11 @@ namespace Cheques
                      ArticuloSQL.EndEdit();
                   }
                }
-               prgSincronizacion.Value++;
-               prgSincronizacion.Refresh();
+               Invoke((MethodInvoker)delegate
+               {
+                  prgSincronizacion.Value++;
+                  prgSincronizacion.Refresh();
+               });
 
             }
             // The builder creates the insert and update commands that sqldap.Update uses. It must
@@ -422,14 +431,17 @@ namespace Cheques
             // leaves the database untouched.
             sqldap.Update(dsArticulos, "Articulos");
             dbCon.Close();
-            prgSincronizacion.Value = 0;
+            Invoke((MethodInvoker)delegate { prgSincronizacion.Value = 0; });
             _Sincronizando = false;
          }
          catch
          {
-            frmMensajes frmMsg = new frmMensajes("Temporalmente no se pudo realizar la sincronización, Intente más tarde",
-               "Sicronización Productos", frmMensajes.eMensajesTipo.Informacion);
-            prgSincronizacion.Value = 0;
+            Invoke((MethodInvoker)delegate
+            {
+               frmMensajes frmMsg = new frmMensajes("Temporalmente no se pudo realizar la sincronización, Intente más tarde",
+                  "Sicronización Productos", frmMensajes.eMensajesTipo.Informacion);
+               prgSincronizacion.Value = 0;
+            });
             _Sincronizando = false;
          }
       }
