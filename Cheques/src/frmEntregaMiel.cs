@@ -277,6 +277,13 @@ namespace Cheques
 				return false;
 			}
 
+            else if (Int64.Parse(txtProveedor.Tag.ToString()) == -1)
+            {
+                frmMensajes MenErrores = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
+                btnBuscarProveedor.Focus();
+                return false;
+            }
+
 			else if (clsUtilidades.ControlVacio(txtBruto))
 			{
                 frmMensajes MenErrores = new frmMensajes("El Peso Bruto es queredido.", "Peso Bruto", frmMensajes.eMensajesTipo.Informacion);
@@ -305,7 +312,7 @@ namespace Cheques
 				return false;
 			}
 
-            else if (_Total == 0)
+            else if (_Total <= 0)
             {
                 frmMensajes MenErrores = new frmMensajes("El Monto del Comprobante debe ser mayor a cero.", "Monto", frmMensajes.eMensajesTipo.Informacion);
                 return false;
