@@ -136,10 +136,13 @@ namespace Cheques
                 if (_DrSincronizando.Cells["DireccionWeb"].Text != "")
                 {
                     //Actualiza el estado de correcto
-                    _DrSincronizando.Cells["Enviar"].Value = "Enviando...";
-                    _DrSincronizando.Cells["Enviar"].Appearance.BackColor = System.Drawing.Color.LightSteelBlue;
-                    // Index 0 of imageCollection1 is the spinner image.
-                    _DrSincronizando.Cells["Enviar"].Appearance.Image = imageCollection1.Images[0];
+                    Invoke((MethodInvoker)delegate
+                    {
+                        _DrSincronizando.Cells["Enviar"].Value = "Enviando...";
+                        _DrSincronizando.Cells["Enviar"].Appearance.BackColor = System.Drawing.Color.LightSteelBlue;
+                        // Index 0 of imageCollection1 is the spinner image.
+                        _DrSincronizando.Cells["Enviar"].Appearance.Image = imageCollection1.Images[0];
+                    });
 
                     Cheques.SrvArticulos.ArticulosClient vClsSincronizacion = clsWCFUtils.CrearInstanciaSrvArticulos
                         (_DrSincronizando.Cells["DireccionWeb"].Text);
@@ -147,7 +150,7 @@ namespace Cheques
                     // Returns before any call to the branch when this branch's own code is blank.
                     if (clsDatosGlobales.GConf.CodClienteCentral.Trim() == "")
                     {
-                        new frmMensajes("El Código de esta Sucursal no ha sido definido.", "Código Sucursal", frmMensajes.eMensajesTipo.Informacion);
+                        Invoke((MethodInvoker)delegate { new frmMensajes("El Código de esta Sucursal no ha sido definido.", "Código Sucursal", frmMensajes.eMensajesTipo.Informacion); });
                         return;
                     }
 
@@ -155,7 +158,7 @@ namespace Cheques
                     clsInfoProveedores vClsProveedor = vClsSincronizacion.GetInfoProveedorXCodigo(clsDatosGlobales.GConf.CodClienteCentral);
                     if (vClsProveedor == null)
                     {
-                        new frmMensajes("El Código de esta sucursal no existe como proveedor en el destino.", "Código Central", frmMensajes.eMensajesTipo.Informacion);
+                        Invoke((MethodInvoker)delegate { new frmMensajes("El Código de esta sucursal no existe como proveedor en el destino.", "Código Central", frmMensajes.eMensajesTipo.Informacion); });
                         return;
                     }
                     // Replaces the supplier with this company's supplier id in the destination
@@ -163,10 +166,10 @@ namespace Cheques
                     _InfoComprasVentas.IdProveedor = vClsProveedor.IdProveedor;
 
                     string vMensaje = "";
-                    // The goods-receipt lines are looked up with the invoice's current Tipo, so
-                    // this call must stay before the Tipo remapping below.
+                    // The goods-receipt lines are looked up with the screen's original Tipo, so
+                    // the Tipo remapping below does not affect them.
                     List<clsInfoReciboMercaderia> vListaTrasladoMercaderia = vClsTrasladoMercaderia.CargarTrasladoMercaderiaList
-                        (GIdEmpresa, _InfoComprasVentas.IdCompraVenta, _InfoComprasVentas.NumeroFactura, _InfoComprasVentas.Tipo, -1);
+                        (GIdEmpresa, _InfoComprasVentas.IdCompraVenta, _InfoComprasVentas.NumeroFactura, _Tipo, -1);
 
                     // Request types are turned into the purchase or purchase-return type before
                     // sending. The change stays on _InfoComprasVentas for any later send from this
@@ -203,25 +206,34 @@ namespace Cheques
                         // Only branches that accepted the invoice are listed. The saved list is
                         // built from their trimmed supplier names, each followed by ", ".
                         _ListaSucursales += _DrSincronizando.Cells["NombreProveedor"].Text.Trim() + ", ";
-                        _DrSincronizando.Cells["Enviar"].Appearance.BackColor = Color.LightGreen;
-                        // imgCol32 index 5 is "Check.png"; index 8, used on failure, is
-                        // "Delete.png".
-                        _DrSincronizando.Cells["Enviar"].Appearance.Image = imgCol32.Images[5];
-                        _DrSincronizando.Cells["Enviar"].Value = "Enviado";
+                        Invoke((MethodInvoker)delegate
+                        {
+                            _DrSincronizando.Cells["Enviar"].Appearance.BackColor = Color.LightGreen;
+                            // imgCol32 index 5 is "Check.png"; index 8, used on failure, is
+                            // "Delete.png".
+                            _DrSincronizando.Cells["Enviar"].Appearance.Image = imgCol32.Images[5];
+                            _DrSincronizando.Cells["Enviar"].Value = "Enviado";
+                        });
                     }
                     else
                     {
-                        _DrSincronizando.Cells["Enviar"].Appearance.BackColor = Color.Coral;
-                        _DrSincronizando.Cells["Enviar"].Value = "Error al Enviar " + vMensaje;
-                        _DrSincronizando.Cells["Enviar"].Appearance.Image = imgCol32.Images[8];
+                        Invoke((MethodInvoker)delegate
+                        {
+                            _DrSincronizando.Cells["Enviar"].Appearance.BackColor = Color.Coral;
+                            _DrSincronizando.Cells["Enviar"].Value = "Error al Enviar " + vMensaje;
+                            _DrSincronizando.Cells["Enviar"].Appearance.Image = imgCol32.Images[8];
+                        });
                     }
                 }
                 _SincronizacionCancelada = false;
             } catch(Exception ex)
             {
-                _DrSincronizando.Cells["Enviar"].Appearance.BackColor = Color.Coral;
-                _DrSincronizando.Cells["Enviar"].Value = "Error al Enviar " + ex.Message;
-                _DrSincronizando.Cells["Enviar"].Appearance.Image = imgCol32.Images[8];
+                Invoke((MethodInvoker)delegate
+                {
+                    _DrSincronizando.Cells["Enviar"].Appearance.BackColor = Color.Coral;
+                    _DrSincronizando.Cells["Enviar"].Value = "Error al Enviar " + ex.Message;
+                    _DrSincronizando.Cells["Enviar"].Appearance.Image = imgCol32.Images[8];
+                });
                 // Set only when the send throws; a rejected reply leaves it false.
                 _SincronizacionCancelada = true;
             }
