@@ -201,11 +201,11 @@ namespace Cheques
             // is in place once the report's data is loaded.
             Reporte.SetParameterValue("TipoDocEnvio", pTipoDocEnvio.ToString());
 
-            // _NombresReportes is keyed by the report's FileName, and Hashtable.Add throws on a
-            // duplicate key. Building the same report class twice before the table is reset
-            // therefore raises an exception, for example two checked customers both getting an
-            // Estado de Cuenta. barEnviar_ItemClick resets this table only once, before the loop.
-            _NombresReportes.Add(Reporte.FileName, "Estado de Cuenta");
+            // _NombresReportes is keyed by the report's FileName. The indexer overwrites an
+            // existing key, so building the same report class twice before the table is reset,
+            // for example two checked customers both getting an Estado de Cuenta, keeps one entry.
+            // barEnviar_ItemClick resets this table only once, before the loop.
+            _NombresReportes[Reporte.FileName] = "Estado de Cuenta";
 
             return Reporte;
         }
@@ -230,7 +230,7 @@ namespace Cheques
             Parametros.Add("Acumulado", 0);
             CargarInformacionReporte(ref Reporte, ds, "Detalle de Facturas de Cuentas por Cobrar", "", "", Parametros);
 
-            _NombresReportes.Add(Reporte.FileName, "Detalle Cuentas por Cobrar");
+            _NombresReportes[Reporte.FileName] = "Detalle Cuentas por Cobrar";
 
             return Reporte;
         }
@@ -374,12 +374,13 @@ namespace Cheques
                             }
                         }
 
+                        // Copying BackColor into BackColor2 removes an Aqua mark left by an
+                        // earlier failed attempt once this address passes the format check.
+                        Fila.Cells["Correo"].Appearance.BackColor2 = Fila.Cells["Correo"].Appearance.BackColor;
+
                         //Si el contacto no existe ingresa la información en la BD
                         if (ExisteContacto == true)
                         {
-                            // Copying BackColor into BackColor2 removes an Aqua mark left by an
-                            // earlier failed attempt once this address is saved as a contact.
-                            Fila.Cells["Correo"].Appearance.BackColor2 = Fila.Cells["Correo"].Appearance.BackColor;
 
                             Contacto.InsertarContactos(new clsInfoContactos(GIdEmpresa, Fila.Cells["NombreProveedor"].Text, "", "", item, "", "", "", "", "", "", clsUtilidades.ValorCeldaLong(Fila.Cells["IdProveedor"].Text), ",EC"));
                             Fila.Cells["ExisteCorreo"].Value = true;
