@@ -187,9 +187,11 @@ namespace Cheques
                 if (rbtUsuario.Checked || rbtEmpresarial.Checked)
                 {
                     _Error = string.Empty;
-                    // Para and Adjuntos are rebuilt on every attempt, so a retry does not add the
-                    // same recipients and attachments twice.
+                    // Para, Cc, Cco and Adjuntos are rebuilt on every attempt, so a retry does not
+                    // add the same recipients and attachments twice.
                     _InfoCorreoElectronico.Para = new List<MailAddress>();
+                    _InfoCorreoElectronico.Cc = new List<MailAddress>();
+                    _InfoCorreoElectronico.Cco = new List<MailAddress>();
                     _InfoCorreoElectronico.Adjuntos = new List<Attachment>();
 
                     clsCorreoElectronico.SetEstado(BLLCheques.clsCorreoElectronico.EstadoEnvioCorreo.Enviando, pnlEnviando, pnlEnviar, pnlEnviadoConExito, pnlError);
