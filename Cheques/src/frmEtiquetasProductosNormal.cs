@@ -318,7 +318,7 @@ namespace Cheques
 
                         // Column 0 holds the code and column 1 a second value. The second value is
                         // stored but never read below.
-                        object[] ArrValores = { row.Cells[0].Value.ToString().Trim(), row.Cells[1].Value.ToString().Trim() };
+                        object[] ArrValores = { row.Cells[0].Value.ToString().Trim(), Convert.ToString(row.Cells[1].Value).Trim() };
                         // Single quotes are doubled because the list is sent to the query as
                         // quoted text. For example, the code AB'1 becomes 'AB''1'.
                         ListaCodigos = ListaCodigos + "'" + row.Cells[0].Value.ToString().Trim().Replace("'", "''") + "', ";
