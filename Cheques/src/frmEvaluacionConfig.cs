@@ -147,7 +147,7 @@ namespace Cheques
                 return false;
             }
 
-            // The minimum percentage has no required check, so an empty value reaches the
+            // Each percentage is required, so an empty value never reaches the
             // double.Parse calls in Agregar and Modificar.
             if (clsUtilidades.ControlVacio(this.txtPorcCalificacion))
             {
@@ -160,6 +160,13 @@ namespace Cheques
             {
                 frmMensajes frm = new frmMensajes("El Porcentaje de Penalización es requerido.", "Penalización", frmMensajes.eMensajesTipo.Informacion);
                 this.txtPorcPenalizacion.Focus();
+                return false;
+            }
+
+            if (clsUtilidades.ControlVacio(this.txtPorcMinimo))
+            {
+                frmMensajes frm = new frmMensajes("El Porcentaje Mínimo es requerido.", "Mínimo", frmMensajes.eMensajesTipo.Informacion);
+                this.txtPorcMinimo.Focus();
                 return false;
             }
 
