@@ -94,7 +94,7 @@ namespace Cheques
             // Answering No leaves before anything is collected or saved.
             if (new frmMensajes("¿Desea Excluir los Activos seleccionados?", "Exclusión Activos", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.No) return;
             System.Collections.Generic.List<InfoCheques.clsInfoActivosFijosMov> lact = new System.Collections.Generic.List<InfoCheques.clsInfoActivosFijosMov>();
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in dgDatos.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in dgDatos.Rows.GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType.DataRow, null, null))
             {
                 // The tick is read from the cell's display text, not its value.
                 if (clsUtilidades.ValorCeldaBool(r.Cells["Ck"].Text) == true)
@@ -118,7 +118,7 @@ namespace Cheques
         #region Eventos
         private void ckTodos_CheckedChanged(object sender, System.EventArgs e)
         {
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in dgDatos.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow r in dgDatos.Rows.GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType.DataRow, null, null))
             {
                 r.Cells["Ck"].Value = ckTodos.Checked;
             }
