@@ -66,6 +66,7 @@ namespace Cheques
         private string _NumAutorizacion = string.Empty;
         private bool _AplicaCambiosNuevos = DateTime.Now.Date >= new DateTime(2020, 7, 2).Date ? true : false;
         private string[] _CabysExonera = null;
+        private string _NumCabysExonera = string.Empty;
         private System.ComponentModel.IContainer components = null;
         
         public frmExonera(string pNumDocumento, clsInfoComprasVentasExonera.TipoDoc pTipo, double pPorcentajeValor, DateTime pValorFecha, clsInfoProveedores pInfoProveedores)
@@ -188,12 +189,14 @@ namespace Cheques
             {
                 try
                 {
-                    if (_CabysExonera == null)
+                    if (_CabysExonera == null || _NumCabysExonera != this._InfoComprasVentasExonera.NumeroDocumento)
                     {
+                        _CabysExonera = null;
                         infoexoneracion exoneracion = clsUtilidadesSIC.ObtenerExoneracion(this._InfoComprasVentasExonera.NumeroDocumento);
                         if (exoneracion != null && exoneracion.poseeCabys)
                         {
                             _CabysExonera = exoneracion.cabys;
+                            _NumCabysExonera = this._InfoComprasVentasExonera.NumeroDocumento;
                         }
                     }
                 }
@@ -306,8 +309,8 @@ namespace Cheques
                                 this.cboTipoDocumento.Value = int.Parse(exoneracion.tipoDocumento.codigo);
                                 this.dtpFecha.DateTime = DateTime.Parse(exoneracion.fechaEmision);
                                 this.cboPorcExoneracion.Value = exoneracion.porcentajeExoneracion;
-                                if (exoneracion.poseeCabys)
-                                    this._CabysExonera = exoneracion.cabys;
+                                this._CabysExonera = exoneracion.poseeCabys ? exoneracion.cabys : null;
+                                this._NumCabysExonera = exoneracion.numeroDocumento;
                             }
                             else
                             {
