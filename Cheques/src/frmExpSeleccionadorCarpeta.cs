@@ -28,6 +28,7 @@ namespace Cheques
         private InfoCheques.clsInfoExpElectronico _InfoExpediente = new InfoCheques.clsInfoExpElectronico();
         private BLLCheques.clsExpElectronicoArchivos objArchivos = new BLLCheques.clsExpElectronicoArchivos();
         private String _Ruta = "";
+        private Boolean ArchivoGuardado = false;
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
@@ -129,13 +130,11 @@ namespace Cheques
                 dt.Columns.Add("ExtensionArchivo", Type.GetType("System.String"));
                 foreach (String file in files)
                 {
-                    // The name is split on dots, and the next to last piece is the name:
-                    // "recibo.enero.pdf" gives NombreArchivo "enero" and ExtensionArchivo "pdf". A
-                    // file name needs at least one dot, or index Length - 2 is negative.
-                    String[] _Archivo = file.Split(new char[] { '\\' });
-                    String[] _Nombre = _Archivo[_Archivo.Length - 1].ToString().Split(new char[] { '.' });
-                    String _NombreArchivo = _Nombre[_Nombre.Length - 2].ToString();
-                    String _ExtensionArchivo = _Nombre[_Nombre.Length - 1].ToString();
+                    // The name is everything before the last dot:
+                    // "recibo.enero.pdf" gives NombreArchivo "recibo.enero" and ExtensionArchivo "pdf". A
+                    // file name without a dot gives an empty extension.
+                    String _NombreArchivo = Path.GetFileNameWithoutExtension(file);
+                    String _ExtensionArchivo = Path.GetExtension(file).TrimStart('.');
 
                     DataRow _NewRow = dt.NewRow();
                     _NewRow["NombreArchivo"] = _NombreArchivo;
@@ -250,6 +249,7 @@ namespace Cheques
         /// </summary>
         private void AgregarArchivo()
         {
+            ArchivoGuardado = false;
             try
             {
                 String pExtensionArchivo = ".pdf";
@@ -287,11 +287,12 @@ namespace Cheques
                         fs.Write(bytesInStream, 0, bytesInStream.Length);
                     }
                 }
+                ArchivoGuardado = true;
             }
             catch
             {
-                // Read and write failures are only reported here; the caller carries on
-                // afterwards.
+                // Read and write failures are reported here, and the caller does not report
+                // success afterwards.
                 frmMensajes _Mensajes = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
@@ -381,9 +382,9 @@ namespace Cheques
                         String pRutaCarpeta = RutaCarpeta + "\\" + _UltraTreeNode.FullPath;
                         System.IO.DirectoryInfo di = new System.IO.DirectoryInfo(pRutaCarpeta);
                         System.IO.DirectoryInfo diSub = di.CreateSubdirectory(txtNombre.Text);
-                        // The node is added to tvGeneral.Nodes and keyed by the full directory
+                        // The node is added to the selected node's Nodes and keyed by the full directory
                         // path.
-                        Infragistics.Win.UltraWinTree.UltraTreeNode _UltraTree = tvGeneral.Nodes.Add(diSub.FullName, diSub.Name);
+                        Infragistics.Win.UltraWinTree.UltraTreeNode _UltraTree = _UltraTreeNode.Nodes.Add(diSub.FullName, diSub.Name);
                         tvGeneral.ActiveNode = _UltraTree;
                         tvGeneral.SelectedNodes.Clear();
 
@@ -529,9 +530,12 @@ namespace Cheques
                     // The parent is looked up again by key, because in database mode CargarPadres
                     // replaced the old node objects.
                     Infragistics.Win.UltraWinTree.UltraTreeNode nodoPadre = tvGeneral.GetNodeByKey(_UltraTreeNodoPadre.Key);
-                    tvGeneral.ActiveNode = nodoPadre;
-                    //Expandimos el treeview. Y simulamos la selección del nodo.
-                    tvGeneral.ActiveNode.Expanded = true;
+                    if (nodoPadre != null)
+                    {
+                        tvGeneral.ActiveNode = nodoPadre;
+                        //Expandimos el treeview. Y simulamos la selección del nodo.
+                        tvGeneral.ActiveNode.Expanded = true;
+                    }
                 }
 
                 // The grid is reloaded for whatever node is active now, and it is emptied when
@@ -647,6 +651,8 @@ namespace Cheques
         private void btnGuardar_Click(object sender, EventArgs e)
         {
             AgregarArchivo();
+            if (!ArchivoGuardado)
+                return;
             frmMensajes _Men = new frmMensajes("El Archivo " + txtNombreArchivo.Text + " se almaceno exitosamente","Expediente Electrónico", frmMensajes.eMensajesTipo.Informacion);
             this.Close();
         }
