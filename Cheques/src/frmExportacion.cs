@@ -224,9 +224,9 @@ namespace Cheques
             {
                 double cantidad = clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text);
                 double precio = clsUtilidades.ValorCelda(row.Cells["MontoUnitario"].Text);
-                // Each line total is rounded to a whole unit, not to cents: 3 x 12.35 = 37.05
-                // becomes 37. The subtotal therefore only ever adds whole numbers.
-                double tot = Math.Round(cantidad * precio);
+                // Each line total is rounded to cents: 3 x 12.35 = 37.05 stays 37.05. The
+                // subtotal therefore adds amounts with at most two decimals.
+                double tot = Math.Round(cantidad * precio, 2);
 
                 row.Cells["Total"].Value = tot;
                 // The subtotal is read back from the cell text rather than from tot. It therefore
@@ -340,7 +340,7 @@ namespace Cheques
                 GIdEmpresa, txtNumDocumento.Text, long.Parse(txtCliente.Tag.ToString()),
                 DateTime.Parse(dtpFecha.Value.ToString()), clsInfoExportacion.Estados.Procesado,
                 double.Parse(txtFlete.Value.ToString()), double.Parse(txtBultos.Value.ToString()),
-                double.Parse(lblVTotal.Tag.ToString()), txtObservaciones.Text,
+                double.Parse(lblVTotal.Tag.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo), txtObservaciones.Text,
                 double.Parse(txtPorDescuentoTotal.Value.ToString()), double.Parse(txtPeso.Value.ToString()),
                 (clsInfoExportacion.TipoTermino)int.Parse(cboTerminos.Value.ToString()),
                 txtMoneda.Text, double.Parse(txtTipoCambio.Text), clsDatosGlobales.GUsuario);
