@@ -118,7 +118,7 @@ namespace Cheques
                      // When the stored base crop type is not found, the text is left empty.
                      // VerificaControles then rejects the record before Agregar or Modificar casts
                      // the Tag.
-                     txtTipoCultivo.Tag = "-1";
+                     txtTipoCultivo.Tag = null;
                      clsInfoFDTipoCultivo lInfoTipoCultivo = new clsFDTipoCultivo().CargarFDTipoCultivo(GIdEmpresa, _InfoFDCliente.IdTipoCultivoBase);
                      if (lInfoTipoCultivo != null)
                      {
@@ -132,6 +132,8 @@ namespace Cheques
                      // This must come after the country is set. Setting the country reloads the
                      // region list, which would drop a region chosen earlier.
                      cboRegion.Value = _InfoFDCliente.IdRegion;
+                     txtCodigo.Text = _InfoFDCliente.Codigo;
+                     CargarNumeroTarjeta();
                      txtDireccion.Text = _InfoFDCliente.Direccion;
                      txtPorcDescJALDATEC.Value = _InfoFDCliente.PorcDescuentoUPL;
                      txtPorcDescDist.Value = _InfoFDCliente.PorcDescuentoDist;                     
