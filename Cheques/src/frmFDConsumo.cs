@@ -113,7 +113,7 @@ namespace Cheques
                                                 clsUtilidades.ValorCelda(txtReintegro.Value.ToString()),
                                                 txtBoucher.Text,
                                                 clsDatosGlobales.GUsuario,
-                                                false, _InfoFDConsumo.FechaCierre,
+                                                _InfoFDConsumo.Pagado, _InfoFDConsumo.FechaCierre,
                                                 clsUtilidades.ValorCelda(txtMontoUPL.Value.ToString()),
                                                 clsUtilidades.ValorCelda(txtMontoDist.Value.ToString())
                                                 );
@@ -154,20 +154,28 @@ namespace Cheques
             txtCodCliente.Tag = _InfoFDConsumo.IdCliente;
             txtCliente.Text = "";
             clsInfoFDCliente LCliente = new clsFDCliente().CargarFDCliente(GIdEmpresa, _InfoFDConsumo.IdCliente);
+            _PPorcentajeUPL = 0;
+            _PPorcentajeDist = 0;
             if (LCliente != null)
             {
                 txtCodCliente.Text = LCliente.Codigo;
                 txtCliente.Text = LCliente.Nombre;
+                _PPorcentajeUPL = LCliente.PorcDescuentoUPL;
+                _PPorcentajeDist = LCliente.PorcDescuentoDist;
             }
 
             txtCodAgroservicio.Text = "";
             txtCodAgroservicio.Tag = _InfoFDConsumo.IdAgroServicio;
             txtAgroservicio.Text = "";
             clsInfoFDCliente LAgroservicio = new clsFDCliente().CargarFDCliente(GIdEmpresa, _InfoFDConsumo.IdAgroServicio);
+            _APorcentajeUPL = 0;
+            _APorcentajeDist = 0;
             if (LAgroservicio != null)
             {
                 txtCodAgroservicio.Text = LAgroservicio.Codigo;
                 txtAgroservicio.Text = LAgroservicio.Nombre;
+                _APorcentajeUPL = LAgroservicio.PorcDescuentoUPL;
+                _APorcentajeDist = LAgroservicio.PorcDescuentoDist;
             }
 
             txtNumFactura.Text = _InfoFDConsumo.NumFactura;
@@ -385,6 +393,7 @@ namespace Cheques
                 txtAgroservicio.Text = LBusqueda.FilaSeleccionada["Nombre"].ToString();
                 _APorcentajeUPL = double.Parse(LBusqueda.FilaSeleccionada["PorcDescuentoUPL"].ToString());
                 _APorcentajeDist = double.Parse(LBusqueda.FilaSeleccionada["_PorcDescuentoDist"].ToString());
+                CalcularMontos();
             }
         }
         private void btnProducto_Click(object sender, EventArgs e)
