@@ -73,14 +73,15 @@ namespace Cheques
         protected override bool VerificaControles()
         {
             // The checks run in field order and stop at the first failure, focusing that field.
-            // The duplicate-code check runs only when adding, so an edited code is not rechecked.
+            // When modifying, the duplicate-code check runs only if the code was changed, because the
+            // lookup filters by id (not excludes it) and would find the loaded product itself.
             if (clsUtilidades.ControlVacio(txtCodigo))
             {
                 frmMensajes frmMensajes = new frmMensajes("El Código requerido.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigo.Focus();
                 return false;
             }
-            else if (esAgregar && _objFDProducto.ExisteProducto(-1,GIdEmpresa,  txtCodigo.Text))
+            else if ((esAgregar || string.Compare(txtCodigo.Text, _InfoFDProducto.CodigoProducto, true) != 0) && _objFDProducto.ExisteProducto(-1,GIdEmpresa,  txtCodigo.Text))
             {
                 frmMensajes frmMensajes = new frmMensajes("El Código del Producto ya existe.", " Código del Producto ", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigo.Focus();
