@@ -42,7 +42,7 @@ namespace Cheques
             BotonImprimirVisible = false;
             BotonBuscarVisible = false;
             BotonExportarVisible = true;
-            ColumnaFiltroLetras = "NombreRegion";
+            ColumnaFiltroLetras = "Region";
             ColumnaBusquedaGrid = "IdRegion";
 
             CargarCombos();
@@ -163,8 +163,8 @@ namespace Cheques
 
         protected override bool VerificaControles()
         {
-            // Code and duplicate checks run only when adding; on edit, only the region name is
-            // required, so an edited code or name can match another row.
+            // Code and duplicate checks run only when adding; on edit, only the region name and
+            // country are required, so an edited code or name can match another row.
             if ((esAgregar) && (clsUtilidades.ControlVacio(txtCodigo)))
             {
                 frmMensajes Mensajes = new frmMensajes("El Código de la Región es requerido.", "Región", frmMensajes.eMensajesTipo.Informacion);
@@ -190,6 +190,13 @@ namespace Cheques
             {
                 frmMensajes Mensajes = new frmMensajes("La Región requerida.", "Región", frmMensajes.eMensajesTipo.Informacion);
                 txtDescripcion.Focus();
+                return false;
+            }
+            else
+            if (cboPais.Value == null)
+            {
+                frmMensajes Mensajes = new frmMensajes("El País es requerido.", "Región", frmMensajes.eMensajesTipo.Informacion);
+                cboPais.Focus();
                 return false;
             }
 
