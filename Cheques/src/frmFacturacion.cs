@@ -173,7 +173,7 @@ namespace Cheques
                 {
                     // The payment screen gets the invoice total as shown in the label, so the
                     // totals must be recalculated before this point.
-                    frmPago frm = new frmPago(double.Parse(lblVTotal.Text), "Ventas", "Contado", _Tipo, double.Parse(txtTipoCambio.Value.ToString()), _IdSocio, cboMoneda.Value.ToString(), "-1");
+                    frmPago frm = new frmPago(double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), "Ventas", "Contado", _Tipo, double.Parse(txtTipoCambio.Value.ToString()), _IdSocio, cboMoneda.Value.ToString(), "-1");
                     frm.Tag = this;
                     frm.ShowDialog();
 
@@ -250,8 +250,8 @@ namespace Cheques
             }
 
             InfoCheques.clsInfoComprasVentas _Info = new InfoCheques.clsInfoComprasVentas(dtpFecha.DateTime, txtNumFactura.Text, _IdSocio, 0,
-                                                                                          double.Parse(lblVTotal.Text), 0, cboMoneda.Value.ToString(),
-                                                                                           0, double.Parse(lblVTotal.Text), Double.Parse(txtTipoCambio.Value.ToString()),
+                                                                                          double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), 0, cboMoneda.Value.ToString(),
+                                                                                           0, double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), Double.Parse(txtTipoCambio.Value.ToString()),
                                                                                           _Tipo, InfoCheques.clsInfoComprasVentas.Estados.Activa, GIdEmpresa,
                                                                                           "Contado", DateTime.Parse("01/01/2200"), dtpFecha.DateTime, 
                                                                                           Int64.Parse(txtEmpleado.Tag == null ? "-1" : txtEmpleado.Tag.ToString()), -1, _ConsecutivoManual, 
