@@ -90,6 +90,8 @@ namespace Cheques
 
             // The grid's current table is used, so rows loaded by Cargar are what gets billed.
             dtDatos = (DataTable)this.dgDatos.DataSource;
+            if (dtDatos == null)
+                return;
 
             DataSet GDatos = new DataSet();
             // The table is wrapped in a DataSet because the validation and insert methods read
@@ -146,8 +148,11 @@ namespace Cheques
                 pnlProgreso.Visible = lblCargando.Visible = prgProgreso.Visible = pnlEnviando.Visible = lblEnviando.Visible = true;
 
                 int NumContador = 0;
+                bool Cancelado = false;
                 foreach (DataRow GFila in GDatos.Tables[0].Rows)
                 {
+                    if (Cancelado)
+                        break;
                     // An error on one member is caught so the loop goes on to the next. HuboError
                     // changes the final message.
                     try
@@ -335,7 +340,10 @@ namespace Cheques
                                             frmMensajes GfrmMsgPregA = new frmMensajes("¿Desea continuar con el envio de correos?", "Facturación", frmMensajes.eMensajesTipo.Pregunta);
 
                                             if (GfrmMsgPregA.Presionado != frmMensajes.eMensajesBoton.Si)
+                                            {
+                                                Cancelado = true;
                                                 break;
+                                            }
                                             else
                                                 NumContador = 0;
                                          
@@ -643,7 +651,7 @@ namespace Cheques
                                         pIdEmpresa, //F_IdEmpresa IN integer, 
                         "Crédito", //F_CondicionPago IN character varying, 
                     pFecha, //F_FechaRegistro IN date, 
-                                        pFecha, //F_Vencimiento IN date, 
+                                        dtpVence.DateTime, //F_Vencimiento IN date, 
                                         -1, //F_IdVendedor IN bigint, 
                                         -1, //F_IdBodega IN bigint, 
                                         true, //F_Credito IN boolean, 
