@@ -285,6 +285,7 @@ namespace Cheques
                         // Otherwise one client's CABYS list or percentage would carry over to the
                         // next.
                         _ArrayCabys = null;
+                        _Exonerar = false;
                         _HsImpuestos = new System.Collections.Hashtable();
                         _InfoComprasVentasExonera = new clsInfoComprasVentasExonera()
                         {
@@ -475,9 +476,10 @@ namespace Cheques
                         else if (!clsDatosGlobales.GConf.FacturacionElectronica && formatoPrnt == "CONDOMINIO")
                         {
                             // With no email address, the rest of the iteration is skipped. The row
-                            // keeps its Facturar mark and the progress bar does not step for it.
+                            // is unmarked and the progress bar does not step for it.
                             if (filaActual["CorreoElectronico"].ToString() == "")
                             {
+                                filaActual["Facturar"] = 0;
                                 continue;
                             }
                             clsInfoCorreoElectronico objInfoCorreoElectronico = null;
@@ -537,7 +539,7 @@ namespace Cheques
                             objInfoCorreoElectronico.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                             clsCorreoElectronico Correo = new clsCorreoElectronico(objInfoCorreoElectronico);
                             string resultado = Correo.EnviaCorreo(clsDatosGlobales.GIdEmpresa);
-                            msjCorreosInvalidos += resultado != ""? filaActual["NombreCompleto"].ToString() + "("+ resultado + "), ": "";
+                            msjCorreosInvalidos += resultado != ""? filaActual["NombreProveedor"].ToString() + "("+ resultado + "), ": "";
                             // The report is closed after sending so that its engine resources are
                             // released for each invoice.
                             Reporte.Close();
@@ -558,6 +560,10 @@ namespace Cheques
                         // Unmarking the row keeps a second "Facturar" click from billing the same
                         // template again.
                         filaActual["Facturar"] = 0;
+                    }
+                    if (msjCorreosInvalidos != "")
+                    {
+                        new frmMensajes("No se pudo enviar el correo a: " + msjCorreosInvalidos, "Correo Electrónico", frmMensajes.eMensajesTipo.Informacion);
                     }
                     // Exemption and CABYS messages are shown together once, after all rows have
                     // been processed.
