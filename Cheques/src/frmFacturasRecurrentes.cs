@@ -204,7 +204,7 @@ namespace Cheques
             _InfoFacturaRecurrente = new clsInfoFacturasRecurrentes(GIdEmpresa, 
                                                                     long.Parse(txtCodCliente.Tag.ToString()), 
                                                                     (clsInfoFacturasRecurrentes.Estados)int.Parse(cboEstado.Value.ToString()), 
-                                                                    cboMoneda.Value.ToString(), Double.Parse(lblVTotal.Text), _Impuestos, _Gravado, _Exento, 
+                                                                    cboMoneda.Value.ToString(), Double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), _Impuestos, _Gravado, _Exento, 
                                                                     cboTipos.Value.ToString(), 
                                                                     (clsInfoFacturasRecurrentes.Periocidades) int.Parse(cboPeriocidad.Value.ToString()), 
                                                                     int.Parse(cboMes.Value.ToString()), clsDatosGlobales.GUsuario,
@@ -240,7 +240,7 @@ namespace Cheques
             // _InfoFacturaRecurrente to be set by a load beforehand.
             _InfoFacturaRecurrente = new clsInfoFacturasRecurrentes(_InfoFacturaRecurrente.IdRecurrente, 
                                                                     GIdEmpresa, long.Parse(txtCodCliente.Tag.ToString()), (clsInfoFacturasRecurrentes.Estados)int.Parse(cboEstado.Value.ToString()), 
-                                                                    cboMoneda.Value.ToString(), Double.Parse(lblVTotal.Text), _Impuestos, _Gravado, _Exento, 
+                                                                    cboMoneda.Value.ToString(), Double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), _Impuestos, _Gravado, _Exento, 
                                                                     cboTipos.Value.ToString(), (clsInfoFacturasRecurrentes.Periocidades) int.Parse(cboPeriocidad.Value.ToString()), 
                                                                     int.Parse(cboMes.Value.ToString()), clsDatosGlobales.GUsuario,
                                                                     (clsInfoFacturasRecurrentes.TipoFacturas)int.Parse(cboTipoFactura.Value.ToString()), CentroCosto);
@@ -396,7 +396,10 @@ namespace Cheques
                         lCantidad = ol.Cantidad;
                     }
                     else
+                    {
+                        _Actualizando = false;
                         return;
+                    }
                 }
 
                 pCelda.Row.Tag = infoArticulo;
@@ -417,8 +420,10 @@ namespace Cheques
 
                     double lImpuestoPorcentaje = infoArticulo.Impuesto;
                     pCelda.Row.Cells["Cantidad"].Value = lCantidad;
-                    // Monto receives the tax-inclusive price in this path.
-                    pCelda.Row.Cells["Monto"].Value = infoArticulo.PrecioVenta + (infoArticulo.PrecioVenta * (lImpuestoPorcentaje / 100));
+                    // Monto receives the net price and MontoIVI the tax-inclusive price in this path.
+                    pCelda.Row.Cells["Impuestos"].Value = lImpuestoPorcentaje;
+                    pCelda.Row.Cells["MontoIVI"].Value = infoArticulo.PrecioVenta + (infoArticulo.PrecioVenta * (lImpuestoPorcentaje / 100));
+                    pCelda.Row.Cells["Monto"].Value = infoArticulo.PrecioVenta;
 
                     if (infoArticulo.SM)
                     {
@@ -618,7 +623,7 @@ namespace Cheques
 
 
             // The total is written in invariant "N2" format, for example 1,234.50. Agregar and
-            // Modificar parse this label back into the saved amount.
+            // Modificar parse this label back into the saved amount with the same format.
             lblVTotal.Text = lTotalCompra.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
             _Calculando = false;
         }
