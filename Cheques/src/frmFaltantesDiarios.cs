@@ -308,6 +308,7 @@ namespace Cheques
             this.dtpHasta.Size = new System.Drawing.Size(88, 22);
             this.dtpHasta.TabIndex = 36;
             this.dtpHasta.Value = new DateTime(2006, 3, 25, 0, 0, 0, 0);
+            this.dtpHasta.ValueChanged += new System.EventHandler(this.dtpFecha_ValueChanged);
             appearance10.TextVAlignAsString = "Middle";
             this.lblHasta.Appearance = appearance10;
             this.lblHasta.BackColorInternal = System.Drawing.Color.Transparent;
@@ -576,8 +577,8 @@ namespace Cheques
         private void dtpFecha_ValueChanged(object sender, EventArgs e)
         {
             // esInicio suppresses reloads while the form is still being set up, when date values
-            // are assigned programmatically. Only dtpDesde is wired to this handler, so changing
-            // Hasta alone does not reload the grid.
+            // are assigned programmatically. Both dtpDesde and dtpHasta are wired to this handler,
+            // so changing either date reloads the grid.
             if (esInicio) return;
             CargarGrid();
         }
