@@ -83,6 +83,7 @@ namespace Cheques
             this.txtMotivoConsulta.Text = string.Empty;
             this.txtMedioEnteroServicios.Text = string.Empty;
             this.txtNotas.Text = string.Empty;
+            this.ckTratadoAnteriormente.Checked = false;
             this.txtProfesion.Text = string.Empty;
             this.txtPeso.Value = 0;
             this.txtEstatura.Value = 0;
