@@ -98,6 +98,7 @@ namespace Cheques
                                         txtTelefono.Text, txtCPI.Text, _Foto, cboTipo.Value.ToString( ) ) );
                 frmMensajes frmMsj = new frmMensajes( "Datos agregados exitosamente.", "Firmas",
                      frmMensajes.eMensajesTipo.Informacion );
+                CargarDatos( _Tipo );
             }
             //Modificar Datos
             else
