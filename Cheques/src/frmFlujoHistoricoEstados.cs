@@ -77,7 +77,7 @@ namespace Cheques
                 this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].Header.Caption = "Observaciones";
                 this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].Width = 30;
                 this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].CellAppearance.TextHAlign = HAlign.Center;
-                this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].CellActivation = Activation.Disabled;
+                this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].CellActivation = Activation.NoEdit;
                 this.dgDatos.DisplayLayout.Bands[0].Columns["Ver"].Style = ColumnStyle.Button;
             }
             else if (_Tipo == "HO")
