@@ -176,6 +176,7 @@ namespace Cheques
             cboTurno.Value = dgDatos.Selected.Rows[0].Cells["Turno"].Value;
 
             txtNumCaja.Enabled = false;
+            cboTurno.Enabled = false;
         }
 
         /// <summary>
