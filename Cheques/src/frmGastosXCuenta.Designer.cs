@@ -695,7 +695,7 @@ namespace Cheques {
             this.txtCuenta.Size = new System.Drawing.Size(88, 20);
             this.txtCuenta.TabIndex = 9;
             this.txtCuenta.Text = "--";
-            this.txtCuenta.Click += new System.EventHandler(this.txtCuenta_Leave);
+            this.txtCuenta.Leave += new System.EventHandler(this.txtCuenta_Leave);
             // 
             // lblTipoCambio
             // 
