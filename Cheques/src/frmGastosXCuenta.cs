@@ -426,6 +426,7 @@ namespace Cheques {
         private void CargarGasto(long pIdGasto) {
             BLLCheques.clsComprasVentas insComprasVentas = new BLLCheques.clsComprasVentas();
             _InfoGasto = insComprasVentas.CargarCompraVenta(GIdEmpresa, pIdGasto);
+            dtpFecha.Tag = _InfoGasto.Fecha;
 
             txtCuenta.Text = _InfoGasto.CodigoCuenta;
             txtNumFactura.Text = _InfoGasto.NumeroFactura;
