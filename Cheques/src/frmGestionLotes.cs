@@ -339,7 +339,7 @@ namespace Cheques
                 {
                     clsFCLoteSeccion bllFCLoteSeccion = new clsFCLoteSeccion();
                     InfoCheques.clsInfoFCLoteSeccion objInfoFCLoteSeccion = null;
-                    foreach (UltraGridRow ugrFilaActual in dgDatos.Rows)
+                    foreach (UltraGridRow ugrFilaActual in dgDatos.Rows.GetRowEnumerator(GridRowType.DataRow, null, null))
                     {
                         // Every row of the grid with the same IdLote is updated, not just the
                         // clicked one, so starting a harvest moves all sections of that plot to
