@@ -381,6 +381,8 @@ namespace Cheques
                     // where Presionado is read right after construction.
                     frmMensajes _msg = new frmMensajes("El código ingresado no existe por favor verifique.",
                                                         "Información", frmMensajes.eMensajesTipo.Informacion);
+                    txtCodCliente.Tag = -1;
+                    txtCodCliente2.Tag = -1;
                     txtCodCliente.Text = "";
                     txtCliente.Text = "";
                     txtCodCliente2.Text = "";
