@@ -232,7 +232,7 @@ namespace Cheques
         {
             txtCodChofer.Text = "";
             txtChofer.Text = "";
-            txtChofer.Tag = "-1";
+            txtCodChofer.Tag = "-1";
             txtObservaciones.Text = "";
             txtGuia.Text = "";
             txtRuta.Text = "";
@@ -334,6 +334,7 @@ namespace Cheques
             }
             catch
             {
+                _EsImprimir = false;
                 frmMensajes vMensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
