@@ -82,6 +82,8 @@ namespace Cheques
                     // Tag carries the id that CargarGrid sends; Text is only the displayed name.
                     txtPersona.Tag = int.Parse(frmBusqueda.FilaSeleccionada["_IdPersona"].ToString());
                     txtPersona.Text = frmBusqueda.FilaSeleccionada["Nombre"].ToString();
+
+                    CargarGrid();
                 }
             }
             catch (Exception ex)
