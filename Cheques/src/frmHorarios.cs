@@ -25,6 +25,7 @@ namespace Cheques
         private bool _CargaPlanilla = false;
         private bool _ModificaFecha = false;
         private UltraGridCell cellMenu = null;
+        private DateTime _FechaCargada = DateTime.MinValue;
         private System.ComponentModel.IContainer components = null;
 
         public frmHorarios()
@@ -89,6 +90,7 @@ namespace Cheques
 
         private void CargarGrid()
         {
+            _FechaCargada = dtpFecha.DateTime;
             BLLCheques.clsHorarios clHorarios = new BLLCheques.clsHorarios();
             // The -1 argument is passed as given to CargarHorarios; its meaning is defined there.
             dgDatos.DataSource = clHorarios.CargarHorarios(GIdEmpresa, cboDepartamento.Value.ToString(), dtpFecha.DateTime, -1).Tables[0];
@@ -272,6 +274,14 @@ namespace Cheques
 
         private void dtpFecha_ValueChanged(object sender, EventArgs e)
         {
+            // A change to the day already loaded needs no reload; declining the prompt restores it.
+            if (dtpFecha.DateTime == _FechaCargada) return;
+            if (!VerificaGuardarDatos())
+            {
+                dtpFecha.Value = _FechaCargada;
+                return;
+            }
+
             // Clamps any date typed or stepped outside the period back to its nearest bound.
             // Reassigning Value here fires this handler again, which then finds the date in range
             // and reloads the grid.
@@ -289,8 +299,8 @@ namespace Cheques
                 btnSiguiente.Enabled = false;
             }
 
-            // The grid is reloaded on every date change, clamped or not, so unsaved edits are lost
-            // unless the caller has already gone through VerificaGuardarDatos.
+            // The grid is reloaded on every date change, clamped or not, once pending edits have
+            // gone through VerificaGuardarDatos.
             CargarGrid();
         }
 
@@ -311,22 +321,21 @@ namespace Cheques
             {
                 // Leaving the grid with an unparseable entry or exit time blanks that cell. Each
                 // check has its own try so a failure on one column does not skip the other.
-                if (dgDatos.ActiveCell.Column.Key == "FechaHoraEntra")
+                if (dgDatos.ActiveCell != null && dgDatos.ActiveCell.Column.Key == "FechaHoraEntra")
                 {
                     DateTime hora = DateTime.Parse(dgDatos.ActiveRow.Cells["FechaHoraEntra"].Text);
                 }
             }
             catch
             {
-                // The catch also runs when there is no active cell or row, since reading
-                // ActiveCell.Column then throws; the same null reference in this line can then
+                // With no active cell the checks are skipped; with no active row this line can
                 // throw out of the handler.
                 dgDatos.ActiveRow.Cells["FechaHoraEntra"].Value = "";
             }
 
             try
             {
-                if (dgDatos.ActiveCell.Column.Key == "FechaHoraSale")
+                if (dgDatos.ActiveCell != null && dgDatos.ActiveCell.Column.Key == "FechaHoraSale")
                 {
                     DateTime hora = DateTime.Parse(dgDatos.ActiveRow.Cells["FechaHoraSale"].Text);
                 }
@@ -356,6 +365,7 @@ namespace Cheques
         {
             UltraGridRow fila = dgDatos.ActiveRow;
             fila.Cells["FechaSale"].Value = DateTime.Parse(fila.Cells["FechaSale"].Value.ToString()).AddDays(1);
+            _ModificaFecha = true;
             mnu_DiaAnterior.Visible = true;
             mnu_DiaSiguiente.Visible = false;
         }
@@ -368,6 +378,7 @@ namespace Cheques
         {
             UltraGridRow fila = dgDatos.ActiveRow;
             fila.Cells["FechaSale"].Value = DateTime.Parse(fila.Cells["FechaSale"].Value.ToString()).AddDays(-1);
+            _ModificaFecha = true;
             mnu_DiaAnterior.Visible = false;
             mnu_DiaSiguiente.Visible = true;
         }
