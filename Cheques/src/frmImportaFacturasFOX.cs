@@ -404,12 +404,11 @@ namespace Cheques
                                     ", Precio: " + (dr.Cells[8].Value).ToString().Trim() +
                                     ", Placa: " + (dr.Cells[14].Value).ToString().Trim() +
                                     ", Producto: " + (dr.Cells[9].Value).ToString().Trim() +
-                                    ", FE: " + (dr.Cells[16].Value).ToString().Trim();
+                                    ", FE: " + Convert.ToString(dr.Cells[16].Value).Trim();
 
                         // The customer is looked up by the upper-cased, trimmed name, and the grid
-                        // stores the name in the same form, so the _HtClientes keys built from
-                        // NombreProveedor only match grid names when the stored name is also upper
-                        // case.
+                        // stores the name in the same form, so the _HtClientes keys are built from
+                        // that same form to match the grid names.
                         InfoProve = clsProve.CargarProveedoresXNombre(((dr.Cells[12].Value).ToString().Trim()).ToUpper(), "", InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa);
 
                         _ExisteFactura = clsCompraVenta.ExisteFactura(GIdEmpresa, (dr.Cells[15].Value).ToString().Trim(), InfoCheques.clsInfoComprasVentas.Tipos.Ventas, false, double.Parse((dr.Cells[6].Value).ToString().Trim()));
@@ -428,13 +427,13 @@ namespace Cheques
 
                             if (_ExisteFactura)
                             {
-                                if(InfoProve != null) if(!_HtClientes.ContainsKey(InfoProve.NombreProveedor)) _HtClientes.Add(InfoProve.NombreProveedor, InfoProve);
+                                if(InfoProve != null) if(!_HtClientes.ContainsKey((dr.Cells[12].Value).ToString().Trim().ToUpper())) _HtClientes.Add((dr.Cells[12].Value).ToString().Trim().ToUpper(), InfoProve);
                             }
 
                             if (InfoProve != null)
                             {
-                                if (!_HtClientes.ContainsKey(InfoProve.NombreProveedor))
-                                    _HtClientes.Add(InfoProve.NombreProveedor, InfoProve);
+                                if (!_HtClientes.ContainsKey((dr.Cells[12].Value).ToString().Trim().ToUpper()))
+                                    _HtClientes.Add((dr.Cells[12].Value).ToString().Trim().ToUpper(), InfoProve);
                             }
 
                             // Column order must match CargarDTGrid. SaldoPrepago and AdelantoAbono
@@ -449,8 +448,8 @@ namespace Cheques
                             if (!_HtFacturasElectronicas.ContainsKey((dr.Cells[15].Value).ToString().Trim()))
                                 _HtFacturasElectronicas.Add((dr.Cells[15].Value).ToString().Trim(),
                                     new clsInfoComprasVentasElectronica(-1, GIdEmpresa, Fecha,
-                                        clsInfoComprasVentasElectronica.Estados.FacCreada, (dr.Cells[16].Value).ToString().Trim(),
-                                        (dr.Cells[16].Value).ToString().Trim(), "Aceptado", 
+                                        clsInfoComprasVentasElectronica.Estados.FacCreada, Convert.ToString(dr.Cells[16].Value).Trim(),
+                                        Convert.ToString(dr.Cells[16].Value).Trim(), "Aceptado", 
                                         clsInfoComprasVentasElectronica.SituacionEnvios.Pendiente, -1, "Aceptado"));
                         }
                         else
