@@ -717,6 +717,8 @@ namespace Cheques
                              xmlDatos = xmlRecepcion.GetElementsByTagName("TiqueteElectronico");
                             }
 
+            if (xmlDatos == null) return;
+
             XmlNode xmlNode = xmlDatos.Item(0);
 
             //Condicion Venta
@@ -972,7 +974,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores bl = new clsProveedores();
                 Hashtable tbNuevoProveedor = new Hashtable();
-                if (this.txtProveedor.Value == null)
+                if (this.txtProveedor.Value == null || this.txtProveedor.Value.ToString() == string.Empty)
                 {
                     new frmMensajes("Debe elegir una factura antes de realizar el proceso.", "Aceptación de Factura", frmMensajes.eMensajesTipo.Informacion);
                     return;
