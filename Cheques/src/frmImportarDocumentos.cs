@@ -215,12 +215,14 @@ namespace Cheques
                             {
 
                                 if (row["CedulaCliente"].ToString().Trim() == rowProv["Cedula"].ToString().Trim())
+                                {
                                     _info = new InfoCheques.clsInfoProveedores(long.Parse(rowProv["IdProveedor"].ToString()), rowProv["NombreProveedor"].ToString(), rowProv["Cedula"].ToString(),
                                                                                 rowProv["Telefono"].ToString(), (InfoCheques.clsInfoProveedores.TipoProveedor)(int.Parse(rowProv["Tipo"].ToString())),
                                                                                 int.Parse(rowProv["IdEmpresa"].ToString()), "", "", "", "", (InfoCheques.clsInfoProveedores.Estados)int.Parse(rowProv["Estado"].ToString()), -1);
 
-                                if (_info.IdProveedor != -1)
-                                    break; 
+                                    if (_info.IdProveedor != -1)
+                                        break; 
+                                }
 
                             }
 
@@ -854,8 +856,8 @@ namespace Cheques
 
                             DateTime _dtFecha = DateTime.Parse(_fecha);
 
-                                _dt4.Rows.Add(new object[]{row.Cells[0].Value.ToString(),_dtFecha, row.Cells[2].Value.ToString(), row.Cells[3].Value.ToString(), double.Parse(row.Cells[4].Value.ToString()),
-                                                           double.Parse(row.Cells[5].Value.ToString()), row.Cells[6].Value==null ? "" : row.Cells[6].Value.ToString(), double.Parse(row.Cells[7].Value.ToString()),double.Parse(row.Cells[8].Value.ToString()) } );
+                                _dt4.Rows.Add(new object[]{row.Cells[0].Value.ToString(),_dtFecha, row.Cells[2].Value==null ? "" : row.Cells[2].Value.ToString(), row.Cells[3].Value.ToString(), double.Parse(row.Cells[4].Value.ToString()),
+                                                           double.Parse(row.Cells[5].Value.ToString()), row.Cells[6].Value==null ? "" : row.Cells[6].Value.ToString(), row.Cells[7].Value==null ? 0 : double.Parse(row.Cells[7].Value.ToString()), row.Cells[8].Value==null ? 0 : double.Parse(row.Cells[8].Value.ToString()) } );
                         }
                         else
                             {
