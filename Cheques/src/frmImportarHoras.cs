@@ -240,10 +240,10 @@ namespace Cheques
 
                     DataRow Reng = _DtDatosExcel.NewRow();
 
-                    // Any empty cell among the first five stops the whole import and shows the row
+                    // Any empty cell among the first six stops the whole import and shows the row
                     // number. Rows already read stay in the table.
                     if (Fila.Cells[0].Value == null || Fila.Cells[1].Value == null || Fila.Cells[2].Value == null ||
-                        Fila.Cells[3].Value == null || Fila.Cells[4].Value == null)
+                        Fila.Cells[3].Value == null || Fila.Cells[4].Value == null || Fila.Cells[5].Value == null)
                     {
                         new frmMensajes("Existen campos vacíos en la Fila No" + i.ToString() + " Hoja Clientes. Favor revisar.", "Importar Datos", frmMensajes.eMensajesTipo.Informacion);
                         return;
