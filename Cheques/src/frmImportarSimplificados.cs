@@ -163,7 +163,7 @@ namespace Cheques
                         // (the header is row 1).
                         if (Contador == 1) continue;
 
-                        string TipoCedula = row.Cells[0].Value == null ? "" : row.Cells[0].Value.ToString().Substring(0, 1).Trim().ToUpper();
+                        string TipoCedula = Convert.ToString(row.Cells[0].Value) == "" ? "" : row.Cells[0].Value.ToString().Substring(0, 1).Trim().ToUpper();
                         string Cedula = row.Cells[1].Value == null ? "" : row.Cells[1].Value.ToString().Trim();
                         string NombreProveedor = row.Cells[2].Value == null ? "" : row.Cells[2].Value.ToString().Trim();
                         string Correo = row.Cells[3].Value == null ? "" : row.Cells[3].Value.ToString().Trim();
@@ -410,7 +410,7 @@ namespace Cheques
             string[] CedSplit = pCedula.Split('-');
 
             // Only the first character of pTipo is used, compared in upper case.
-            switch (pTipo.Substring(0, 1).ToUpper())
+            switch (pTipo.Length > 0 ? pTipo.Substring(0, 1).ToUpper() : "")
             {
                 case "F":
                     if (CedSplit.Length < 3)
@@ -469,16 +469,16 @@ namespace Cheques
         {
             UltraGridRow rowActiva = dgDatos.Selected.Rows[0];
             return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + "<Simplificado>" +
-                           "<TipoCedula>" + rowActiva.Cells["TipoCedula"].Text + "</TipoCedula>" +
-                           "<Cedula>" + rowActiva.Cells["Cedula"].Text + "</Cedula>" +
-                           "<NombreProveedor>" + rowActiva.Cells["NombreProveedor"].Text + "</NombreProveedor>" +
-                           "<Correo>" + rowActiva.Cells["Correo"].Text + "</Correo>" +
-                           "<Ruta>" + rowActiva.Cells["Ruta"].Text + "</Ruta>" +
-                           "<Factura>" + rowActiva.Cells["Factura"].Text + "</Factura>" +
-                           "<Fecha>" + rowActiva.Cells["Fecha"].Text + "</Fecha>" +
-                           "<Cantidad>" + rowActiva.Cells["Cantidad"].Text + "</Cantidad>" +
-                           "<Monto>" + rowActiva.Cells["Monto"].Text + "</Monto>" +
-                           "<EstadoHacienda>" + rowActiva.Cells["EstadoHacienda"].Text + "</EstadoHacienda>" +
+                           "<TipoCedula>" + System.Security.SecurityElement.Escape(rowActiva.Cells["TipoCedula"].Text) + "</TipoCedula>" +
+                           "<Cedula>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Cedula"].Text) + "</Cedula>" +
+                           "<NombreProveedor>" + System.Security.SecurityElement.Escape(rowActiva.Cells["NombreProveedor"].Text) + "</NombreProveedor>" +
+                           "<Correo>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Correo"].Text) + "</Correo>" +
+                           "<Ruta>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Ruta"].Text) + "</Ruta>" +
+                           "<Factura>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Factura"].Text) + "</Factura>" +
+                           "<Fecha>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Fecha"].Text) + "</Fecha>" +
+                           "<Cantidad>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Cantidad"].Text) + "</Cantidad>" +
+                           "<Monto>" + System.Security.SecurityElement.Escape(rowActiva.Cells["Monto"].Text) + "</Monto>" +
+                           "<EstadoHacienda>" + System.Security.SecurityElement.Escape(rowActiva.Cells["EstadoHacienda"].Text) + "</EstadoHacienda>" +
                     "</Simplificado>";
         }
         private void LeerArchivoXML(string pXml, UltraGridRow pDr)
