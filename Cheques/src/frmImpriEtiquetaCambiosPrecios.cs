@@ -170,7 +170,7 @@ namespace Cheques
             this.dgDatos.UpdateData();
             // Counts only the ticked rows. If none are ticked, the user is told and nothing is
             // printed.
-            System.Data.DataRow[] Filas = ((System.Data.DataTable)this.dgDatos.DataSource).Select("Sel = 1");
+            System.Data.DataRow[] Filas = ((System.Data.DataTable)this.dgDatos.DataSource).Select("Sel = true");
             if (Filas.Length == 0)
             {
                 new frmMensajes("Debe seleccionar al menos una Línea.", "Artículos", frmMensajes.eMensajesTipo.Informacion);
