@@ -70,8 +70,8 @@ namespace Cheques
 
         private void rbtnZebra_CheckedChanged(object sender, EventArgs e)
         {
-            // The configuration button is hidden while Zebra is selected.
-            btnConfiguracion.Visible = !(rbtnZebra.Checked);
+            // The configuration button is shown only while Zebra is selected.
+            btnConfiguracion.Visible = rbtnZebra.Checked;
             grbDimensiones.Visible = !(rbtnZebra.Checked);
         }
     }
