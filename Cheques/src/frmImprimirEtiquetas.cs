@@ -73,21 +73,20 @@ namespace Cheques
                 //Impresora SATO
                 foreach (UltraGridRow r in dgDatos.Rows)
                 {
-                    // Each quantity cell must parse as a number on every row, even when left at
-                    // zero, because it is parsed before the check. Only positive counts print, and
-                    // the count is then parsed again as a whole number.
-                    if (double.Parse(r.Cells["CantUnid"].Text.Trim()) > 0)
+                    // An empty or unreadable quantity counts as zero, and a fractional one is
+                    // truncated to a whole number. Only positive counts print.
+                    if (CantidadEtiquetas(r, "CantUnid") > 0)
                         SATOPrint.ImprimirEtiquetaArticulo2(r.Cells["IdArticulo"].Text.Trim(),
                             r.Cells["Codigo"].Text.Trim(), r.Cells["Descripcion"].Text.Trim(), r.Cells["PrecioUnid"].Text.Trim(),
-                            rbtConPrecio.Checked, Int32.Parse(r.Cells["CantUnid"].Text.Trim()), false, r.Cells["CodigoMoneda"].Text, "");
+                            rbtConPrecio.Checked, CantidadEtiquetas(r, "CantUnid"), false, r.Cells["CodigoMoneda"].Text, "");
 
                     // Fraction labels are a separate job that prints PrecioEqui instead of
                     // PrecioUnid, so one row can send two jobs.
-                    if (double.Parse(r.Cells["CantEqui"].Text.Trim()) > 0)
+                    if (CantidadEtiquetas(r, "CantEqui") > 0)
                     {
                         SATOPrint.ImprimirEtiquetaArticulo2(r.Cells["IdArticulo"].Text.Trim(),
                             r.Cells["Codigo"].Text.Trim(), r.Cells["Descripcion"].Text.Trim(), r.Cells["PrecioEqui"].Text.Trim(),
-                            rbtConPrecio.Checked, Int32.Parse(r.Cells["CantEqui"].Text.Trim()), false, r.Cells["CodigoMoneda"].Text, "");
+                            rbtConPrecio.Checked, CantidadEtiquetas(r, "CantEqui"), false, r.Cells["CodigoMoneda"].Text, "");
                     }
                 }
             }
@@ -95,21 +94,29 @@ namespace Cheques
             {
                 foreach (UltraGridRow r in dgDatos.Rows)
                 {
-                    if (double.Parse(r.Cells["CantUnid"].Text.Trim()) > 0)
+                    if (CantidadEtiquetas(r, "CantUnid") > 0)
                         SATOPrint.ImprimirEtiquetaArticulo(r.Cells["IdArticulo"].Text.Trim(),
                             r.Cells["Codigo"].Text.Trim(), r.Cells["Descripcion"].Text.Trim(), r.Cells["PrecioUnid"].Text.Trim(),
-                            rbtConPrecio.Checked, Int32.Parse(r.Cells["CantUnid"].Text.Trim()), r.Cells["CodigoMoneda"].Text, "");
+                            rbtConPrecio.Checked, CantidadEtiquetas(r, "CantUnid"), r.Cells["CodigoMoneda"].Text, "");
 
-                    if (double.Parse(r.Cells["CantEqui"].Text.Trim()) > 0)
+                    if (CantidadEtiquetas(r, "CantEqui") > 0)
                     {
                         SATOPrint.ImprimirEtiquetaArticulo(r.Cells["IdArticulo"].Text.Trim(),
                             r.Cells["Codigo"].Text.Trim(), r.Cells["Descripcion"].Text.Trim(), r.Cells["PrecioEqui"].Text.Trim(),
-                            rbtConPrecio.Checked, Int32.Parse(r.Cells["CantEqui"].Text.Trim()), r.Cells["CodigoMoneda"].Text, "");
+                            rbtConPrecio.Checked, CantidadEtiquetas(r, "CantEqui"), r.Cells["CodigoMoneda"].Text, "");
                     }
                 }
             }
         }            
         #endregion
+
+        private int CantidadEtiquetas(UltraGridRow r, string columna)
+        {
+            double cantidad;
+            if (!double.TryParse(r.Cells[columna].Text.Trim(), out cantidad))
+                return 0;
+            return (int)cantidad;
+        }
 
         #region Metodos de Carga
         private void CargarGrid()
