@@ -109,7 +109,7 @@ namespace Cheques
                                 continue;
                             if (row.Cells[1].Value.ToString() != String.Empty)
                             {
-                                DTDatosExcel.Rows.Add( row.Cells[0].Value.ToString(), row.Cells[1].Value.ToString());
+                                DTDatosExcel.Rows.Add( Convert.ToString(row.Cells[0].Value), row.Cells[1].Value.ToString());
                             }
                         }
                     }
