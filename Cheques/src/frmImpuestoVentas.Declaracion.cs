@@ -32,11 +32,11 @@ namespace Cheques
                 // Amounts are read back from the summary labels, which are written with "N2" in
                 // the invariant culture. A total of zero or less saves the declaration as
                 // Monitoreado, and a positive total saves it as Transitorio.
-                _InfoD104Delaracion = new clsInfoD104Declaracion(GIdEmpresa, dtpFechaInicio.DateTime, dtpFechaFin.DateTime, double.Parse(lblTIVADevengado.Text),
-                    double.Parse(lblTIVASoportado.Text), double.Parse(lblTIVADevueltoR.Text), double.Parse(lblIVADeducibleComprasR.Text), double.Parse(lblSubtotalAPagar.Text),
-                    double.Parse(lblCostoGastoIVAR.Text), clsDatosGlobales.GUsuario, DateTime.Now, ckTarifaUnica.Checked ? clsInfoD104Declaracion.Tipos.Tarifa : clsInfoD104Declaracion.Tipos.Proporcional,
+                _InfoD104Delaracion = new clsInfoD104Declaracion(GIdEmpresa, dtpFechaInicio.DateTime, dtpFechaFin.DateTime, double.Parse(lblTIVADevengado.Text, CultureInfo.InvariantCulture),
+                    double.Parse(lblTIVASoportado.Text, CultureInfo.InvariantCulture), double.Parse(lblTIVADevueltoR.Text, CultureInfo.InvariantCulture), double.Parse(lblIVADeducibleComprasR.Text, CultureInfo.InvariantCulture), double.Parse(lblSubtotalAPagar.Text, CultureInfo.InvariantCulture),
+                    double.Parse(lblCostoGastoIVAR.Text, CultureInfo.InvariantCulture), clsDatosGlobales.GUsuario, DateTime.Now, ckTarifaUnica.Checked ? clsInfoD104Declaracion.Tipos.Tarifa : clsInfoD104Declaracion.Tipos.Proporcional,
                     double.Parse(cboTarifaUnica.Value.ToString()), double.Parse(txtPorcProporcion.Value.ToString()), double.Parse(txtSaldoFavor.Value.ToString()), 0, 
-                    double.Parse(lblTTotalAPagar.Text) <= 0? clsInfoD104Declaracion.Estados.Monitoreado: clsInfoD104Declaracion.Estados.Transitorio, -1,
+                    double.Parse(lblTTotalAPagar.Text, CultureInfo.InvariantCulture) <= 0? clsInfoD104Declaracion.Estados.Monitoreado: clsInfoD104Declaracion.Estados.Transitorio, -1,
                     double.Parse(txtRetencionTarjetas.Value.ToString()));
 
                 #region VentasSujetas
@@ -97,8 +97,8 @@ namespace Cheques
                 else
                 {
                     // When both tables have rows, one line is saved per exempt row. Non-subject
-                    // amounts are attached only where the activity code matches, so a non-subject
-                    // activity with no exempt row of the same code is not added here.
+                    // amounts are attached only where the activity code matches; a non-subject
+                    // activity with no exempt row of the same code is added afterwards on its own line.
                     foreach (DataRow mRowExenta in mdtVentasExentas.Rows)
                     {
                         clsInfoD104Ventas pInfoVentas = new clsInfoD104Ventas(-1, -1, this.GIdEmpresa, double.Parse(mRowExenta["MontoNacionalBien"].ToString()), double.Parse(mRowExenta["MontoNacionalServicio"].ToString()),
@@ -111,11 +111,21 @@ namespace Cheques
                         {
                             // If several non-subject rows share the activity code, each one
                             // overwrites the last, so the final match wins.
-                            pInfoVentas.MontoMunicipalidad = double.Parse(mRowNoSujeta["MontoMunicipalidad"].ToString());
-                            pInfoVentas.MontoCCSS = double.Parse(mRowNoSujeta["MontoCCSS"].ToString());
+                            pInfoVentas.MontoMunicipalidad = mRowNoSujeta["MontoMunicipalidad"] != DBNull.Value ? double.Parse(mRowNoSujeta["MontoMunicipalidad"].ToString()) : 0;
+                            pInfoVentas.MontoCCSS = mRowNoSujeta["MontoCCSS"] != DBNull.Value ? double.Parse(mRowNoSujeta["MontoCCSS"].ToString()) : 0;
                         }
 
                         mlstInfoD104Ventas.Add(pInfoVentas);
+                    }
+
+                    foreach (DataRow mRowNoSujeta in mdtVentasNoSujetas.Rows)
+                    {
+                        if (mdtVentasExentas.Select("CodigoActividad = '" + mRowNoSujeta["CodigoActividad"].ToString() + "'").Length == 0)
+                        {
+                            mlstInfoD104Ventas.Add
+                            (new clsInfoD104Ventas(-1, -1, this.GIdEmpresa, 0, 0, 0, 0, 0, 0, 0, mRowNoSujeta["MontoCCSS"] != DBNull.Value ? double.Parse(mRowNoSujeta["MontoCCSS"].ToString()) : 0,
+                           mRowNoSujeta["MontoMunicipalidad"] != DBNull.Value ? double.Parse(mRowNoSujeta["MontoMunicipalidad"].ToString()) : 0, mRowNoSujeta["CodigoActividad"].ToString()));
+                        }
                     }
                 }
 
@@ -634,12 +644,12 @@ namespace Cheques
                     }
                     double mTarifaUnica = double.Parse(cboTarifaUnica.Value.ToString());
                     // Only lines taxed above the single rate are reduced. The credit is scaled by
-                    // rate ÷ 13. For example, tax 130 with a rate of 4 gives a credit of 40 and a
-                    // cost of 90.
+                    // rate ÷ the line's rate. For example, tax 130 at 13 with a rate of 4 gives a
+                    // credit of 40 and a cost of 90.
                     if (mTarifa > mTarifaUnica)
                     {
                         mTarifaNueva = mTarifaUnica;
-                        mMontoImpNuevo = mMontoImpuestos * (mTarifaUnica / 13);
+                        mMontoImpNuevo = mMontoImpuestos * (mTarifaUnica / mTarifa);
                         mMontoCosto = mMontoImpuestos - mMontoImpNuevo; 
                     }
                 }
