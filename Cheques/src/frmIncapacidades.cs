@@ -505,6 +505,13 @@ namespace Cheques
         /// </summary>
         private void btnPorcentajePago_Click(object sender, EventArgs e)
         {
+            if (cboEmpresa.Value == null)
+            {
+                frmMensajes pMensajes = new frmMensajes("La Empresa que brinda el servicio es requerido.", "Empresa", frmMensajes.eMensajesTipo.Informacion);
+                cboEmpresa.Focus();
+                return;
+            }
+
             frmIncapacidadRangosPagos pFrmInca = new frmIncapacidadRangosPagos((clsInfoIncapacidad.EmpresasIncapacidad)int.Parse(cboEmpresa.Value.ToString()));
             pFrmInca.Tag = this;
             pFrmInca.ShowDialog();
