@@ -282,9 +282,11 @@ namespace Cheques
                     sp = new TimeSpan();
 
                     // Both dates must be present and parseable. DBNull.ToString() gives "", and
-                    // DateTime.Parse throws on that, so one open pause with no return date aborts
-                    // the whole load. Example: pause 10:15:00, return the next day at 12:20:05,
-                    // gives 1 day 2:05:05.
+                    // DateTime.Parse throws on that, so an open pause with no return date is
+                    // left out of the duration and the total. Example: pause 10:15:00, return the
+                    // next day at 12:20:05, gives 1 day 2:05:05.
+                    if (string.IsNullOrEmpty(r["FechaRetorna"].ToString()))
+                        continue;
                     sp = DateTime.Parse(r["FechaRetorna"].ToString()).Subtract(DateTime.Parse(r["FechaPausa"].ToString()));
                     // Hours, minutes and seconds are padded to two digits by hand. Days are not
                     // padded, so the previous example becomes "1 Días 02:05:05". If the return
