@@ -893,7 +893,7 @@ namespace Cheques
             this.dgDatosEficiencia.DisplayLayout.Override.SelectedRowAppearance = appearance27;
             this.dgDatosEficiencia.Location = new System.Drawing.Point(8, 122);
             this.dgDatosEficiencia.Name = "dgDatosEficiencia";
-            this.dgDatosEficiencia.Size = new System.Drawing.Size(1053, 254);
+            this.dgDatosEficiencia.Size = new System.Drawing.Size(972, 254);
             this.dgDatosEficiencia.TabIndex = 300;
             // 
             // btnLimpiarMecanicoEficiencia
