@@ -171,10 +171,11 @@ namespace Cheques
             }
             catch { }
 
-            // The date is always the first day of the chosen month, built as day/month/year text
-            // and parsed with the current culture. Month 3 and year 2024 give "01/3/2024", which
-            // reads as 1 March only under a day-first date format.
-            _Fecha = DateTime.Parse("01/" + cboMes.Value.ToString() + "/" + cboAnno.Value.ToString());
+            // For monthly and annual the date is the first day of the chosen month and year,
+            // built from the numeric values. The other periodicities keep the current date set
+            // by Nuevo.
+            if (_Periodicidad == 4 || _Periodicidad == 5)
+                _Fecha = new DateTime(int.Parse(cboAnno.Value.ToString()), int.Parse(cboMes.Value.ToString()), 1);
 
             // The external fetch runs before the local query, so the counts read below include
             // what it brings in. It is skipped on the first load.
