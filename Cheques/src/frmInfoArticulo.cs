@@ -129,7 +129,11 @@ namespace Cheques
                     txtDescripcionArticulo.Text = "";
                     btnCerrar.Focus();
             }
-            else LimpiarArticulo();
+            else
+            {
+                _InfoArticulo = null;
+                LimpiarArticulo();
+            }
         }
 
         private void btnIncluir_Click(object sender, EventArgs e)
