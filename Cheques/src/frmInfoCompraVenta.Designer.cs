@@ -407,7 +407,7 @@ namespace Cheques
             // 
             this.txtNumDocExoneracion.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
             this.txtNumDocExoneracion.Font = new System.Drawing.Font("Tahoma", 8.25F);
-            this.txtNumDocExoneracion.Location = new System.Drawing.Point(-484, 146);
+            this.txtNumDocExoneracion.Location = new System.Drawing.Point(111, 52);
             this.txtNumDocExoneracion.MaxLength = 200;
             this.txtNumDocExoneracion.Name = "txtNumDocExoneracion";
             this.txtNumDocExoneracion.ReadOnly = true;
