@@ -151,7 +151,7 @@ namespace Cheques
         clsIngresoPesas info = new clsIngresoPesas();
 
         clsInfoIngresoPesas.TiposPesas tipo = rbtFijo.Checked ? clsInfoIngresoPesas.TiposPesas.Fijo : clsInfoIngresoPesas.TiposPesas.Precio;
-        clsInfoIngresoPesas infoPesa = new clsInfoIngresoPesas(long.Parse(dgDatos.Selected.Rows[0].Cells["IdPesa"].Value.ToString()),
+        clsInfoIngresoPesas infoPesa = new clsInfoIngresoPesas(_IdPesa,
           GIdEmpresa, txtNumFactura.Text, dtpFecha.DateTime, tipo, txtProveedor.Text, double.Parse(txtTara.Value.ToString()),
           double.Parse(txtBruto.Value.ToString()), double.Parse(txtPrecio.Value.ToString()), _Total, txtPlaca.Text, int.Parse(cboTipoSubsidio.Value.ToString()), _IdCompraVenta);
         clsInfoComprasVentas infoPago = new clsInfoComprasVentas(_IdCompraVenta, dtpFecha.DateTime, txtNumFactura.Text, 
@@ -241,7 +241,7 @@ namespace Cheques
           cboTipoSubsidio.Focus();
           return false;
         }
-        if (_Total == 0)
+        if (_Total <= 0)
         {
           frmMensajes msj = new frmMensajes("El Monto del Ingreso debe ser mayor a cero.", "Monto", frmMensajes.eMensajesTipo.Informacion);
           return false;
@@ -328,8 +328,8 @@ namespace Cheques
         CalcularTotales();
       }
       /// <summary>
-      /// Fixed mode forces tare to zero. That change fires the shared ValueChanged handler, so the
-      /// totals are recomputed here as well.
+      /// Fixed mode forces tare to zero. That change does not fire the shared ValueChanged handler
+      /// when tare is already zero, so the totals are recomputed here as well.
       /// </summary>
       private void rbtFijo_CheckedChanged(object sender, EventArgs e)
       {
@@ -337,6 +337,7 @@ namespace Cheques
         {
           txtTara.Value = 0;
           txtTara.Enabled = false;
+          CalcularTotales();
         }
       }
       /// <summary>
