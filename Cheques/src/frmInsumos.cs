@@ -1022,6 +1022,7 @@ namespace Cheques
 
             _InfoArticulo.Codigo = txtCodigo.Text;
             _InfoArticulo.Descripcion = txtDescripcion.Text;
+            _InfoArticulo.Presentacion = txtPresentacion.Text;
             _InfoArticulo.Costo = double.Parse(txtCosto.Value.ToString());
             // Sale price and the dollar cost are kept equal to the cost on every edit, matching
             // the values Agregar sets.
