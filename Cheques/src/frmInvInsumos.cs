@@ -240,6 +240,15 @@ namespace Cheques
             // and Modificar, so the cell must hold a whole number.
             txtClasificacion.Tag = dgDatos.Selected.Rows[0].Cells["IdClasificacion"].Value.ToString();
             txtClasificacion.Text = dgDatos.Selected.Rows[0].Cells["DClasificacion"].Value.ToString();
+            txtCosto.Value = dgDatos.Selected.Rows[0].Cells["Costo"].Value;
+            cboEstado.Value = dgDatos.Selected.Rows[0].Cells["IdEstado"].Value;
+            txtExistenciasUnd.Value = dgDatos.Selected.Rows[0].Cells["Existencias"].Value;
+            txtPresentacion.Text = dgDatos.Selected.Rows[0].Cells["Presentacion"].Value.ToString();
+            txtMinimoUnd.Value = dgDatos.Selected.Rows[0].Cells["CantidadMinima"].Value;
+            txtObservaciones.Text = dgDatos.Selected.Rows[0].Cells["Observaciones"].Value.ToString();
+            txtEquivalencia.Value = dgDatos.Selected.Rows[0].Cells["Equivalente"].Value;
+            txtPresentacionEqui.Text = dgDatos.Selected.Rows[0].Cells["PresentacionEquivalente"].Value.ToString();
+            txtUbicacion1.Text = dgDatos.Selected.Rows[0].Cells["Ubicacion1"].Value.ToString();
         }
     }
 }
