@@ -107,22 +107,24 @@ namespace Cheques
 
         protected override bool VerificaControles()
         {
-            // The checks run in order: article, then size, then color. Only the first empty one is
-            // reported. Search is re-enabled each time so the user can correct the field and try
-            // again.
-            if (clsUtilidades.ControlVacio(this.txtCodigoArticulo))
+            // The checks run in order: article, then size, then color. Only the first empty or
+            // invalid one is reported. Search is re-enabled each time so the user can correct the
+            // field and try again.
+            int iValor;
+            long lValor;
+            if (clsUtilidades.ControlVacio(this.txtCodigoArticulo) || this.txtCodigoArticulo.Tag == null || !long.TryParse(this.txtCodigoArticulo.Tag.ToString(), out lValor))
             {
                 frmMensajes frmM = new frmMensajes("Artículo requerido.", "Inventario Producción", frmMensajes.eMensajesTipo.Informacion);
                 this.BotonBuscarActivado = true;
                 return false;
             }
-            else if (clsUtilidades.ControlVacio(this.txtCodigoTalla))
+            else if (clsUtilidades.ControlVacio(this.txtCodigoTalla) || !int.TryParse(this.txtCodigoTalla.Text, out iValor))
             {
                 frmMensajes frmM = new frmMensajes("Talla requerida.", "Inventario Producción", frmMensajes.eMensajesTipo.Informacion);
                 this.BotonBuscarActivado = true;
                 return false;
             }
-            else if (clsUtilidades.ControlVacio(this.txtCodigoColor))
+            else if (clsUtilidades.ControlVacio(this.txtCodigoColor) || !int.TryParse(this.txtCodigoColor.Text, out iValor))
             {
                 frmMensajes frmM = new frmMensajes("Color requerido.", "Inventario Producción", frmMensajes.eMensajesTipo.Informacion);
                 this.BotonBuscarActivado = true;
