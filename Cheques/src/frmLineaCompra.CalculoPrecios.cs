@@ -34,11 +34,13 @@ namespace Cheques
             double dUtilidadDescuento = 0;
 
             // This guard and the reset at the end share the flag with the grid calculations. An
-            // exception thrown between them leaves the flag set, and every later calculation then
-            // returns at once.
+            // exception thrown between them still clears the flag, because the reset runs in a
+            // finally block.
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
 
             dUtilidadPrecio = Math.Round(double.Parse(txtUtilidad.Value.ToString()), 2);
             // When CargarDescuentoLineaCompra is set, the margin applies to txtCostoReal,
@@ -109,7 +111,11 @@ namespace Cheques
 
             }
 
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
         
 
@@ -393,6 +399,8 @@ namespace Cheques
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
 
             double _Precio = 0;
             double _UtilidadPorc = 0;
@@ -423,7 +431,11 @@ namespace Cheques
                         dgArticulosPrecios.Rows[3].Cells[i].Value = _PrecioFraccion;
                 }
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
 
@@ -500,6 +512,8 @@ namespace Cheques
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
 
             double _Precio = 0;
             double _UtilidadPorc = 0;
@@ -548,7 +562,11 @@ namespace Cheques
                         dgArticulosPrecios.Rows[3].Cells[i].Value = _PrecioFraccion;
                 }
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         /// <summary>
@@ -560,6 +578,8 @@ namespace Cheques
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
 
             double _PrecioConImp = 0;
             double _PrecioFraccion = 0;
@@ -576,7 +596,11 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.HabilitaFracciones)
                     dgArticulosPrecios.Rows[3].Cells[i].Value = _PrecioFraccion;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         /// <summary>
