@@ -282,18 +282,18 @@ namespace Cheques
             double lPV = double.Parse(txtPrecioVenta.Value.ToString());
             double lPVD = (lPV - (lPV * (double.Parse(txtPorDescuentoArticulo.Value.ToString()) / 100)));
 
-            // The cost is chosen by the checkbox, but the margins below always divide by the real
-            // cost, so the guard and the divisor can refer to different fields.
-            double costo = ckCostoReal.Checked ? double.Parse(txtCostoReal.Value.ToString()) : double.Parse(txtCosto.Value.ToString());
+            // The margins below divide by this same cost: the real cost with the checkbox, or with
+            // line discounts on as in CalcularTotalesPorcentajes; otherwise the typed cost.
+            double costo = (ckCostoReal.Checked || clsDatosGlobales.GConf.CargarDescuentoLineaCompra) ? double.Parse(txtCostoReal.Value.ToString()) : double.Parse(txtCosto.Value.ToString());
 
             if (costo > 0)
             {
                 // The margin is a percentage over cost, e.g. a price of 1200 on a cost of 1000
                 // gives 20.00.
-                lPorUtil = ((lPV / double.Parse(txtCostoReal.Value.ToString())) - 1) * 100;
+                lPorUtil = ((lPV / costo) - 1) * 100;
                 // This is the same margin taken after the item discount, so it is lower whenever
                 // the discount is above zero.
-                lPorUtilConDesc = ((lPVD / double.Parse(txtCostoReal.Value.ToString())) - 1) * 100;
+                lPorUtilConDesc = ((lPVD / costo) - 1) * 100;
             }
 
             txtUtilidad.Text = lPorUtil.ToString("N2", NumberFormatInfo.InvariantInfo);
@@ -676,9 +676,9 @@ namespace Cheques
                 // The "Imagen" Tag marks the picture as set by the user, and the image-removal
                 // button sets an empty Tag instead.
                 picImagen.Tag = "Imagen";
-                // _InfoArticulo is dereferenced without a null check, so this expects an article
-                // to be loaded.
-                _InfoArticulo.FechaUltActFoto = DateTime.Now;
+                // The photo date is stamped only when an article is loaded.
+                if (_InfoArticulo != null)
+                    _InfoArticulo.FechaUltActFoto = DateTime.Now;
             }
         }
 
@@ -691,7 +691,8 @@ namespace Cheques
             {
                 picImagen.Image = foto.Foto;
                 picImagen.Tag = "Imagen";
-                _InfoArticulo.FechaUltActFoto = DateTime.Now;
+                if (_InfoArticulo != null)
+                    _InfoArticulo.FechaUltActFoto = DateTime.Now;
             }
         }
 
@@ -699,7 +700,8 @@ namespace Cheques
         {
             picImagen.Image = clsUtilidades.CargarImagen("");
             picImagen.Tag = "";
-            _InfoArticulo.FechaUltActFoto = DateTime.Now;
+            if (_InfoArticulo != null)
+                _InfoArticulo.FechaUltActFoto = DateTime.Now;
         }
 
         private void picImagen_MouseDoubleClick(object sender, MouseEventArgs e)
