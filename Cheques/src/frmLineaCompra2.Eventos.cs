@@ -104,10 +104,10 @@ namespace Cheques
 
 		private void btnBuscaImagen_Click(object sender, EventArgs e)
 		{
-			opdBuscarFoto.ShowDialog();
+			DialogResult resultado = opdBuscarFoto.ShowDialog();
 
-			// Cancelling the dialog leaves the file name empty, so the current photo is kept.
-			if (opdBuscarFoto.FileName != string.Empty)
+			// Cancelling the dialog keeps the current photo.
+			if (resultado == DialogResult.OK && opdBuscarFoto.FileName != string.Empty)
 			{
 				picImagen.Image = clsUtilidades.CargarImagen(opdBuscarFoto.FileName);
 				picImagen.Tag = "Imagen";
