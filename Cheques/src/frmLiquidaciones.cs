@@ -133,8 +133,7 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Each selected row supplies only the employee id. The date and the type come from the
-        /// form fields, which OnLineaSeleccionada filled from the first selected row.
+        /// Each selected row supplies its own employee id, date and type.
         /// </summary>
         protected override void Eliminar()
         {
@@ -142,7 +141,7 @@ namespace Cheques
 
             for (var i = 0; i < dgDatos.Selected.Rows.Count; i++)
             {
-                oLiquidaciones.EliminarAhorrosLiquidaciones(long.Parse(dgDatos.Selected.Rows[i].Cells["IdEmpleado"].Value.ToString()), GIdEmpresa, dtpFecha.DateTime,int.Parse(txtTipo.Tag.ToString()));
+                oLiquidaciones.EliminarAhorrosLiquidaciones(long.Parse(dgDatos.Selected.Rows[i].Cells["IdEmpleado"].Value.ToString()), GIdEmpresa, DateTime.Parse(dgDatos.Selected.Rows[i].Cells["Fecha"].Value.ToString()),int.Parse(dgDatos.Selected.Rows[i].Cells["IdTipoAhorro"].Value.ToString()));
             }
         }
 
