@@ -1206,6 +1206,7 @@ namespace Cheques
                 return;
 
             ((DataTable)dgDatos.DataSource).Rows.Clear();
+            _dtRebajos = null;
             CalculaTotales();
         }
 
