@@ -107,17 +107,16 @@ namespace Cheques
                 clsCierreCXC BllCierreCXC = new clsCierreCXC();
 
                 // The date comes from the cell's displayed text, which line 49 formats as
-                // dd/MM/yyyy, and DateTime.Parse reads it with the current culture. For
-                // "05/03/2024" the day and month come out right only under a day-first culture. A
-                // parse failure lands in the catch below.
-                if(BllCierreCXC.VerificarUltimoCierre(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Text), GIdEmpresa))
+                // dd/MM/yyyy, and it is read back with that same pattern whatever the current
+                // culture. A parse failure lands in the catch below.
+                if(BllCierreCXC.VerificarUltimoCierre(DateTime.ParseExact(dgDatos.Selected.Rows[0].Cells["Fecha"].Text, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture), GIdEmpresa))
                 {
                     frmFirma frm = new frmFirma("fncEliminarCierreCXC", " Se eliminó el Cierre de CXC con fecha: " + dgDatos.Selected.Rows[0].Cells["Fecha"].Text);
                     frm.Tag = this;
                     frm.ShowDialog();
                     if (frm.OK)
                     {
-                        BllCierreCXC.EliminarCierreCXC(GIdEmpresa, DateTime.Parse(dgDatos.Selected.Rows[0].Cells["Fecha"].Text));
+                        BllCierreCXC.EliminarCierreCXC(GIdEmpresa, DateTime.ParseExact(dgDatos.Selected.Rows[0].Cells["Fecha"].Text, "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
 
                         frmMensajes frm2 = new frmMensajes("Cierre de CXC eliminada con éxito.", "Cierre CXC", frmMensajes.eMensajesTipo.Informacion);
                         // Reloading removes the deleted row, so the next latest closing can then
