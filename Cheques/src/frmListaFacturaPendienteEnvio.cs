@@ -471,13 +471,13 @@ namespace Cheques
             // the moment of generation, not at the time of the first send.
             clsInfoComprasVentasElectronica.SituacionEnvios Situacion = clsUtilidades.VerificarConexionInternet() ? clsInfoComprasVentasElectronica.SituacionEnvios.Normal
                                                                                                                  : clsInfoComprasVentasElectronica.SituacionEnvios.SinIternet;
-            // Configuration is loaded for GIdEmpresa, while the XML itself uses the row's
-            // IdEmpresa. In the all-companies list these differ.
-            InfoCheques.clsInfoListaConfiguraciones oConfiguraciones = clsDatosGlobales.CargarConfiguracionesEmpresa(GIdEmpresa);
+            // Configuration is loaded for the row's IdEmpresa, the same company the XML itself
+            // uses.
+            InfoCheques.clsInfoListaConfiguraciones oConfiguraciones = clsDatosGlobales.CargarConfiguracionesEmpresa(System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()));
 
             DataSet dsAnula = new DataSet();
             BLLCheques.clsComprasVentasAnula oAnulas = new BLLCheques.clsComprasVentasAnula();
-            dsAnula = oAnulas.CargarComprasVentasAnulaPorNota(System.Int64.Parse(oRow.Cells["IdCompraVenta"].Text), GIdEmpresa);
+            dsAnula = oAnulas.CargarComprasVentasAnulaPorNota(System.Int64.Parse(oRow.Cells["IdCompraVenta"].Text), System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()));
 
             if (dsAnula != null)
             {
@@ -1041,7 +1041,7 @@ namespace Cheques
                 if (clsDatosGlobales.GConf.ProveedorEnvio == "DALNOVO")
                 {
                     // If the document-state check declines, nothing is downloaded.
-                    if (!clsUtilFacElectronica.MostrarOpcionesEstadoDocumento(oRow.Cells["NumeroDocumento"].Value.ToString(), false, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa)) return;
+                    if (!clsUtilFacElectronica.MostrarOpcionesEstadoDocumento(oRow.Cells["NumeroDocumento"].Value.ToString(), false, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()))) return;
                     String sRutaArchivo = clsUtilFacElectronica.CreaUrlStorageAccount(oRow.Cells["ClaveNumerica"].Value.ToString(), 
                                                                                             DateTime.Parse(oRow.Cells["Fecha"].Value.ToString()), ".xml");                    
                     String strResult = clsUtilFacElectronica.GoToSiteUTF8(sRutaArchivo);
@@ -1163,7 +1163,7 @@ namespace Cheques
             try
             {
                 UltraGridRow oRow = dgDatos.ActiveRow;
-                if (!clsUtilFacElectronica.MostrarOpcionesEstadoDocumento(oRow.Cells["NumeroDocumento"].Value.ToString(), false, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa)) return;
+                if (!clsUtilFacElectronica.MostrarOpcionesEstadoDocumento(oRow.Cells["NumeroDocumento"].Value.ToString(), false, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()))) return;
                 String sRutaArchivo = clsUtilFacElectronica.CreaUrlStorageAccount(oRow.Cells["ClaveNumerica"].Value.ToString(), DateTime.Parse(oRow.Cells["Fecha"].Value.ToString()), "_Respuesta.xml");
                 String strResult = clsUtilFacElectronica.GoToSiteUTF8(sRutaArchivo);
 
@@ -1197,7 +1197,7 @@ namespace Cheques
             try
             {
                 UltraGridRow oRow = dgDatos.ActiveRow;
-                if (!clsUtilFacElectronica.MostrarOpcionesEstadoDocumento(oRow.Cells["NumeroDocumento"].Value.ToString(), true, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa)) return;
+                if (!clsUtilFacElectronica.MostrarOpcionesEstadoDocumento(oRow.Cells["NumeroDocumento"].Value.ToString(), true, System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()))) return;
                 String sRutaArchivo = clsUtilFacElectronica.CreaUrlStorageAccount(oRow.Cells["ClaveNumerica"].Value.ToString(), DateTime.Parse(oRow.Cells["Fecha"].Value.ToString()), ".pdf");
                 byte[] pdfDoc = clsUtilFacElectronica.GoToSite(sRutaArchivo);
 
@@ -1239,7 +1239,7 @@ namespace Cheques
             try
             {
                 UltraGridRow oRow = dgDatos.ActiveRow;
-                frmVerDetalleCompraVenta oConsulta = new frmVerDetalleCompraVenta(System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), GIdEmpresa, oRow.Cells["Tipo"].Value.ToString(), _BtnConsulta == 3 || _BtnConsulta == 4 ? true : false);
+                frmVerDetalleCompraVenta oConsulta = new frmVerDetalleCompraVenta(System.Int64.Parse(oRow.Cells["IdCompraVenta"].Value.ToString()), System.Int32.Parse(oRow.Cells["IdEmpresa"].Value.ToString()), oRow.Cells["Tipo"].Value.ToString(), _BtnConsulta == 3 || _BtnConsulta == 4 ? true : false);
                 oConsulta.Tag = this; oConsulta.ShowDialog();
 
                 CargarGrid();
