@@ -158,6 +158,7 @@ namespace Cheques
                                 }
                                 else
                                     ReimprimirFactura(Int64.Parse(vRow.Cells["IdCompraVenta"].Value.ToString()));
+                                return;
                             }
                         }
                     }
@@ -255,9 +256,9 @@ namespace Cheques
                     foreach (DataRow dr in dsCompraVenta.Tables[0].Rows)
                     {
                         double precio = double.Parse(dr["MontoUnitario"].ToString());
-                        // int.Parse fails on a fractional quantity such as "1.5", which aborts the
-                        // whole export through the catch below.
-                        int cantidad = int.Parse(dr["Cantidad"].ToString());
+                        // The quantity is read as a double, so a fractional quantity such as "1.5"
+                        // is kept as is.
+                        double cantidad = double.Parse(dr["Cantidad"].ToString());
                         // Subtotal adds the equivalent-unit part (CantidadEquivalente ×
                         // MontoUnitarioEqui) to the base-unit part (Cantidad × MontoUnitario). For
                         // example, 2 × 5.00 + 3 × 1.50 gives 14.50.
