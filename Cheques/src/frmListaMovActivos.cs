@@ -495,7 +495,7 @@ namespace Cheques
                 Infragistics.Win.UltraWinGrid.UltraGridRow myRow = myElement.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
                 // A right-click outside a data row, such as on a header or empty space, shows no
                 // menu.
-                if (myRow != null)
+                if (myRow != null && myRow.ListObject != null)
                 {
                     InfoCheques.clsInfoActivosFijosMov.Estados Estado = (InfoCheques.clsInfoActivosFijosMov.Estados)int.Parse(myRow.Cells["Estado"].Value.ToString());
                     InfoCheques.clsInfoActivosFijosMov.Tipos Tipo = (InfoCheques.clsInfoActivosFijosMov.Tipos)int.Parse(myRow.Cells["Tipo"].Value.ToString());
@@ -584,7 +584,7 @@ namespace Cheques
         {
             // InitializeRow runs for every row that is bound, so voided rows are marked again
             // after each reload.
-            if (int.Parse(e.Row.Cells["Estado"].Text) == (int)clsInfoActivosFijosMov.Estados.Anulado)
+            if (e.Row.ListObject != null && int.Parse(e.Row.Cells["Estado"].Text) == (int)clsInfoActivosFijosMov.Estados.Anulado)
                 e.Row.Cells["IdMovimiento"].Appearance.BackColor = Color.Coral;
         }
     }
