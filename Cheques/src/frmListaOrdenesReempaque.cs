@@ -458,9 +458,12 @@ namespace Cheques
 
         private void mnuAnular_Click(object sender, EventArgs e)
         {
-            // The grid is not reloaded here, so the row keeps its old status until a filter
-            // changes.
-            if (new frmMensajes("¿Desea anular ésta Órden de Reempaque?", "Anular", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si) _objReempaqueOrden.AnularReempaqueOrden(long.Parse(dgDatos.Selected.Rows[0].Cells["IdOrdenReempaque"].Text), GIdEmpresa, clsDatosGlobales.GUsuario);
+            // The grid is reloaded after voiding, so the row shows its new status.
+            if (new frmMensajes("¿Desea anular ésta Órden de Reempaque?", "Anular", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si)
+            {
+                _objReempaqueOrden.AnularReempaqueOrden(long.Parse(dgDatos.Selected.Rows[0].Cells["IdOrdenReempaque"].Text), GIdEmpresa, clsDatosGlobales.GUsuario);
+                CargarGrid();
+            }
         }
 
         private void dgDatos_MouseDown(object sender, MouseEventArgs e)
