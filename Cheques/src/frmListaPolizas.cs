@@ -256,9 +256,9 @@ namespace Cheques
                 oInfo = oProveedor.CargarProveedorXCodigo(txtCodigoProveedor.Text, clsInfoProveedores.TipoProveedor.Todos, GIdEmpresa);
                 if (oInfo != null)
                 {
-                    // The found id goes into txtProveedor.Tag, not txtCodigoProveedor.Tag, which
-                    // is the one CargarGrid reads.
-                    txtProveedor.Tag = oInfo.IdProveedor;
+                    // The found id goes into txtCodigoProveedor.Tag, which is the one
+                    // CargarGrid reads.
+                    txtCodigoProveedor.Tag = oInfo.IdProveedor;
                     txtProveedor.Text = oInfo.NombreProveedor;
                     CargarGrid();
                 }
