@@ -237,7 +237,7 @@ namespace Cheques
             _ActulizandoFila = true;
             pCelda.Row.Tag = null;
             pCelda.Row.Cells["Codigo"].Value = "";
-            pCelda.Row.Cells["IdArticulo"].Value = -1;
+            pCelda.Row.Cells["IdArticulo"].Value = DBNull.Value;
             pCelda.Row.Cells["Descripcion"].Value = "";
             pCelda.Row.Cells["IdProveedor"].Value = -1;
             pCelda.Row.Cells["NombreProveedor"].Value = "";
@@ -589,7 +589,7 @@ namespace Cheques
                             // the current final price. Applying the same percentage twice
                             // therefore gives the same result, not a compounded one.
                             NuevoPrecio = double.Parse(row["PrecioOriginalIV"].ToString()) + (double.Parse(row["PrecioOriginalIV"].ToString()) * double.Parse(txtPorcentajeAumento.Value.ToString()) / (double)100);
-                            InfoCheques.clsInfoArticulosXClienteDesc objItemDescCliente = new InfoCheques.clsInfoArticulosXClienteDesc(Int64.Parse(row["IdArticulo"].ToString()), Int64.Parse(row["IdProveedor"].ToString()), GIdEmpresa, NuevoPrecio, double.Parse(row["Descuento"].ToString()));
+                            InfoCheques.clsInfoArticulosXClienteDesc objItemDescCliente = new InfoCheques.clsInfoArticulosXClienteDesc(Int64.Parse(row["IdArticulo"].ToString()), Int64.Parse(row["IdProveedor"].ToString()), GIdEmpresa, double.Parse(row["Descuento"].ToString()), NuevoPrecio / (1 + double.Parse(row["Impuesto"].ToString()) / 100));
                             objArticulosXCliente.EliminarArticulosXClienteDesc(Int64.Parse(row["IdArticulo"].ToString()), Int64.Parse(row["IdProveedor"].ToString()), GIdEmpresa);
                             objArticulosXCliente.InsertarArticulosXClienteDesc(objItemDescCliente);
 
@@ -606,6 +606,7 @@ namespace Cheques
                                 // Modificar then saves the grid, including the branch copy
                                 // question.
                                 Linea.Cells["PrecioFinalIV"].Value = double.Parse(Linea.Cells["PrecioOriginalIV"].Value.ToString()) + ((double.Parse(Linea.Cells["PrecioOriginalIV"].Value.ToString()) * double.Parse((txtPorcentajeAumento.Value.ToString())) / (double)100));
+                                Linea.Cells["PrecioFinal"].Value = double.Parse(Linea.Cells["PrecioFinalIV"].Value.ToString()) / (1 + double.Parse(Linea.Cells["Impuesto"].Value.ToString()) / 100);
                             }
                         }
 
