@@ -393,7 +393,7 @@ namespace Cheques
             // Nothing is voided when ValidaPeriodoConta rejects the document date.
             if (!clsUtilidades.ValidaPeriodoConta(_InfoCompraVenta.Fecha, true)) return;
 
-            bool pAnulaEnOrden = true;
+            bool pAnulaEnOrden = _InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Nula && _InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Transladado && _InfoCompraVenta.Estado != clsInfoComprasVentas.Estados.Facturada;
             clsInfoComprasVentas.Estados Estado = _InfoCompraVenta.Estado;
             clsComprasVentas cValidacion = new clsComprasVentas();
 
