@@ -36,6 +36,7 @@ namespace Cheques
         long _IdSolicitud;
         
         clsCorreoElectronico _CorreoElectronico;
+        Exception _ErrorCorreo;
         
         public frmListaProveedor(int pIdClaseProveedor, long pIdSolicitud)
         {
@@ -89,8 +90,8 @@ namespace Cheques
         }
       
         /// <summary>
-        /// Thread body for the background send. Any exception is swallowed, so a failed send is
-        /// never reported to the user and cannot undo the history change already recorded.
+        /// Thread body for the background send. Any exception is kept in _ErrorCorreo so the caller
+        /// can report it before the history change is recorded.
         /// </summary>
         private void HiloEnviarCorreo()
         {
@@ -99,9 +100,9 @@ namespace Cheques
                 //Envia el Correo en segundo Plano
                 _CorreoElectronico.EnviarCorreo(clsDatosGlobales.GIdEmpresa, false);
             }
-            catch
+            catch (Exception ex)
             {
-
+                _ErrorCorreo = ex;
             }
         }
       
@@ -198,11 +199,13 @@ namespace Cheques
 
                         //Envia el Correo en segundo Plano
                         System.Threading.Thread hiloEnviarCorreo = new Thread(HiloEnviarCorreo);
+                        _ErrorCorreo = null;
                         hiloEnviarCorreo.Start();
+                        hiloEnviarCorreo.Join();
+                        if (_ErrorCorreo != null)
+                            throw _ErrorCorreo;
 
-
-                        // Recorded right after the thread starts, without waiting for the send to
-                        // complete.
+                        // Recorded only after the send has completed without error.
                         lFlujoHistorico.ModificarFlujoHistorico(lInfoFlujoHistorico, lDetalle);
 
                         this.Close();
