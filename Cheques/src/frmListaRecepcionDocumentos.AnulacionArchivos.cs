@@ -317,9 +317,9 @@ namespace Cheques
                         else
                         {
                             XmlDocument xDoc = new XmlDocument();
-                            // Bytes are decoded as UTF-8. A leading byte-order mark survives as
-                            // U+FEFF, which LoadXml may reject.
-                            string contenido = Encoding.UTF8.GetString(bytesArchivo);
+                            // Bytes are decoded as UTF-8. A leading byte-order mark decodes as
+                            // U+FEFF and is dropped before LoadXml.
+                            string contenido = Encoding.UTF8.GetString(bytesArchivo).TrimStart('\uFEFF');
                             xDoc.LoadXml(contenido);
                             xDoc.Save(sfdRuta.FileName);
                         }
