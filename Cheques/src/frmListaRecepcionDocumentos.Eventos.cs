@@ -152,15 +152,16 @@ namespace Cheques
             if (opdBuscarXML.ShowDialog() == DialogResult.OK)
             {
                 _Archivo = opdBuscarXML.FileName;
+                _CedulaReceptor = String.Empty;
                 string vXML = File.ReadAllText(_Archivo);
 
                 clsDocumentosRecepcion metodos = new clsDocumentosRecepcion();
                 clsInfoDocumentosRecepcion vInfo = LeerArchivoXML(vXML);
 
-                // This uses the same zero-padded comparison as the batch load, but _CedulaReceptor
-                // is not cleared first and vInfo is not checked for null, so a receiver left over
-                // from an earlier load can take part in this comparison.
-                if (_CedulaReceptor.PadLeft(12, '0') == clsDatosGlobales.GInfoEmpresa.Cedula.Replace("-", "").PadLeft(12, '0'))
+                // This uses the same zero-padded comparison as the batch load. _CedulaReceptor
+                // is cleared before reading and vInfo must not be null, so only this file's
+                // receiver takes part in this comparison.
+                if (vInfo != null && _CedulaReceptor.PadLeft(12, '0') == clsDatosGlobales.GInfoEmpresa.Cedula.Replace("-", "").PadLeft(12, '0'))
                 {
                     if (!metodos.DocumentosRecepcionExiste(vInfo))
                     {
