@@ -460,6 +460,8 @@ namespace Cheques
 					// would keep the visibility it had for the previously clicked row.
 					this.mnu_rechazar.Visible = (this._TipoLista != frmListaSolicitudOrdenes.tipoLista.Listado);
 					this.mnu_Anular.Visible = (this._TipoLista != frmListaSolicitudOrdenes.tipoLista.Listado);
+					this.mnu_Aprobar.Visible = (this._TipoLista != frmListaSolicitudOrdenes.tipoLista.Listado);
+					this.mnu_DevolverEnRevision.Visible = (this._TipoLista != frmListaSolicitudOrdenes.tipoLista.Listado);
 					// In the approval list, each state hides the actions that do not apply to it.
 					// Rejected and voided rows keep only the view, report and attachment items.
 					if (this._TipoLista == frmListaSolicitudOrdenes.tipoLista.ListadoAprobacion)
