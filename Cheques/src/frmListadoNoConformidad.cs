@@ -141,11 +141,15 @@ namespace Cheques
         #region Eventos
         private void txtNumOT_Leave(object sender, EventArgs e)
         {
-            if (txtNumOT.Text == "") return;
+            if (txtNumOT.Text == "")
+            {
+                txtNumOT.Tag = -1;
+                return;
+            }
 
             // The typed number is resolved to an id when focus leaves the box, and only the id in
-            // Tag is used by the search. An empty box returns early, so it keeps whatever id was
-            // there before.
+            // Tag is used by the search. An empty box resets Tag to -1 and returns early, so no
+            // order filter remains.
             InfoCheques.clsInfoOrdenTrabajoProd infoOrden = new BLLCheques.clsOrdenTrabajoProd().CargarOrdenTrabajoInfo(GIdEmpresa, -1, txtNumOT.Text, -1);
             if (infoOrden != null)
             {
