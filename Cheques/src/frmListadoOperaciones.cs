@@ -72,8 +72,8 @@ namespace Cheques
             if (ds.Tables[0].Rows.Count > 0)
             {
                 bool lbLazo = true;
-                // The running total is declared outside the row loop and is not reset between
-                // paused or resumed rows.
+                // The running total is declared outside the row loop and is reset for each
+                // paused or resumed row.
                 TimeSpan lDuracionTotal = new TimeSpan();
 
                 foreach (DataRow i in ds.Tables[0].Rows)
@@ -81,6 +81,7 @@ namespace Cheques
                     if (i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar).ToString() 
                         || i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Pausar).ToString())
                     {
+                        lDuracionTotal = new TimeSpan();
                         long lIdDetalle = long.Parse(i["IdDetalle"].ToString());
                         long lIdDetalleAnt = -1;
                         clsInfoOrdenTrabajoProdProcesosDuracion.Estados lIdEstado = i["Estado"].ToString() == Convert.ToByte(clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Retomar).ToString() ?
@@ -299,7 +300,8 @@ namespace Cheques
                 {
                     // DuracionReal is read back as a DateTime, so only its time-of-day part
                     // matters here. Adding one second to 00:59:59 gives 01:00:00. Hours roll over
-                    // at 24 because only Hour, Minute and Second are used.
+                    // at 24 because only Hour, Minute and Second are used; the day count then
+                    // advances by one.
                     lFecha = DateTime.Parse(gvDatos.GetRowCellValue(i, "DuracionReal").ToString());
                     lFecha = lFecha.AddSeconds(1);
 
@@ -313,6 +315,8 @@ namespace Cheques
                     // example, "2 Días 01:05:09" yields "2 Días", which is then rejoined with the
                     // new time.
                     string lDias = gvDatos.GetRowCellValue(i, "DuracionTotal").ToString().Substring(0, 6);
+                    if (lFecha.TimeOfDay == TimeSpan.Zero)
+                        lDias = (int.Parse(lDias.Split(' ')[0]) + 1) + " Días";
                     gvDatos.SetRowCellValue(i, "DuracionTotal", lDias + " " + lDuracion);
                 }
             }
