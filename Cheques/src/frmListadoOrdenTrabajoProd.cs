@@ -460,7 +460,7 @@ namespace Cheques
 				// ones that do not apply.
 				mnu_Rechazar_aVentas.Visible = mnu_Aprobar.Visible = mnu_EspecificacionInsumos.Visible = mnu_FinalizarOt.Visible = mnu_DespachoInsumos.Visible =
 					mnu_IngresoProdTerminado.Visible = mnu_SolicitudFacturacion.Visible = mnu_SolicitarMateriales.Visible = mnu_EnviarProduccion.Visible = mnu_RevisionMasterFile.Visible =
-					mnu_EnviarIngenieria.Visible = mnuEnviarDiseño.Visible = true;
+					mnu_EnviarIngenieria.Visible = mnuEnviarDiseño.Visible = mnu_VerMovimientoOT.Visible = true;
 				if (cellMenu != null) {
 					// The administrator list hides every transition and offers only retaking, and
 					// only for finished orders.
