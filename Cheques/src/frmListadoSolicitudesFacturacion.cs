@@ -493,6 +493,8 @@ namespace Cheques
                     if (clsUtilidades.ValorCeldaBool(row.Cells["checkOT"].Text))
                     {                       
 
+                        _Costo = 0;
+                        _Impuesto = 0;
                         infoOT = clsOT.CargarOrdenTrabajoInfo(GIdEmpresa, Int64.Parse(row.Cells["IdOrdenTrabajo"].Text), "", -1);
                         infoMF = clsMF.CargarMasterFile(infoOT.IdMaster, "", infoOT.IdEmpresa, infoOT.VersionIngenieria);
                         ds = clsCtz.CargarCotizacionDetalleProd(infoOT.IdCotizacion, GIdEmpresa, Int32.Parse(row.Cells["IdDetalleCotizacion"].Text));
@@ -603,6 +605,7 @@ namespace Cheques
                     // clients.
                     txtProveedor.Text = "";
                     txtProveedor.Tag = -1;
+                    _Modifico = false;
                 }
                  }
             
