@@ -224,13 +224,13 @@ namespace Cheques
                 {
                     cell.Row.Selected = true;
                     cell.Row.Activate();
-                    mnuOpciones.Show(dgDatos, point);
-
                     clsInfoLogCorreoRecepcion.Estados estado = (clsInfoLogCorreoRecepcion.Estados)int.Parse(cell.Row.Cells["Estado"].Value.ToString());
 
                     // Both menu options are offered only for rows in the Error state, the only
                     // state whose detail and XML the handlers are meant to show.
                     mnuDetalle.Visible = mnuDescargarXML.Visible = estado == clsInfoLogCorreoRecepcion.Estados.Error;
+                    if (estado == clsInfoLogCorreoRecepcion.Estados.Error)
+                        mnuOpciones.Show(dgDatos, point);
                 }
             }
         }
