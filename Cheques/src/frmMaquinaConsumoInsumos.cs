@@ -553,7 +553,9 @@ namespace Cheques
         {
             foreach (UltraGridRow fila in this.dgDatos.Rows)
             {
-                if (clsUtilidades.ControlVacio(fila.Cells["Descripcion"]))
+                if (clsUtilidades.ControlVacio(fila.Cells["Descripcion"])
+                    || fila.Cells["IdArticulo"].Value == null
+                    || fila.Cells["IdArticulo"].Value.ToString().Trim().Length == 0)
                 {
                     clsUtilidades.SetFocus(dgDatos, fila.Cells["Descripcion"]);
                     frmMensajes pMsgBox = new frmMensajes("El Insumo es requerido para todas las lineas.",
