@@ -201,6 +201,12 @@ namespace Cheques
                 cboEstado.Focus();
                 return false;
             }                        
+            if (clsUtilidades.ControlVacio(cboMoneda))
+            {
+                frmMensajes msgLocal = new frmMensajes("La Moneda de la Máquina es requerida.", "Moneda", frmMensajes.eMensajesTipo.Informacion);
+                cboMoneda.Focus();
+                return false;
+            }
             if(clsUtilidades.ControlVacio(cboCategoria))
             {
                 frmMensajes msgLocal = new frmMensajes("La Categoría es requerida.", "Categoría", frmMensajes.eMensajesTipo.Informacion);
