@@ -96,7 +96,7 @@ namespace Cheques
             if (clsUtilidades.ControlVacio(txtTipoCambio) || cboMoneda.Value.ToString() == "$" && clsDatosGlobales.GConf.MonedaDefecto != "$")
             {
 
-                if (Double.Parse(txtTipoCambio.Value.ToString()) <= 1)
+                if (clsUtilidades.ControlVacio(txtTipoCambio) || Double.Parse(txtTipoCambio.Value.ToString()) <= 1)
                 {
                     clsUtilidades.ControlRequerido(txtTipoCambio);
                     frmMensajes mensaje = new frmMensajes("El tipo de cambio es requerido.", "Tipo de Cambio", frmMensajes.eMensajesTipo.Informacion);
