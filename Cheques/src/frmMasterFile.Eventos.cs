@@ -233,14 +233,14 @@ namespace Cheques
 
         private void btnOrdenarArriba_Click(object sender, EventArgs e)
         {
-            // Uses the active row; a grid with rows but no active row would throw here.
-            if (dgProcesos.Rows.Count > 0)
+            // Uses the active row; nothing is moved when no row is active.
+            if (dgProcesos.Rows.Count > 0 && dgProcesos.ActiveRow != null)
                 CambiarOrdenProceso(clsUtilidades.ValorCeldaInt(dgProcesos.ActiveRow.Cells["IdDetalleProceso"].Value.ToString()), true);
         }
 
         private void btnOrdenAbajo_Click(object sender, EventArgs e)
         {
-            if (dgProcesos.Rows.Count > 0)
+            if (dgProcesos.Rows.Count > 0 && dgProcesos.ActiveRow != null)
                 CambiarOrdenProceso(clsUtilidades.ValorCeldaInt(dgProcesos.ActiveRow.Cells["IdDetalleProceso"].Value.ToString()), false);
         }
 
