@@ -144,7 +144,7 @@ namespace Cheques
                     txtCodLote.Focus();
                     BLLCheques.clsLotesClienteCania bLote = new BLLCheques.clsLotesClienteCania();
                     DataSet dsLote = bLote.CargarLotesClienteCania(GIdEmpresa, (long)frm.FilaSeleccionada["_IdProveedor"]);
-                    // With zero or several plots, the previous plot filter is left as it was and
+                    // With zero or several plots, the previous plot filter is cleared and
                     // focus moves to the plot code so the user can pick one.
                     if (dsLote.Tables[0].Rows.Count == 1)
                     {
@@ -155,7 +155,12 @@ namespace Cheques
                         txtLote.Text = dsLote.Tables[0].Rows[0]["Area"].ToString();
                     }
                     else
+                    {
+                        txtCodLote.Tag = -1;
+                        txtCodLote.Text = "";
+                        txtLote.Text = "";
                         txtCodLote.Focus();
+                    }
                     CargarGrid();
                 }
             }
