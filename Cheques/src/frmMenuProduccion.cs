@@ -138,9 +138,13 @@ namespace Cheques
         {
             frmBoletaEntregaTablet oBoletaEntregaT = new frmBoletaEntregaTablet();
             oBoletaEntregaT.ShowDialog();
-            // The ticket returned by the entry dialog is stored as given. The header labels are
-            // not refreshed here.
+            // The ticket returned by the entry dialog is stored as given, with no inspection yet.
+            // The header labels are refreshed here.
             _InfoBoletaEntrega = oBoletaEntregaT.InfoBoletaEntrega;
+            _InfoInspeccionBoleta = null;
+            CargarBoleta();
+            btnInspeccionCantidad.Enabled = btnInspeccionPorcentaje.Enabled =
+                btnRegistroRechazo.Enabled = btnResumenRechazo.Enabled = btnFinalizarInspeccion.Enabled = false;
         }
 
         private void btnInicioInspeccion_Click(object sender, EventArgs e)
@@ -286,13 +290,13 @@ namespace Cheques
                     // argument.
                     _InfoInspeccionBoleta = new clsInspeccionBoleta().CargarInspeccionBoleta(-1, long.Parse(oBusqueda.FilaSeleccionada["_IdBoleta"].ToString()), GIdEmpresa);
 
-                    if (_InfoInspeccionBoleta != null && _InfoBoletaEntrega != null)
+                    if (_InfoBoletaEntrega != null)
                         CargarBoleta();
 
                     // This uses the same end-time sentinel as in btnFinalizarInspeccion_Click. A
-                    // ticket whose inspection already ended loads with only the ticket and pallet
-                    // options enabled.
-                    if (_InfoInspeccionBoleta.HoraFinInspeccion != DateTime.Parse("2200/01/01"))
+                    // ticket whose inspection already ended, or that has none, loads with only the
+                    // ticket and pallet options enabled.
+                    if (_InfoInspeccionBoleta == null || _InfoInspeccionBoleta.HoraFinInspeccion != DateTime.Parse("2200/01/01"))
                     {
                         btnInspeccionCantidad.Enabled = btnInspeccionPorcentaje.Enabled =
                             btnRegistroRechazo.Enabled = btnResumenRechazo.Enabled = btnFinalizarInspeccion.Enabled = false;
