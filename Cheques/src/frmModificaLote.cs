@@ -110,7 +110,7 @@ namespace Cheques
             {
                 // DateTime.Parse throws on Fecha text it cannot read. Rows earlier in the loop
                 // stay saved in that case.
-                InfoCheques.clsInfoInventarioLotes lInfoLote = new InfoCheques.clsInfoInventarioLotes(row.Cells["Lote"].Text, clsUtilidades.ValorCeldaLong(row.Cells["IdArticulo"].Text), GIdEmpresa, clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(row.Cells["Costo"].Text), clsUtilidades.ValorCeldaLong(row.Cells["IdCompraVenta"].Text), row.Cells["Ubicacion"].Text, 0, DateTime.Parse(row.Cells["Fecha"].Text));
+                InfoCheques.clsInfoInventarioLotes lInfoLote = new InfoCheques.clsInfoInventarioLotes(row.Cells["Lote"].Text, clsUtilidades.ValorCeldaLong(row.Cells["IdArticulo"].Text), GIdEmpresa, clsUtilidades.ValorCelda(row.Cells["Cantidad"].Text), clsUtilidades.ValorCelda(Convert.ToString(row.Cells["Costo"].Value)), clsUtilidades.ValorCeldaLong(row.Cells["IdCompraVenta"].Text), row.Cells["Ubicacion"].Text, 0, DateTime.Parse(row.Cells["Fecha"].Text));
                 lBLLInven.ModificarInventarioLotes(lInfoLote);
             }
             // These are set only after every row is saved, so the caller can read the outcome and
