@@ -67,7 +67,7 @@ namespace Cheques
 				// Only ticked rows are saved, one call per row. Each row is matched by its
 				// description text and the company, not by an id.
 				if (clsUtilidades.ValorCeldaBool(Row.Cells["Ck"].Text))
-                    new BLLCheques.clsClasificaciones().ModificarXClasificacionesDescripcion(Row.Cells["Descripcion"].Text, GIdEmpresa, double.Parse(Row.Cells["PorDescuento"].Text), double.Parse(Row.Cells["DescuentoMaximo"].Text));
+                    new BLLCheques.clsClasificaciones().ModificarXClasificacionesDescripcion(Row.Cells["Descripcion"].Text, GIdEmpresa, clsUtilidades.ValorCelda(Row.Cells["PorDescuento"].Text), clsUtilidades.ValorCelda(Row.Cells["DescuentoMaximo"].Text));
 			}
 			// The form closes after the loop whether or not any row was ticked.
 			this.Close();
