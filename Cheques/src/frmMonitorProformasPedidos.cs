@@ -79,7 +79,7 @@ namespace  Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Header.Caption = "Fecha";
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.Disabled;
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Default;
-            dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Format = "dd/MM/yyyy hh:mm:ss";
+            dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].Format = "dd/MM/yyyy HH:mm:ss";
             dgDatos.DisplayLayout.Bands[0].Columns["Fecha"].PerformAutoResize();
 
             dgDatos.DisplayLayout.Bands[0].Columns["IdProveedor"].Hidden = true;
