@@ -462,6 +462,8 @@ namespace Cheques
             double _ValorActual                 = clsUtilidades.ValorCelda(pRow.Cells["CantidadActual"].Value.ToString());
             double _ValorFinal                  = 0;
             double _Cantidad                    = clsUtilidades.ValorCelda(pRow.Cells["Cantidad"].Text);
+            if (cboTipoMovimiento.Value == null)
+            {   CalcularTotales(); return;  }
             if (int.Parse(cboTipoMovimiento.Value.ToString()) == (int)InfoCheques.clsInfoMovimientosInsumos.TipoMovimientos.ENTRADA)
             {
                 _ValorFinal = _ValorActual + _Cantidad;
@@ -547,7 +549,8 @@ namespace Cheques
             {	CalculaCantidadFinalLinea(e.Cell.Row);	}
         }
         private void cboTipoMovimiento_ValueChanged(object sender, EventArgs e)
-        {   foreach (UltraGridRow rowGrid in dgDatos.Rows)
+        {   if (cboTipoMovimiento.Value == null) return;
+            foreach (UltraGridRow rowGrid in dgDatos.Rows)
             {
                 double _ValorActual     = clsUtilidades.ValorCelda(rowGrid.Cells["CantidadActual"].Value.ToString());
                 double _ValorFinal      = 0;
@@ -616,6 +619,11 @@ namespace Cheques
                         picFotoArticulo.Image = clsUtilidades.CargarImagen(_infoArticulo.Foto);
                     txtArticulo.Text                         = _infoArticulo.Codigo + " - " + _infoArticulo.Descripcion;
                 }
+            }
+            else
+            {
+                txtNumOrden.Tag = "-1";
+                txtArticulo.Text = "";
             }
         }
 
