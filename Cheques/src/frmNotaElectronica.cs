@@ -94,9 +94,12 @@ namespace Cheques
             if (_RecepcionDoc == null)
             {
                 _RecepcionDoc = LeerArchivoXML(_XML);
-                cboMoneda.Value = _RecepcionDoc.CodigoMoneda;
-                cboMoneda.Enabled = false;
-                _ClaveNumerica = _RecepcionDoc.ClaveNumerica;
+                if (_RecepcionDoc != null)
+                {
+                    cboMoneda.Value = _RecepcionDoc.CodigoMoneda;
+                    cboMoneda.Enabled = false;
+                    _ClaveNumerica = _RecepcionDoc.ClaveNumerica;
+                }
 
                 if (_InfoProveedor != null)
                 {
@@ -168,9 +171,9 @@ namespace Cheques
             this.cboMoneda.DisplayLayout.Bands[0].Columns["CodigoMoneda"].Hidden = true;
             this.cboMoneda.DisplayLayout.Bands[0].Columns["NombreMoneda"].Header.Caption = "Moneda";
             this.cboMoneda.DisplayLayout.Bands[0].Columns["NombreMoneda"].Width = cboMoneda.Width;
-            // The second currency row is preselected, so at least two rows are expected; with a
-            // single row this throws.
-            if (this.cboMoneda.Rows.Count > 0) this.cboMoneda.SelectedRow = this.cboMoneda.Rows[1];
+            // The second currency row is preselected when there are at least two rows; with a
+            // single row nothing is preselected.
+            if (this.cboMoneda.Rows.Count > 1) this.cboMoneda.SelectedRow = this.cboMoneda.Rows[1];
 
             clsComprasVentas blComprasVentas = new clsComprasVentas();
             cboEstado.DataSource = blComprasVentas.CargarEstadosNotas();
@@ -230,7 +233,7 @@ namespace Cheques
                 {
                     DataRow dr = ds.Tables["Informacion"].Rows[0];
                     // Only document types 2 and 3 are processed; any other type leaves the result
-                    // null, and Nuevo then reads CodigoMoneda from that null result.
+                    // null, and Nuevo then leaves the currency and key unset.
                     if (Int32.Parse(dr["TipoDocumento"].ToString()) == 3 || Int32.Parse(dr["TipoDocumento"].ToString()) == 2) // 3 y 2 Nota de Credito-Debito
                     {
                         resultado = new clsInfoDocumentosRecepcion();
