@@ -453,7 +453,7 @@ namespace Cheques
                 // Each row is written one by one. A row over 90 days opens its own confirmation,
                 // so a large list can ask many times. The grid is reloaded only once, after the
                 // loop.
-                foreach (UltraGridRow Fila in dgDatos.Rows)
+                foreach (UltraGridRow Fila in dgDatos.Rows.GetRowEnumerator(GridRowType.DataRow, null, null))
                 {
                     MarcarComoLeidos(Fila);
                 }
