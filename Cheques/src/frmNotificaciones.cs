@@ -117,7 +117,7 @@ namespace Cheques
             dgDatosUsuarios.DisplayLayout.Bands[0].Columns["Usuario"].Style = ColumnStyle.EditButton;
             // The user name can only be filled through the cell's edit button, which opens the
             // user search, so the grid never holds free-typed names.
-            dgDatosUsuarios.DisplayLayout.Bands[0].Columns["Usuario"].CellActivation = Activation.Disabled;
+            dgDatosUsuarios.DisplayLayout.Bands[0].Columns["Usuario"].CellActivation = Activation.NoEdit;
 
             dgDatosUsuarios.DisplayLayout.Bands[0].Columns["Estado"].Header.Caption = "Estado";
             dgDatosUsuarios.DisplayLayout.Bands[0].Columns["Estado"].Style = ColumnStyle.DropDownList;
