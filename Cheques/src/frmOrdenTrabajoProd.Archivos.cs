@@ -457,9 +457,9 @@ namespace Cheques
                             // the original. Example: 01:30:00 with quantity 3 adds 2 × 1 = 2
                             // hours, giving 03:30:00. It then adds 2 × 30 = 60 minutes, giving
                             // 04:30:00, which is 3 × 1:30.
-                            Fecha = Fecha.AddHours((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : _InfoOrdenTrabajoProd.Cantidad) * Fecha.Hour);
-                            Fecha = Fecha.AddMinutes((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : _InfoOrdenTrabajoProd.Cantidad) * Fecha.Minute);
-                            Fecha = Fecha.AddSeconds((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : _InfoOrdenTrabajoProd.Cantidad) * Fecha.Second);
+                            Fecha = Fecha.AddHours((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : 0) * Fecha.Hour);
+                            Fecha = Fecha.AddMinutes((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : 0) * Fecha.Minute);
+                            Fecha = Fecha.AddSeconds((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : 0) * Fecha.Second);
                             }
 
                             // A time-only string parses onto today's date, so a scaled total past
@@ -524,9 +524,9 @@ namespace Cheques
                                 // Same quantity scaling as the approved, undefined and verified
                                 // branch. Here the process rows come from the work order itself,
                                 // not from the drawing version.
-                                Fecha = Fecha.AddHours((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : _InfoOrdenTrabajoProd.Cantidad) * Fecha.Hour);
-                                Fecha = Fecha.AddMinutes((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : _InfoOrdenTrabajoProd.Cantidad) * Fecha.Minute);
-                                Fecha = Fecha.AddSeconds((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : _InfoOrdenTrabajoProd.Cantidad) * Fecha.Second);
+                                Fecha = Fecha.AddHours((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : 0) * Fecha.Hour);
+                                Fecha = Fecha.AddMinutes((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : 0) * Fecha.Minute);
+                                Fecha = Fecha.AddSeconds((_InfoOrdenTrabajoProd.Cantidad > 1 ? _InfoOrdenTrabajoProd.Cantidad - 1 : 0) * Fecha.Second);
                             }
 
                             if (DateTime.Today.Day != Fecha.Date.Day)
