@@ -165,9 +165,8 @@ namespace Cheques
         private void CalcularTotalesInsumos()
         {
             double _Total = 0;
-            // The sum is taken over dgDatosOperaciones and not over dgInsumosRequisados, even
-            // though the result is shown as the supplies total.
-            foreach (UltraGridRow _Row in dgDatosOperaciones.Rows)
+            // The sum is taken over dgInsumosRequisados and shown as the supplies total.
+            foreach (UltraGridRow _Row in dgInsumosRequisados.Rows)
             {
                 // Each row's displayed Total text is summed, so the value depends on how the
                 // cell's format renders it and on how ValorCelda reads that text back.
