@@ -24,9 +24,9 @@ namespace Cheques
                 // UpdateData commits the typed or picked value to cboLinea.Value before it is
                 // tested below.
                 cboLinea.UpdateData();
-                // The "-1" check runs before the null check, so SelectedRow must already be set
-                // when this fires; "-1" marks the placeholder row that loads nothing.
-                if (cboLinea.SelectedRow.Cells["_IdMaster"].Text != "-1" && cboLinea.Value != null)
+                // No selected row (the value reset to "-1" here or by Nuevo) loads nothing, nor
+                // does the placeholder row, marked "-1".
+                if (cboLinea.SelectedRow != null && cboLinea.SelectedRow.Cells["_IdMaster"].Text != "-1" && cboLinea.Value != null)
                 {
                     dtMasterFile = bMasterFile.CargarMasterFile(clsUtilidades.ValorCeldaLong(cboLinea.SelectedRow.Cells["_IdMaster"].Text), "", GIdEmpresa, clsUtilidades.ValorCeldaInt(cboLinea.SelectedRow.Cells["_Version"].Text));
                     if (dtMasterFile == null)
@@ -125,7 +125,7 @@ namespace Cheques
             }
             catch (Exception ex)
             {
-
+                frmMensajes fMensajes = new frmMensajes("No se pudo cargar la información de la línea seleccionada: " + ex.Message, "Línea", frmMensajes.eMensajesTipo.Exclamacion);
             }
         }
 
