@@ -318,8 +318,8 @@ namespace Cheques
 
         /// <summary>
         /// Sets the defaults shared by new and existing orders, then loads the order over them when
-        /// one was passed. Any exception here is swallowed, so a failed load leaves the screen
-        /// partly filled with no message.
+        /// one was passed. Any exception here is shown in a message, though a failed load may
+        /// leave the screen partly filled.
         /// </summary>
         protected override void InicializarPantalla()
         {
@@ -360,8 +360,9 @@ namespace Cheques
                     CalcularTotalesInsumos();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                var frm = new frmMensajes("Error al cargar la Orden de Trabajo: " + ex.Message, "Orden de Trabajo", frmMensajes.eMensajesTipo.Informacion);
             }
         }
 
