@@ -1011,10 +1011,11 @@ namespace Cheques
                 clsLineaProduccionProcesos lp = new clsLineaProduccionProcesos();
                 DataSet dtsProcesoLinea = lp.CargarLineaProduccionProcesos(GIdEmpresa, long.Parse(frm.FilaSeleccionada["_IdLinea"].ToString()));
                 // The last row of the line's process list is checked, so the list must be ordered
-                // with the final step last; an empty list makes the index -1 and throws. The check
+                // with the final step last; an empty list counts as not ending there. The check
                 // applies only when the company name, upper-cased, matches exactly.
-                if (int.Parse(dtsProcesoLinea.Tables[0].Rows[dtsProcesoLinea.Tables[0].Rows.Count - 1]["IdProceso"].ToString()) != 9
-                    && clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper()=="COMPANIA MODELO")
+                if (clsDatosGlobales.GInfoEmpresa.NombreEmpresa.ToUpper()=="COMPANIA MODELO"
+                    && (dtsProcesoLinea.Tables[0].Rows.Count == 0
+                    || int.Parse(dtsProcesoLinea.Tables[0].Rows[dtsProcesoLinea.Tables[0].Rows.Count - 1]["IdProceso"].ToString()) != 9))
                 {
                     frmMensajes frmMensaje = new frmMensajes("La Linea de Producción debe finalizar en 'INVENTARIO'. Por favor verifique la ficha técnica.", "Lineas Producción",
                         frmMensajes.eMensajesTipo.Informacion);
