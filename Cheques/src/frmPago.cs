@@ -1071,7 +1071,7 @@ namespace Cheques
             double MontoPago = double.Parse(txtPagaCon.Value.ToString());
             InfoCheques.clsInfoRegistroPago.eFormasPago iFpMontoPago = (InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(cboFormaPago.Value.ToString());
 
-            double MontoFactura = double.Parse(lblVMontoTotal.Text);
+            double MontoFactura = double.Parse(lblVMontoTotal.Text, NumberFormatInfo.InvariantInfo);
 
             // A first payment in dollars is converted to local currency at the day's rate before
             // comparing. Example: 20.00 dollars at a rate of 500 compares as 10,000.00.
@@ -1085,11 +1085,16 @@ namespace Cheques
                 MontoPago = Math.Round(MontoPago * _TipoCambioDia, 2);
             }
 
-            // Coverage rule: invoice minus returned VAT must not exceed both payments summed and
-            // rounded to 2 decimals. Example: invoice 10,000.00, VAT 500.00, pays 9,000.00 +
-            // 500.00 = 9,500.00, which passes. The second amount is added as entered, with no
-            // exchange-rate conversion.
-            if (MontoFactura - _IVADevuelto > Math.Round(MontoPago + double.Parse(txtPagaCon2.Value.ToString()), 2))
+            // Coverage rule: invoice minus returned VAT (deducted only when it is returned) must
+            // not exceed both payments summed and rounded to 2 decimals. Example: invoice
+            // 10,000.00, VAT 500.00, pays 9,000.00 + 500.00 = 9,500.00, which passes. A second
+            // amount in dollars is converted at the day's rate for a local-currency invoice.
+            double MontoPago2 = double.Parse(txtPagaCon2.Value.ToString());
+            if ((InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(cboFormaPago2.Value.ToString()) == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares
+                && _CodigoMoneda == clsDatosGlobales.GInfoEmpresa.MonedaLocal)
+                MontoPago2 = Math.Round(MontoPago2 * _TipoCambioDia, 2);
+
+            if (MontoFactura - (_DevuelveIVA ? _IVADevuelto : 0) > Math.Round(MontoPago + MontoPago2, 2))
             {
                 clsUtilidades.ControlRequerido(txtPagaCon);
                 frmMensajes frm = new frmMensajes("El monto de pago debe ser mayor al monto total.",
@@ -1481,6 +1486,10 @@ namespace Cheques
             }
             else if (SeleccionTipoPago == InfoCheques.clsInfoRegistroPago.eFormasPago.Efectivo && txtPagaCon2.Visible)
             {
+                InfoCheques.clsInfoRegistroPago.eFormasPago iFpComprador = (InfoCheques.clsInfoRegistroPago.eFormasPago)int.Parse(cboFormaPago.Value.ToString());
+
+                if (iFpComprador == InfoCheques.clsInfoRegistroPago.eFormasPago.Dolares)
+                    Paga = Math.Round(Paga * (_CodigoMoneda != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? 1 : _TipoCambioDia), 2);
 
                 txtPagaCon2.Value = Math.Round(_MontoTotal - Paga, 2) > 0 ? Math.Round(_MontoTotal - Paga, 2) : 0;
             }
