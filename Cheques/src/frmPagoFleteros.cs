@@ -64,7 +64,7 @@ namespace Cheques
 
         protected override void Nuevo()
         {
-            // The print list is cleared here because GuardarCheque only appends to it. Without
+            // The print list is cleared here and at the start of GuardarCheque. Without
             // this reset, ids from an earlier save would be printed again.
             gListaCheques = "";
             clsCargarCombos.CargarBancos(cboBanco);
@@ -270,13 +270,15 @@ namespace Cheques
         private void GuardarCheque()
         {
             clsChequesFletes oChequesFletes = new clsChequesFletes();
+            gListaCheques = "";
             // The cheque counter starts at the number on screen and rises by one for each line
             // paid by cheque type 0, so three cheque lines starting at 1500 get 1500, 1501 and
             // 1502. long.Parse throws if the field is empty, which VerificaControles rules out on
             // the print path.
             long iNumCheque = long.Parse(txtNumCheque.Value.ToString());
-            // Transfer lines take their document number from a separate counter that starts at
-            // this fixed value on every save and rises by one per transfer line, independent of
+            // Transfer lines take their document number from the NumDoc cell entered on the
+            // row; a row without one takes this separate counter, which starts at this fixed
+            // value on every save and rises by one per transfer line, independent of
             // the cheque sequence.
             long iNumTransferencia = 77700;
 
@@ -291,10 +293,10 @@ namespace Cheques
                     dtPrestamo = (DataTable)r.Cells["Prestamo"].Tag;
 
                 // Type 0 lines get the current cheque number and every other type gets the
-                // transfer counter. The TipoPago value is cast straight to clsInfoCheque.Tipos, so
+                // NumDoc entered on the row, or the transfer counter. The TipoPago value is cast straight to clsInfoCheque.Tipos, so
                 // the value list ids must match that enum.
                 oChequesFletes.InsertarChequesFletes(infoChequeFlete, int.Parse(cboBanco.Value.ToString()), this.txtCuentaBancaria.Text, r.Cells["NombreProveedor"].Text,
-                    int.Parse(r.Cells["TipoPago"].Value.ToString()) == 0 ? iNumCheque : iNumTransferencia, clsDatosGlobales.GUsuario, clsDatosGlobales.GConf,
+                    int.Parse(r.Cells["TipoPago"].Value.ToString()) == 0 ? iNumCheque : clsUtilidades.ValorCeldaLong(r.Cells["NumDoc"].Text) > 0 ? clsUtilidades.ValorCeldaLong(r.Cells["NumDoc"].Text) : iNumTransferencia, clsDatosGlobales.GUsuario, clsDatosGlobales.GConf,
                     (clsInfoCheque.Tipos)int.Parse(r.Cells["TipoPago"].Value.ToString()), dtPrestamo);
 
                 // Only type 0 lines advance the cheque number and are added to the print list. Any
