@@ -172,6 +172,8 @@ namespace Cheques
                     txtCodCliente.Text = "";
                     txtProveedor.Tag = -1;
                     txtProveedor.Text = "";
+                    _IdSocio = -1;
+                    CargarGrid();
                     txtCodCliente.Focus();
                 }
             }
