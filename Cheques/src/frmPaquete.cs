@@ -197,6 +197,8 @@ namespace Cheques
         {
             foreach (Infragistics.Win.UltraWinGrid.UltraGridRow item in dgDatos.Rows)
             {
+                if (clsUtilidades.IsTemplateRow(item, dgDatos.Rows.Count))
+                    continue;
                 if (clsUtilidades.ControlVacio(item.Cells["Servicio"]))
                 {
                     clsUtilidades.SetFocus(dgDatos, item.Cells["Servicio"]);
