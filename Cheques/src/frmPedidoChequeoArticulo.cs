@@ -138,8 +138,10 @@ namespace Cheques
         private void dgDatos_KeyDown(object sender, KeyEventArgs e)
         {
             // The column is read once, before any action moves the active cell, so every Enter
-            // test below refers to the cell where the key was pressed. This line expects an active
-            // cell to exist.
+            // test below refers to the cell where the key was pressed. Without an active cell the
+            // key is left to the grid.
+            if (dgDatos.ActiveCell == null)
+                return;
             String _NameCol = dgDatos.ActiveCell.Column.Key;
             switch (e.KeyCode)
             {
