@@ -355,10 +355,11 @@ namespace Cheques
                         DataRow _Dr1 = ((DataTable)dgDatosArticulosPedido.DataSource).Select("IdDetalle = " + _Dr["IdDetalle"].ToString() +
                             " AND IdCompraVenta = " + _Dr["IdCompraVenta"].ToString()).First();
 
-                        // The whole scan quantity is offered to each matching line in turn;
-                        // AgregarNuevaLinea lowers txtCantidad when a line absorbs only part of
-                        // it.
-                        bool _Datos = AgregarNuevaLinea(_Dr1, _CantChequeo);
+                        // What is left of the scan quantity is offered to each matching line in
+                        // turn, at most that line's remaining quantity.
+                        double _CantLinea = Math.Min(_CantChequeo, clsUtilidades.ValorCelda(_Dr1["Cantidad"].ToString()));
+                        bool _Datos = AgregarNuevaLinea(_Dr1, _CantLinea);
+                        _CantChequeo -= _CantLinea;
 
                         dgDatosArticulosPedido.UpdateData();
 
@@ -513,6 +514,8 @@ namespace Cheques
 
             // Total checked for this article and line over every checked row, because merges and
             // interleaved scans can split it across rows.
+            if (((DataTable)dgDatosArtChequeados.DataSource).Select("IdArticulo =" + long.Parse(pDr["IdArticulo"].ToString()) +
+                            " AND IdDetalle= " + long.Parse(pDr["IdDetalle"].ToString())).Length == 0) return _FilaNueva;
             DataTable _Tb = ((DataTable)dgDatosArtChequeados.DataSource).Select("IdArticulo =" + long.Parse(pDr["IdArticulo"].ToString()) + 
                             " AND IdDetalle= " + long.Parse(pDr["IdDetalle"].ToString())).CopyToDataTable();
             double _CantChequeadaFinal = (double)_Tb.Compute("Sum(CantChequeadoFinal)", "");
@@ -990,6 +993,7 @@ namespace Cheques
                 txtPedido.Text = clsUtilidades.LimpiarTextoLectorCodigoBarras(txtPedido.Text);
 
                 string[] _Serie = txtPedido.Text.Split('%');
+                InfoCheques.clsInfoComprasVentas _PedidoAnterior = _InfoPedido;
 
                 _InfoPedido = _ObjComprasVentas.CargarCompraVenta(_Serie[0], 
                         InfoCheques.clsInfoComprasVentas.Tipos.PedidosVentas, GIdEmpresa);
@@ -1000,6 +1004,7 @@ namespace Cheques
                     {
                         if (_InfoPedido.Estado != InfoCheques.clsInfoComprasVentas.Estados.VerificadoTotal)
                         {
+                            _InfoPedido = _PedidoAnterior;
                             new frmMensajes("El Pedido seleccionado no está listo para Chequear. Favor revisar.",
                                  "Chequeo Pedidos", frmMensajes.eMensajesTipo.Informacion);
                             txtPedido.Text = "";
@@ -1011,6 +1016,7 @@ namespace Cheques
                         if (_InfoPedido.Estado != InfoCheques.clsInfoComprasVentas.Estados.VerificadoTotal &&
                             _InfoPedido.Estado != InfoCheques.clsInfoComprasVentas.Estados.VerificadoParcial)
                         {
+                            _InfoPedido = _PedidoAnterior;
                             new frmMensajes("El Pedido seleccionado no está listo para Chequear. Favor revisar.",
                                  "Chequeo Pedidos", frmMensajes.eMensajesTipo.Informacion);
                             txtPedido.Text = "";
