@@ -286,8 +286,8 @@ namespace Cheques
             // Venta is rounded up to the next whole unit whenever the share has a fraction. For
             // example, Cantidad 7 at 30% gives 2.1, which truncates to 2 and then becomes 3,
             // leaving 4 for Mayorista.
-            double Cantv = clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) * (Porc / 100);
-            long Cantvr  = (long)(clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) * (Porc / 100));
+            double Cantv = clsUtilidades.ValorCelda(pDr.Cells["Cantidad"].Text) * Porc / 100;
+            long Cantvr  = (long)Cantv;
 
             double Dife = Cantv - Cantvr;
 
