@@ -366,9 +366,9 @@ namespace Cheques
             if (_TipoPantalla == TipoPantalla.Division && pDr.Cells["Ubicacion1"].Text != "" && pDr.Cells["Division"].Text == "" && esInicio)
             {
                 // Takes the second character of the location as the division, e.g. a location
-                // "A3-12" gives division "3"; a location of one character throws here, since
-                // Substring(1, 1) needs at least two.
-                pDr.Cells["Division"].Value = pDr.Cells["Ubicacion1"].Text.Substring(1, 1);
+                // "A3-12" gives division "3"; a location of one character leaves the division
+                // empty, since Substring(1, 1) needs at least two.
+                pDr.Cells["Division"].Value = pDr.Cells["Ubicacion1"].Text.Length > 1 ? pDr.Cells["Ubicacion1"].Text.Substring(1, 1) : "";
                 if (!_HtDivisiones.ContainsKey(pDr.Cells["Division"].Text) && pDr.Cells["Division"].Text != "")
                 {
                     _HtDivisiones.Add(pDr.Cells["Division"].Text, vLstColores[_HtDivisiones.Count]);
