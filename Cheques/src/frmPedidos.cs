@@ -2131,7 +2131,7 @@ namespace Cheques
             {
                 _HashDistribucion.Remove(long.Parse(RowLinea.Cells["IdArticulo"].Text));
 
-                indexamBorrar.Add(RowLinea.Index);
+                indexamBorrar.Add(dtProductosPedido.Rows.IndexOf(((DataRowView)RowLinea.ListObject).Row));
             }
 
             indexamBorrar.Sort();
@@ -2397,6 +2397,7 @@ namespace Cheques
                     Row.Cells[CeldaActiva.Column.Key].Appearance.BackColor = Row.Cells[CeldaActiva.Column.Key].Activation == Activation.NoEdit ? Color.Gainsboro : Color.White;
                     if (Row.Cells[CeldaActiva.Column.Key].Activation == Activation.NoEdit) Row.Cells[CeldaActiva.Column.Key].Value = 0;// Asignar cero a casilla de cantidad.
                 }
+                CalculaTotalDistribucion(pGrid);
             }
         }
         #endregion
