@@ -146,7 +146,7 @@ namespace Cheques
                                                                                                                     DRow.Cells["NumeroFactura"].Text, DRow.Cells["Division"].Text, DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaHoraInicio"].Text));
                 // Without this permission the user must give an electronic signature. If the
                 // signature is not accepted, the method returns before the state is changed.
-                if (!new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncEmitirDevolucion", true, objInfo))
+                if (!new BLLCheques.clsUsuarios().ExistePermisosUsuario(clsDatosGlobales.GUsuario, 0, "fncDescartarAsignacion", true, objInfo))
                 {
                   
                     // _UsuarioFirma and _JustificacionFirma are passed by ref and can be updated
