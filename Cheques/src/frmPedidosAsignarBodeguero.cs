@@ -66,6 +66,12 @@ namespace Cheques
         {
             // Reuses the existing tracking record for this order and division when there is one,
             // so an end registration keeps the start time and start employee already saved.
+            if (_IdPedido == -1 || this.txtCodBodeguero.Tag == null || Convert.ToInt64(this.txtCodBodeguero.Tag) == -1)
+            {
+                new frmMensajes("Debe seleccionar un pedido y un empleado válido.", "Asignación", frmMensajes.eMensajesTipo.Informacion);
+                return;
+            }
+
             _InfoSeguimiento = _objSeguimiento.CargarComprasVentasSeguimientoXDiv(_IdPedido, _Division, GIdEmpresa);
             if (_InfoSeguimiento == null)
                 _InfoSeguimiento = new clsInfoComprasVentasSeguimientoXDiv();
@@ -77,7 +83,7 @@ namespace Cheques
             // the loaded record held, or the defaults of a new record.
             _InfoSeguimiento.FechaHoraInicio = _TipoRegistro == TiposRegistros.Inicio? DateTime.Now: _InfoSeguimiento.FechaHoraInicio;
             // The employee id comes from the Tag set by txtCodBodeguero_Leave; it is -1 when no
-            // valid employee was entered, and that -1 is what gets stored.
+            // valid employee was entered, and nothing is stored in that case.
             _InfoSeguimiento.IdBodegueroInicio = _TipoRegistro == TiposRegistros.Inicio? long.Parse(this.txtCodBodeguero.Tag.ToString()): _InfoSeguimiento.IdBodegueroInicio;
             _InfoSeguimiento.FechaHoraFin = _TipoRegistro == TiposRegistros.Fin? DateTime.Now: _InfoSeguimiento.FechaHoraFin;
             _InfoSeguimiento.IdBodegueroFin = _TipoRegistro == TiposRegistros.Fin? long.Parse(this.txtCodBodeguero.Tag.ToString()): _InfoSeguimiento.IdBodegueroFin;
@@ -135,10 +141,10 @@ namespace Cheques
                 DataRow dr = ds.Tables[0].Rows[0];
                 if(_TipoRegistro == TiposRegistros.Inicio)
                 {
-                    // An assigned start is rejected only when the stored division equals the typed
-                    // one; with an empty typed division this check passes, and the division is
+                    // An assigned start is rejected when the stored division equals the typed
+                    // one or no division was typed; otherwise the division is
                     // then taken from the row below.
-                    if(long.Parse(dr["IdBodegueroInicio"].ToString()) != -1 && dr["DivisionS"].ToString() == _Division)
+                    if(long.Parse(dr["IdBodegueroInicio"].ToString()) != -1 && (_Division == "" || dr["DivisionS"].ToString() == _Division))
                     {
                         new frmMensajes("Ya se ha asignado un "+ (_Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Bodega ? " Bodeguero" : _Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo ? "Chequeador" : "") +" Inicial a la División " + _Division + " del pedido " + this.txtCodPedido.Text + ".", "Pedido", frmMensajes.eMensajesTipo.Informacion);
                         LimpiarPedido();
@@ -157,7 +163,7 @@ namespace Cheques
                 }
                 else if(_TipoRegistro == TiposRegistros.Fin)
                 {
-                    if(long.Parse(dr["IdBodegueroFin"].ToString()) != -1  && dr["DivisionS"].ToString() == _Division)
+                    if(long.Parse(dr["IdBodegueroFin"].ToString()) != -1  && (_Division == "" || dr["DivisionS"].ToString() == _Division))
                     {
                         new frmMensajes("Ya se ha asignado un "+ (_Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Bodega ? " Bodeguero" : _Tipo == clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo ? "Chequeador" : "") +" Final a la División " + _Division + " del pedido " + this.txtPedido.Text + ".", "Pedido", frmMensajes.eMensajesTipo.Informacion);
                         LimpiarPedido();
