@@ -435,6 +435,7 @@ namespace Cheques
 			double num10 = 0.0;
 			double num11 = 0.0;
 			double num12 = 0.0;
+			this._MontoFactura = 0.0;
 			foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
 			{
 				double num13 = clsUtilidades.ValorCelda(ultraGridRow.Cells["Impuestos"].Text);
