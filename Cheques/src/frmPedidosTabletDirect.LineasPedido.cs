@@ -20,6 +20,7 @@ namespace Cheques
                 double mCantidad = 0;
                 double CantidadE = 0;
                 bool mLineaNueva = true;
+                int mFilaExistente = -1;
                 if (txtCantidad.Text != "")
                     mCantidad = double.Parse(txtCantidad.Text);
                 if (txtCantidadEqui.Text != "")
@@ -75,6 +76,7 @@ namespace Cheques
                             drV["CantidadA"] = clsUtilidades.ValorCelda(drV["CantidadA"].ToString())+mCantidad;
                             drV["CantidadB"] = clsUtilidades.ValorCelda(drV["CantidadB"].ToString()) + CantidadE;
                             drLinea = drV;
+                            mFilaExistente = i;
 
                         }
                         
@@ -122,17 +124,21 @@ namespace Cheques
                     }
                     else
                     {
-                        // Adding to the last row changes Cantidad, and also CantidadB for a stock
+                        // Adding to the last row changes CantidadA, and also CantidadB for a stock
                         // count.
-                        lDr["Cantidad"] = (double.Parse(lDr["Cantidad"].ToString()) + mCantidad);
+                        lDr["CantidadA"] = (clsUtilidades.ValorCelda(lDr["CantidadA"].ToString()) + mCantidad);
+                        mFilaExistente = lDt.Rows.Count - 1;
                         if (_Tipo == clsInfoComprasVentas.Tipos.TomaInventario)
                             lDr["CantidadB"] = (double.Parse(lDr["CantidadB"].ToString()) + CantidadE);
                     }
                 }
                 dgArticulos.RefreshDataSource();
-                // The saved row is the one created or merged into here, so each line is persisted
+                // A created row is inserted and a row merged into is updated, so each line is persisted
                 // as soon as it is entered.
-                GuardarLineaPedido(mLineaNueva ? drLinea : lDr);
+                if (mFilaExistente == -1)
+                    GuardarLineaPedido(drLinea);
+                else
+                    ModificarLinea(mFilaExistente);
                 LimpiarArticulo();
                 txtCodArticulo.Focus();
             }
@@ -171,9 +177,9 @@ namespace Cheques
             {
                 DataTable lDt = (DataTable)dgArticulos.DataSource;
                 DataRow lDr = gvArticulos.GetDataRow(pRowIndex);
-                // The stored line is deleted before the grid row is removed, because the ids are
+                // The stored line is deleted before the grid row is removed, because the detail id is
                 // read from that row.
-                new clsComprasVentasDetalle().EliminarComprasVentasDetalle(long.Parse(lDr["IdCompraVentaDetalle"].ToString()), long.Parse(lDr["IdCompraVenta"].ToString()), GIdEmpresa, _Tipo);
+                new clsComprasVentasDetalle().EliminarComprasVentasDetalle(long.Parse(lDr["IdCompraVentaDetalle"].ToString()), _IdPedido, GIdEmpresa, _Tipo);
                 lDt.Rows.RemoveAt(pRowIndex);
                 dgArticulos.RefreshDataSource();
                 Reenumeracion();
@@ -253,6 +259,7 @@ namespace Cheques
             double mImpuestoE = 0;
             double mMontoTotal = 0;
             double mMontoUnitario = 0;
+            _MontoFactura = 0;
 
             // se recorre las filas de la grilla de productos
             for (int i = 0; i < gvArticulos.DataRowCount; i++)
@@ -291,7 +298,7 @@ namespace Cheques
                 double mBase = (mImpuestoLinea / (clsDatosGlobales.GConf.PorcentajeImpuestos / 100));
                 double mImpuSuma = mUnitario - mImpuestoLinea - mBase;
 
-                // _MontoFactura is added to here and is not reset in this method. The credit check
+                // _MontoFactura is reset at the start of this method and added to here. The credit check
                 // reads it.
                 _MontoFactura += mUnitario;
             }
