@@ -433,6 +433,7 @@ namespace Cheques
         {
             txtCodArticulo.Text = "";
             txtCantidad.Text = "";
+            txtCantidadEqui.Text = "";
             txtDescripcionArticulo.Text = "";
 
             // lblID.Tag holds the string "-1" while lblPrecioVenta.Tag holds the boxed int 0. Code
