@@ -274,13 +274,14 @@ namespace Cheques {
         }
 
         void CargarPermisosUsuarioHijo(Infragistics.Win.UltraWinTree.UltraTreeNode pNode, DataSet pDSPermisos) {
+            bool vCheckeandoPrevio = _Checkeando;
 
             _Checkeando = true;
             foreach (Infragistics.Win.UltraWinTree.UltraTreeNode objNode in pNode.Nodes) {
                 objNode.CheckedState = (pDSPermisos.Tables[0].Select("KeyControl = '" + objNode.Key + "'").Length == 0 ? System.Windows.Forms.CheckState.Unchecked : System.Windows.Forms.CheckState.Checked);
                 CargarPermisosUsuarioHijo(objNode, pDSPermisos);
             }
-            _Checkeando = false;
+            _Checkeando = vCheckeandoPrevio;
         }
 
         /// <summary>
@@ -423,13 +424,14 @@ namespace Cheques {
             _Checkeando = false;
         }
         void CargarPermisosRolHijo(Infragistics.Win.UltraWinTree.UltraTreeNode pNode, DataSet pDSPermisos) {
+            bool vCheckeandoPrevio = _Checkeando;
 
             _Checkeando = true;
             foreach (Infragistics.Win.UltraWinTree.UltraTreeNode objNode in pNode.Nodes) {
                 objNode.CheckedState = (pDSPermisos.Tables[0].Select("KeyControl = '" + objNode.Key + "'").Length == 0 ? System.Windows.Forms.CheckState.Unchecked : System.Windows.Forms.CheckState.Checked);
                 CargarPermisosRolHijo(objNode, pDSPermisos);
             }
-            _Checkeando = false;
+            _Checkeando = vCheckeandoPrevio;
         }
 
         void GuardarPermisosDeUso() {
