@@ -24,7 +24,8 @@ namespace Cheques
         void CargarPermisosUsosHijo(Infragistics.Win.UltraWinTree.UltraTreeNode pNode, DataSet pDSPermisos)
         {
             // Set so the AfterCheck handlers return early while node states come from the data.
-            // The flag is shared, and a nested call clears it when it returns.
+            // The flag is shared, so its previous value is restored on return.
+            bool bCheckeandoAnterior = _Checkeando;
             _Checkeando = true;
             foreach (Infragistics.Win.UltraWinTree.UltraTreeNode oNodo in pNode.Nodes)
             {
@@ -52,7 +53,7 @@ namespace Cheques
                         }
                     }
             }
-            _Checkeando = false;
+            _Checkeando = bCheckeandoAnterior;
         }
 
 
@@ -198,13 +199,19 @@ namespace Cheques
                                     // it keeps what it showed before.
                                     string sUsuarioAnterior = txtUsuario.Tag.ToString();
                                     txtUsuario.Tag = f.FilaSeleccionada["IdRol"].ToString();
+                                    try
+                                    {
                                     CargarPermisosRol(tvFunciones, 0);
                                     CargarPermisosRol(tvReportes, 1);
                                     CargarPermisosRol(tvGraficos, 2);
                                     CargarPermisosRol(tvReportesDinamicos, 3);
                                     CargarPermisosRol(tvDashBoard, 4);
                                     CargarPermisosRol(tvFuncionesWEB, 5);
+                                    }
+                                    finally
+                                    {
                                     txtUsuario.Tag = sUsuarioAnterior;
+                                    }
                                  }
                             }
 
@@ -231,13 +238,19 @@ namespace Cheques
                                     // tvGraficosEmpresas is not reloaded here either.
                                     string sUsuarioAnterior = txtUsuario.Tag.ToString();
                                     txtUsuario.Tag = f.FilaSeleccionada["Usuario"].ToString();
+                                    try
+                                    {
                                     CargarPermisosUsuario(tvFunciones, 0);
                                     CargarPermisosUsuario(tvReportes, 1);
                                     CargarPermisosUsuario(tvGraficos, 2);
                                     CargarPermisosUsuario(tvReportesDinamicos, 3);
                                     CargarPermisosUsuario(tvDashBoard, 4);
                                     CargarPermisosUsuario(tvFuncionesWEB, 5);
+                                    }
+                                    finally
+                                    {
                                     txtUsuario.Tag = sUsuarioAnterior;
+                                    }
                                 }
                             }
 
