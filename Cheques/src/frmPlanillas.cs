@@ -440,9 +440,10 @@ namespace Cheques
             double lDeduccionSeguro = 0;
 
 
-            // bool.Parse throws if the hidden AplicaDeduccion cell is empty. That happens on a row
-            // whose employee was never loaded in dgDatos_AfterCellUpdate.
-            if (bool.Parse(pFila.Cells["AplicaDeduccion"].Text))
+            // The hidden AplicaDeduccion cell is empty on a row whose employee was never loaded in
+            // dgDatos_AfterCellUpdate; such a row gets no deduction.
+            bool lAplicaDeduccion;
+            if (bool.TryParse(pFila.Cells["AplicaDeduccion"].Text, out lAplicaDeduccion) && lAplicaDeduccion)
             {
                 if (clsDatosGlobales.GConf.CCSSFijo)
                 {
