@@ -693,6 +693,7 @@ namespace Cheques
                 // The latest movement of the tire. Its Eje tells whether the tire is still on an
                 // axle.
                 _InfoLLMovimientos = _BLLMovimientos.CargarLLMovimiento(GIdEmpresa, pIdLlantaAsignar, -1);
+                _InfoLLantaAsignar = _BLLLL.CargarLLanta(GIdEmpresa, pIdLlantaAsignar);
 
                 // Ubicacion holds an Estados value cast to int, so 1, 8 and 4 are Asignada,
                 // CargaInicial and Reparacion. A tire in one of these states that still has an
