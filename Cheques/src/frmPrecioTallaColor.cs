@@ -156,7 +156,7 @@ namespace Cheques
             foreach (UltraGridRow oRow in dgDatos.Rows)
             {
                 double decImpuesto = double.Parse(oRow.Cells["Impuesto"].Value.ToString());
-                oRow.Cells["PrecioVentaIVI"].Value = decImpuesto != 0 ? (clsUtilidades.ValorCelda(oRow.Cells["PrecioVenta"].Value.ToString()) / (1.00 + (decImpuesto / 100))) : clsUtilidades.ValorCelda(oRow.Cells["PrecioVenta"].Value.ToString());
+                oRow.Cells["PrecioVentaIVI"].Value = decImpuesto != 0 ? (clsUtilidades.ValorCelda(oRow.Cells["PrecioVenta"].Value.ToString()) * (1.00 + (decImpuesto / 100))) : clsUtilidades.ValorCelda(oRow.Cells["PrecioVenta"].Value.ToString());
             }
         }
 
