@@ -208,7 +208,7 @@ namespace Cheques
                     {
                         // A row is queued when either the price or the paired value of this branch
                         // differs from its original value.
-                        if (row.Cells[column.Key].OriginalValue != row.Cells[column.Key].Value || row.Cells[column.Index + 1].OriginalValue != row.Cells[column.Index + 1].Value)
+                        if (!object.Equals(row.Cells[column.Key].OriginalValue, row.Cells[column.Key].Value) || !object.Equals(row.Cells[column.Index + 1].OriginalValue, row.Cells[column.Index + 1].Value))
                             _lStPreciosNuevos.Add(new clsInfoPreciosXSucursal(long.Parse(row.Cells["IdArticulo"].Text), GIdEmpresa, int.Parse(column.Key.Split('$')[0]), clsUtilidades.ValorCelda(row.Cells[column.Key].Text) / (1 + (clsUtilidades.ValorCelda(row.Cells["Impuesto"].Text) / 100)), row.Cells[column.Index + 1].Text));
                     }
                 }
