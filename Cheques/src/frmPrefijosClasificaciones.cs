@@ -90,8 +90,9 @@ namespace Cheques
         protected override void Eliminar()
         {
             // A running number above zero means the prefix has been used, so it cannot be deleted.
-            // The check reads the editor, which holds the row last loaded by OnLineaSeleccionada.
-            if (long.Parse(this.txtConsecutivo.Value.ToString()) > 0)
+            // The check reads the editor, which holds the row last loaded by OnLineaSeleccionada,
+            // and every selected grid row.
+            if (long.Parse(this.txtConsecutivo.Value.ToString()) > 0 || AlgunPrefijoEnUso())
             {
                 frmMensajes f = new frmMensajes("Este Prefijo no puede ser modificado ni anulado, ya que éste ya se encuentra en uso.", "Prefijos Clasificaciones", frmMensajes.eMensajesTipo.Informacion);
                 this.txtPrefijo.Focus();
@@ -102,6 +103,14 @@ namespace Cheques
                 foreach (UltraGridRow row in dgDatos.Selected.Rows)
                     resp.EliminarPrefijosClasificaciones(row.Cells["Clasificacion"].Text, GIdEmpresa);
             }
+        }
+
+        private bool AlgunPrefijoEnUso()
+        {
+            foreach (UltraGridRow row in dgDatos.Selected.Rows)
+                if (long.Parse(row.Cells["Consecutivo"].Value.ToString()) > 0)
+                    return true;
+            return false;
         }
 
         protected override void OnLineaSeleccionada()
