@@ -204,15 +204,19 @@ namespace Cheques
             txtNumPrescripcion.Text = _InfoPrescripcion.IdPrescripcion.ToString();
             dtpFecha.DateTime = _InfoPrescripcion.Fecha;
 
-            // An id of -1 means the record has no employee. The field is then left as it was, so a
-            // record loaded after another one can keep the previous employee's text and Tag. The
-            // same holds for the client, item and doctor below.
+            // An id of -1 means the record has no employee. The field is then cleared and its Tag
+            // set back to -1. The same holds for the client, item and doctor below.
             if (_InfoPrescripcion.IdEmpleado != -1)
             {
                 InfoCheques.clsInfoEmpleados _InfoEmpleado = new BLLCheques.clsEmpleados().CargarEmpleado(_InfoPrescripcion.IdEmpleado, GIdEmpresa, false);
                 txtCodigoEmpleado.Text = _InfoEmpleado.Codigo;
                 txtCodigoEmpleado.Tag = _InfoEmpleado.IdEmpleado;
                 txtEmpleado.Text = _InfoEmpleado.NombreCompleto;
+            }
+            else
+            {
+                txtCodigoEmpleado.Text = txtEmpleado.Text = "";
+                txtCodigoEmpleado.Tag = "-1";
             }
             if (_InfoPrescripcion.IdCliente != -1)
             {
@@ -221,12 +225,22 @@ namespace Cheques
                 txtCodCliente.Tag = _InfoProveedor.IdProveedor;
                 txtProveedor.Text = _InfoProveedor.NombreProveedor;
             }
+            else
+            {
+                txtCodCliente.Text = txtProveedor.Text = "";
+                txtCodCliente.Tag = "-1";
+            }
             if (_InfoPrescripcion.IdArticulo != -1)
             {
                 InfoCheques.clsInfoArticulos _InfoArticulo = new BLLCheques.clsArticulos().CargarArticulos(GIdEmpresa, _InfoPrescripcion.IdArticulo, 0, -1);
                 txtCodArticulo.Text = _InfoArticulo.Codigo;
                 txtCodArticulo.Tag = _InfoArticulo.IdArticulo;
                 txtArticulo.Text = _InfoArticulo.Descripcion;
+            }
+            else
+            {
+                txtCodArticulo.Text = txtArticulo.Text = "";
+                txtCodArticulo.Tag = "-1";
             }
 
             txtCantidad.Value = _InfoPrescripcion.CantidadPrescrita;
@@ -237,6 +251,11 @@ namespace Cheques
                 // For a doctor, the Tag holds CodigoDoctor, and Agregar and Modificar read it back
                 // as an int. btnBuscarDoctor_Click and btnAgregarDoctor_Click keep the same rule.
                 txtDoctor.Tag = _Doctor.CodigoDoctor;
+            }
+            else
+            {
+                txtDoctor.Text = "";
+                txtDoctor.Tag = "-1";
             }
             txtDosis.Text = _InfoPrescripcion.Dosis;
             txtObservaciones.Text = _InfoPrescripcion.Observaciones;
@@ -375,7 +394,11 @@ namespace Cheques
                 return;
 
             if (txtCodigoEmpleado.Text.Trim().Length == 0)
+            {
+                txtCodigoEmpleado.Tag = "-1";
+                txtEmpleado.Text = string.Empty;
                 return;
+            }
 
             BLLCheques.clsEmpleados _BllEmpleado = new BLLCheques.clsEmpleados();
             InfoCheques.clsInfoEmpleados _Empleado = _BllEmpleado.CargarEmpleadoXCodigo(txtCodigoEmpleado.Text, GIdEmpresa, true, false);
