@@ -153,9 +153,9 @@ namespace Cheques
             _IdProveedor = -1;
             _IdEmpleado = -1;
 
-            // A new loan starts in the company's local currency with rate 1 and amount 0. The
-            // exchange rate is then validated for today's date.
-            cboMoneda.Value = clsDatosGlobales.GInfoEmpresa.MonedaLocal;
+            // A new loan starts in the caller's fixed currency, or else the company's local
+            // currency, with rate 1 and amount 0. The exchange rate is then validated for today's date.
+            cboMoneda.Value = _CodigoMoneda != "" ? _CodigoMoneda : clsDatosGlobales.GInfoEmpresa.MonedaLocal;
             txtTipoCambio.Value = 1;
             txtMonto.Value = 0;
 
@@ -325,9 +325,12 @@ namespace Cheques
         {
             clsPrestamoGeneral objPrestamoGeneral = new clsPrestamoGeneral();
 
-            // The cash-closing check uses only the first selected row, then every selected row is
-            // deleted in the loop below.
-            if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[0].Cells["FechaMovimiento"].Value.ToString()), clsDatosGlobales.GNumCaja, dgDatos.Selected.Rows[0].Cells["IdPrestamo"].Text)) return;
+            // The cash-closing check runs for every selected row before any row is deleted in the
+            // loop below.
+            for (int j = 0; j < dgDatos.Selected.Rows.Count; j++)
+            {
+                if (!clsUtilidades.ValidarCierreCaja(DateTime.Parse(dgDatos.Selected.Rows[j].Cells["FechaMovimiento"].Value.ToString()), clsDatosGlobales.GNumCaja, dgDatos.Selected.Rows[j].Cells["IdPrestamo"].Text)) return;
+            }
 
             for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
             {
