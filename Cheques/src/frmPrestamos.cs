@@ -168,7 +168,7 @@ namespace Cheques
                     dtpFecha.DateTime, int.Parse(txtTipo.Tag.ToString()), double.Parse(txtMonto.Value.ToString()),
                     double.Parse(txtTasaInteres.Value.ToString()), int.Parse(txtDiasPrimerCuota.Value.ToString()), double.Parse(txtCuota.Value.ToString()),
                     (InfoCheques.clsInfoPrestamos.Plazos)int.Parse(cboPlazo.Value.ToString()), (InfoCheques.clsInfoPrestamos.Estados)int.Parse(cboEstado.Value.ToString()), 
-                    double.Parse(lblValorSaldo.Text), double.Parse(lblValorIntereses.Text));
+                    double.Parse(lblValorSaldo.Text, System.Globalization.NumberFormatInfo.InvariantInfo), double.Parse(lblValorIntereses.Text, System.Globalization.NumberFormatInfo.InvariantInfo));
 
             // The insert goes through the business layer; the result of the call is not checked
             // here.
@@ -205,7 +205,7 @@ namespace Cheques
                     dtpFecha.DateTime, int.Parse(txtTipo.Tag.ToString()), double.Parse(txtMonto.Value.ToString()),
                     double.Parse(txtTasaInteres.Value.ToString()), int.Parse(txtDiasPrimerCuota.Value.ToString()), double.Parse(txtCuota.Value.ToString()),
                     (InfoCheques.clsInfoPrestamos.Plazos)int.Parse(cboPlazo.Value.ToString()), (InfoCheques.clsInfoPrestamos.Estados)int.Parse(cboEstado.Value.ToString()),
-                    double.Parse(lblValorSaldo.Text), double.Parse(lblValorIntereses.Text));
+                    double.Parse(lblValorSaldo.Text, System.Globalization.NumberFormatInfo.InvariantInfo), double.Parse(lblValorIntereses.Text, System.Globalization.NumberFormatInfo.InvariantInfo));
 
             miBLLPrestamos.ModificarPrestamos(_InfoPrestamo);
         }
