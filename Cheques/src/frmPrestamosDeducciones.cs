@@ -194,6 +194,7 @@ namespace Cheques
                 if (frm.FilaSeleccionada != null)
                 {
                     txtCodigoEmpleado.Text = frm.FilaSeleccionada["Codigo"].ToString();
+                    LimpiarPrestamoSiCambiaEmpleado(frm.FilaSeleccionada["_Codigo"].ToString());
                     txtEmpleado.Tag = frm.FilaSeleccionada["_Codigo"].ToString();
                     txtEmpleado.Text = frm.FilaSeleccionada["Nombre"].ToString();
                     // The grid is reloaded after choosing an employee so the list and the total
@@ -268,9 +269,19 @@ namespace Cheques
             {
                 // The Tag here takes the id value itself rather than a string. Later code reads it
                 // through ToString, so that still works.
+                LimpiarPrestamoSiCambiaEmpleado(ObjInfoEmpleados.IdEmpleado.ToString());
                 txtEmpleado.Tag = ObjInfoEmpleados.IdEmpleado;
                 txtEmpleado.Text = ObjInfoEmpleados.NombreEmpleado;
             }
+        }
+
+        private void LimpiarPrestamoSiCambiaEmpleado(string IdEmpleado)
+        {
+            // A loan chosen for another employee must not stay selected.
+            if (txtEmpleado.Tag.ToString() == IdEmpleado) return;
+            txtPrestamo.Tag = "-1";
+            txtPrestamo.Text = string.Empty;
+            txtMonto.Value = 0;
         }
 
     }
