@@ -750,6 +750,7 @@ namespace Cheques
             }
             catch
             {
+                _Actualizando = false;
                 Cheques.frmMensajes vMensaje = new
                     frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
                     "Error", frmMensajes.eMensajesTipo.Error);
@@ -1226,12 +1227,12 @@ namespace Cheques
         {
             // The flag suppresses the account lookup while the row is cleared.
             _Actualizando = true;
-            pCelda.Row.Cells["IdDetalle"].Value = DBNull.Value;
+            pCelda.Row.Cells["TipoCuenta"].Value = DBNull.Value;
             pCelda.Row.Cells["CodigoCuenta"].Value = DBNull.Value;
             pCelda.Row.Cells["NombreCuenta"].Value = "";
-            pCelda.Row.Cells["IdCentroCosto"].Value = "";
-            pCelda.Row.Cells["MontoDebe"].Value = 0;
-            pCelda.Row.Cells["MontoHaber"].Value = 0;
+            pCelda.Row.Cells["SaldoActualCuenta"].Value = 0;
+            pCelda.Row.Cells["Aumenta"].Value = 0;
+            pCelda.Row.Cells["Disminuye"].Value = 0;
             _Actualizando = false;
             clsUtilidades.SetFocus(dgDatos, pCelda);
         }
@@ -1396,8 +1397,27 @@ namespace Cheques
 
                         if (vInfoCCosto != null)
                         {
-                            vActiveCell.Row.Cells["NombreCuenta"].Value = vInfoCCosto.NombreCuenta;
-                            vActiveCell.Row.Cells["TipoCuenta"].Value = vInfoCCosto.TipoCuenta;
+                            if (vActiveCell.Value.ToString() != vTexto && VerificaCuentaAgregadaGrid(vTexto))
+                            {
+                                Cheques.frmMensajes vMensaje = new
+                                  frmMensajes("La cuenta contable ya fue agregada a la lista",
+                                  "Cuenta Contable", frmMensajes.eMensajesTipo.Informacion);
+                                ResetValoresFila(vActiveCell);
+                            }
+                            else
+                            {
+                                vActiveCell.Row.Cells["NombreCuenta"].Value = vInfoCCosto.NombreCuenta;
+                                vActiveCell.Row.Cells["TipoCuenta"].Value = vInfoCCosto.TipoCuenta;
+
+                                clsInfoPresupuestos vInfoPre = new BLLCheques.clsPresupuestos().CargarPresupuesto(long.Parse(txtPresupuesto.Tag.ToString()),
+                                GIdEmpresa);
+
+                                vActiveCell.Row.Cells["SaldoActualCuenta"].Value =
+                                    new BLLCheques.clsPresupuestos().CargarSaldoCuenta(GIdEmpresa,
+                                    int.Parse(cboTipoPresupuesto.Value.ToString()), vInfoPre.IdFuente,
+                                    DateTime.Today, vTexto, 0, 0);
+                                CalculaTotales();
+                            }
                         }
                         else
                         {
@@ -1423,6 +1443,13 @@ namespace Cheques
 
                                 vActiveCell.Row.Cells["TipoCuenta"].Value =
                                     vReceptor.FilaSeleccionada["_TipoCuenta"];
+
+                                vActiveCell.Row.Cells["SaldoActualCuenta"].Value =
+                                    new BLLCheques.clsPresupuestos().CargarSaldoCuenta(GIdEmpresa,
+                                    int.Parse(cboTipoPresupuesto.Value.ToString()), new BLLCheques.clsPresupuestos().CargarPresupuesto(
+                                    long.Parse(txtPresupuesto.Tag.ToString()), GIdEmpresa).IdFuente,
+                                    DateTime.Today, vReceptor.FilaSeleccionada["CodigoCuenta"].ToString(), 0, 0);
+                                CalculaTotales();
                             }
                             else
                                 ResetValoresFila(vActiveCell);
@@ -1433,6 +1460,7 @@ namespace Cheques
             }
             catch
             {
+                _Actualizando = false;
                 Cheques.frmMensajes vMensaje = new
                    frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.",
                    "Error", frmMensajes.eMensajesTipo.Error);
