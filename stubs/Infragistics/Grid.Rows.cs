@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal RowsCollection parentCollection;
         private CellsCollection cells;
         internal Dictionary<UltraGridColumn, object> unbound;
+        internal Dictionary<UltraGridColumn, object> original;
         private Appearance appearance, cellAppearance;
         private bool hidden;
         private Activation activation = Activation.AllowEdit;
@@ -102,6 +103,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void WriteValue(UltraGridColumn column, object value)
         {
+            if (original == null) original = new Dictionary<UltraGridColumn, object>();
+            if (!original.ContainsKey(column)) original[column] = ReadValue(column);
             if (column.Property != null && listObject != null && !column.Property.IsReadOnly)
             {
                 Type t = System.Nullable.GetUnderlyingType(column.Property.PropertyType) ?? column.Property.PropertyType;
@@ -193,7 +196,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             set { if (Row.grid != null) Row.grid.SetCellValue(this, value, false); else Row.WriteValue(Column, value); }
         }
-        public object OriginalValue { get { return Row.ReadValue(Column); } }
+        // the value as the grid loaded it: kept from the cell's first write
+        public object OriginalValue { get { object v; return Row.original != null && Row.original.TryGetValue(Column, out v) ? v : Row.ReadValue(Column); } }
         public string Text
         {
             get
