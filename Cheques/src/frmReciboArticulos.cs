@@ -87,6 +87,7 @@ namespace Cheques
             }
 
             dtpFecha.DateTime = DateTime.Today;
+            _InfoClienteProveedor = null;
             txtCodCliente.Text = txtProveedor.Text = "";
             // A Tag of "-1" marks that no customer is selected. VerificaControles compares against
             // this value.
