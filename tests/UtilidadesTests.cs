@@ -75,6 +75,46 @@ namespace Tests
                 vDiferenciales.EliminarDiferencialCambiario(vEnero.IdDiferencial, IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// Diferencial Cambiario takes a company's first month-end, refuses the date of the last recorded differential
+        /// (its message asks for a later one) and takes the next month-end.
+        /// </summary>
+        [Fact]
+        public void ElDiferencialCambiarioNoSeRepiteEnLaFechaDelUltimo()
+        {
+            string vBorrar = "DELETE FROM DifCambiario WHERE IdEmpresa = " + IdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
+            System.Reflection.BindingFlags vPrivado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            List<bool> vAceptadas = new List<bool>();
+            try
+            {
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Cheques.clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                    using (Cheques.frmDifCambiario f = new Cheques.frmDifCambiario())
+                    {
+                        typeof(Cheques.frmDifCambiario).GetField("_EsInicio", vPrivado).SetValue(f, true);
+                        ((Cheques.txtNumerico)typeof(Cheques.frmDifCambiario).GetField("txtTipoCambio", vPrivado).GetValue(f)).Value = 510.0;
+                        foreach (DateTime vFecha in new[] { new DateTime(2026, 1, 31), new DateTime(2026, 1, 31), new DateTime(2026, 2, 28) })
+                        {
+                            ((Cheques.dtpDateTimeEditor)typeof(Cheques.frmDifCambiario).GetField("dtpFecha", vPrivado).GetValue(f)).Value = vFecha;
+                            bool vAcepta = (bool)typeof(Cheques.frmDifCambiario).GetMethod("VerificaControles", vPrivado).Invoke(f, null);
+                            vAceptadas.Add(vAcepta);
+                            // Recorded as Aprobar leaves it: the header on the month-end.
+                            if (vAcepta) Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                                "INSERT INTO DifCambiario (IdEmpresa, Fecha, TipoCambio, Usuario, FechaRegistro) VALUES (" + IdEmpresa + ", '" + vFecha.ToString("yyyy-MM-dd") + "', 510, 'prueba', NOW())");
+                        }
+                    }
+                });
+                Assert.Equal(new[] { true, false, true }, vAceptadas);
+                Assert.Equal(new[] { "La fecha debe ser mayor al último diferencial cambiario registrado." }, vMensajes);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
+            }
+        }
         private static long Venta(DateTime pFecha, clsInfoComprasVentas.Tipos pTipo, clsInfoComprasVentas.Estados pEstado, double pMonto)
         {
             return new DALCheques.clsComprasVentas().InsertarComprasVentas(new clsInfoComprasVentas(pFecha, "D" + pMonto, -1, 0, pMonto, 0, "CRC", 0,
