@@ -395,6 +395,45 @@ namespace Tests
         }
 
         /// <summary>
+        /// ESTACION SERVICIO > Registro Compra: the supplier typed by its code (on leaving the code box) is the one the
+        /// purchase is saved with.
+        /// </summary>
+        [Fact]
+        public void LaCompraDeLaEstacionSeGuardaConElProveedorDeSuCodigo()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            string vBorrar = "DELETE FROM ESCompra WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ESProveedorSaldos WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM Proveedores WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "Combustibles del Valle", Codigo = "P9627",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            try
+            {
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmESCompraTanque f = new frmESCompraTanque())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodProve").Text = "P9627";
+                        Invocar(f, "txtCodProve_Leave", f, EventArgs.Empty);
+                        Campo<Control>(f, "txtNumOrden").Text = "1";
+                        Campo<Control>(f, "txtNumFactura").Text = "F-9627";
+                        Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick();
+                    }
+                });
+                Assert.Empty(vMensajes);
+                DataRow vCompra = new clsESCompra().CargarESCompra("F-9627", vIdEmpresa).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(vProveedor.IdProveedor, Convert.ToInt64(vCompra["IdProveedor"]));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar);
+            }
+        }
+
+        /// <summary>
         /// The lines of an order saved as the documents screen saves them (their flow Activo) are the lines the checking
         /// screen (frmPedidoProcesar, Chequear) loads.
         /// </summary>
