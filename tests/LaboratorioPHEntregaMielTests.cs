@@ -61,5 +61,52 @@ namespace Tests
                 entregas.EliminarEntregaMiel(entrega.IdComprobante, empresa);
             }
         }
+
+        /// <summary>
+        /// Entrega de Miel: a delivery with its weights, price, plate and driver but no client chosen is refused (El
+        /// Cliente es requerido) and nothing is saved.
+        /// </summary>
+        [Fact]
+        public void EntregaMielSinClienteNoSeGuarda()
+        {
+            const int empresa = 9643;
+            clsEntregaMiel entregas = new clsEntregaMiel();
+            Func<object, string, object> campo = (f, nombre) =>
+            {
+                for (Type t = f.GetType(); t != null; t = t.BaseType)
+                {
+                    System.Reflection.FieldInfo c = t.GetField(nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+                    if (c != null) return c.GetValue(f);
+                }
+                throw new MissingFieldException(nombre);
+            };
+            try
+            {
+                System.Collections.Generic.List<string> mensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Cheques.clsDatosGlobales.GIdEmpresa = empresa;
+                    Cheques.clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { IdEmpresa = empresa, NombreEmpresa = "INGENIO DEL VALLE", MonedaLocal = "CRC" };
+                    Cheques.clsDatosGlobales.GUsuario = "supervisor";
+                    Cheques.clsParamsEquipo.CargarParametrosEquipo();
+                    Cheques.clsDatosGlobales.GConf = Cheques.clsDatosGlobales.CargarConfiguracionesEmpresa(empresa);
+                    using (Cheques.frmEntregaMiel f = new Cheques.frmEntregaMiel())
+                    {
+                        f.Show();
+                        ((Cheques.txtNumerico)campo(f, "txtBruto")).Value = 1250.0;
+                        ((Cheques.txtNumerico)campo(f, "txtTara")).Value = 250.0;
+                        ((Cheques.txtNumerico)campo(f, "txtPrecio")).Value = 2.5;
+                        ((System.Windows.Forms.Control)campo(f, "txtPlaca")).Text = "C-123";
+                        ((System.Windows.Forms.Control)campo(f, "txtChofer")).Text = "Chofer";
+                        ((DevExpress.XtraBars.BarItem)campo(f, "barAgregar")).PerformClick();
+                    }
+                });
+                Assert.Equal(new[] { "El Cliente es requerido." }, mensajes);
+                Assert.Empty(entregas.CargarEntregaMiel(empresa).Tables[0].Rows);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM EntregaMiel WHERE IdEmpresa = " + empresa);
+            }
+        }
     }
 }
