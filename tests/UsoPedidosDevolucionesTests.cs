@@ -214,6 +214,36 @@ namespace Tests
         }
 
         /// <summary>
+        /// INVENTARIO > Devoluciones Múltiples: after Nuevo, the same customer code typed again loads the customer again (its
+        /// id is the one the credit notes are saved with).
+        /// </summary>
+        [Fact]
+        public void LaDevolucionMultipleVuelveACargarElMismoClienteTrasNuevo()
+        {
+            const int IdEmpresa = 9676;
+            string vUsuario = Empresa(IdEmpresa);
+            using (SesionGrilla s = new SesionGrilla(vUsuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmDevolucionesMultiples f = s.Abrir<frmDevolucionesMultiples>("mnuDevolucionesMultiples");
+                Control vCodigo = Campo<Control>(f, "txtCodCliente"), vCliente = Campo<Control>(f, "txtProveedor");
+                List<string> vCargados = new List<string>();
+                for (int i = 0; i < 2; i++)
+                {
+                    s.Hacer(() =>
+                    {
+                        vCodigo.Text = "C1";
+                        typeof(frmDevolucionesMultiples).GetMethod("txtCodCliente_Leave", ProgramaAbierto.Privado).Invoke(f, new object[] { vCodigo, EventArgs.Empty });
+                        vCargados.Add(vCliente.Tag + " " + vCliente.Text);
+                    });
+                    s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barNuevo").PerformClick());
+                }
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+                long vIdCliente = new clsProveedores().CargarProveedorXCodigo("C1", clsInfoProveedores.TipoProveedor.ClienteVentas, IdEmpresa).IdProveedor;
+                Assert.Equal(new[] { vIdCliente + " CLIENTE CONTADO", vIdCliente + " CLIENTE CONTADO" }, vCargados);
+            }
+        }
+
+        /// <summary>
         /// INVENTARIO > Compra Consignación: a purchase of two lines from the supplier saves (no consignment limit stops it), and
         /// INVENTARIO > Cierre Consignas lists its lines for the supplier, closes them and its Lista Cierres prints the closing.
         /// </summary>
