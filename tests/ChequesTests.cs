@@ -117,5 +117,41 @@ namespace Tests
             Assert.Single(guardada);
             new BLLCheques.clsZona().EliminarZona((int)guardada[0]["Codigo"], 9002);
         }
+
+        [Fact]
+        public void ProductoFDSeModificaConSuCodigoPeroNoConElDeOtro()
+        {
+            clsDatosGlobales.GIdEmpresa = 9002;
+            BLLCheques.clsFDProducto productos = new BLLCheques.clsFDProducto();
+            string codigo = "FD" + Guid.NewGuid().ToString("N").Substring(0, 6), otro = "FD" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            productos.InsertarFDProducto(new InfoCheques.clsInfoFDProducto(9002, codigo, "Abono", 10));
+            productos.InsertarFDProducto(new InfoCheques.clsInfoFDProducto(9002, otro, "Semilla", 20));
+            InfoCheques.clsInfoFDProducto cargado = productos.CargarFDProducto(9002, codigo);
+            List<string> mensajes = ConMensajes(() =>
+            {
+                using (frmFDProducto f = new frmFDProducto())
+                {
+                    f.Show();
+                    foreach (string nuevoCodigo in new[] { codigo, otro })
+                    {
+                        // the product as its search (Buscar) leaves it, then Modificar from the toolbar
+                        typeof(frmFDProducto).GetField("_InfoFDProducto", Privado).SetValue(f, cargado);
+                        ((Control)typeof(frmFDProducto).GetField("txtCodigo", Privado).GetValue(f)).Text = nuevoCodigo;
+                        ((Control)typeof(frmFDProducto).GetField("txtDescripcion", Privado).GetValue(f)).Text = "Abono " + nuevoCodigo;
+                        ((Infragistics.Win.UltraWinEditors.UltraNumericEditor)typeof(frmFDProducto).GetField("txtPrecioReferencia", Privado).GetValue(f)).Value = 10;
+                        typeof(Formularios.frmMantenimientosSGridNew).GetProperty("BotonModificarActivado").SetValue(f, true);
+                        ((DevExpress.XtraBars.BarItem)typeof(Formularios.frmMantenimientosSGridNew).GetField("barModificar", Privado).GetValue(f)).PerformClick();
+                    }
+                    f.Close();
+                }
+            });
+            System.Data.DataTable guardados = productos.CargarFDProducto(cargado.IdProducto, 9002, "").Tables[0];
+            productos.EliminarFDProducto(cargado.IdProducto, 9002);
+            productos.EliminarFDProducto(productos.CargarFDProducto(9002, otro).IdProducto, 9002);
+            // its own code unchanged saves; another product's code is refused
+            Assert.Equal(new[] { "El Código del Producto ya existe." }, mensajes);
+            Assert.Equal(codigo, guardados.Rows[0]["CodigoProducto"]);
+            Assert.Equal("Abono " + codigo, guardados.Rows[0]["NombreProducto"]);
+        }
     }
 }
