@@ -153,5 +153,28 @@ namespace Tests
             Assert.Equal(codigo, guardados.Rows[0]["CodigoProducto"]);
             Assert.Equal("Abono " + codigo, guardados.Rows[0]["NombreProducto"]);
         }
+
+        [Fact]
+        public void ExportacionSumaSusLineasConSusCentimos()
+        {
+            clsDatosGlobales.GIdEmpresa = 9002;
+            string subtotal = null;
+            ConMensajes(() =>
+            {
+                using (frmExportacion f = new frmExportacion())
+                {
+                    f.Show();
+                    // a line of the wholesale sale loaded by the search: 3 x 12.35 = 37.05
+                    System.Data.DataTable lineas = new System.Data.DataTable();
+                    foreach (string columna in new[] { "Cantidad", "MontoUnitario", "Total" }) lineas.Columns.Add(columna, typeof(double));
+                    lineas.Rows.Add(3, 12.35, 0);
+                    ((Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmExportacion).GetField("dgDatos", Privado).GetValue(f)).DataSource = lineas;
+                    typeof(frmExportacion).GetMethod("CalcularTotales", Privado).Invoke(f, null);
+                    subtotal = ((Control)typeof(frmExportacion).GetField("lblSubTotal", Privado).GetValue(f)).Text;
+                    f.Close();
+                }
+            });
+            Assert.Equal("37.05", subtotal);
+        }
     }
 }
