@@ -183,5 +183,51 @@ namespace Tests
                 Limpiar(vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// VENTAS > Facturación Recurrente con el formato CONDOMINIO: la plantilla de un cliente sin correo se factura y queda
+        /// desmarcada, así que un segundo Facturar no la factura otra vez.
+        /// </summary>
+        [Fact]
+        public void LaPlantillaDeUnClienteSinCorreoSeFacturaUnaSolaVez()
+        {
+            const int vIdEmpresa = 9792;
+            string[] vTablas = { "ComprasVentasImpuestos", "ComprasVentasDetalle", "ComprasVentas2", "ComprasVentas", "MovimientosArticulos", "CodigosGenerales", "AsientosDetalles", "Asientos",
+                "FacturasRecurrentesDetalle", "FacturasRecurrentes", "PeriodosConta" };
+            Array.ForEach(vTablas, t => Sql("DELETE FROM " + t + " WHERE IdEmpresa = " + vIdEmpresa));
+            try
+            {
+                Empresa(vIdEmpresa);
+                clsDatosGlobales.GConf.FormatoFacturas = "CONDOMINIO";
+                new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(vIdEmpresa, "Período", new DateTime(2000, 1, 1), new DateTime(2100, 12, 31), -1, -1,
+                    clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+                clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = vIdEmpresa, NombreProveedor = "CONDOMINIO SIN CORREO", Codigo = "C-9792",
+                    Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas };
+                new clsProveedores().InsertarProveedor(vCliente);
+                new clsFacturasRecurrentes().InsertarFacturasRecurrentes(new clsInfoFacturasRecurrentes(vIdEmpresa, vCliente.IdProveedor,
+                    clsInfoFacturasRecurrentes.Estados.Activo, "CRC", 1000, 0, 0, 1000, "Cuota", clsInfoFacturasRecurrentes.Periocidades.Mensual, 1, "supervisor",
+                    clsInfoFacturasRecurrentes.TipoFacturas.Ventas, "01"), new List<clsInfoFacturasRecurrentesDetalle> { new clsInfoFacturasRecurrentesDetalle(-1, vIdEmpresa, 1, "Cuota", 1, 1000, 0) });
+                EnPantalla(() =>
+                {
+                    using (frmFacturacionRecurrente f = new frmFacturacionRecurrente())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtDescripcion").Text = "Mes";
+                        Campo<txtNumerico>(f, "txtTipoCambio").Value = 500;
+                        Invocar(f, "Buscar");
+                        ((DataTable)Campo<UltraGrid>(f, "dgDatos").DataSource).Rows[0]["Facturar"] = true;
+                        Invocar(f, "Regenerar");
+                        Invocar(f, "Regenerar");
+                    }
+                });
+                Assert.Single(Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "SELECT IdCompraVenta FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa).Tables[0].Rows);
+            }
+            finally
+            {
+                Array.ForEach(vTablas, t => Sql("DELETE FROM " + t + " WHERE IdEmpresa = " + vIdEmpresa));
+                Limpiar(vIdEmpresa);
+            }
+        }
     }
 }
