@@ -170,7 +170,7 @@ namespace Cheques
                 }
             }
             // A zero total is allowed only if the user confirms it.
-            if (double.Parse(lblVTotal.Text) == 0)
+            if (double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo) == 0)
             {
                 frmMensajes objMens = new frmMensajes("El Monto Total del Documento es 0. ¿Desea continuar de todos modos?", "Monto Total Documento", frmMensajes.eMensajesTipo.Pregunta);
                 if (objMens.Presionado == frmMensajes.eMensajesBoton.No)
@@ -377,7 +377,7 @@ namespace Cheques
                         {
                             BLLCheques.clsProveedores objProveedores = new BLLCheques.clsProveedores();
                             InfoCheques.clsInfoProveedores objInfoProveedor = new clsInfoProveedores();
-                            frmPago objfrmPago = new frmPago(double.Parse(lblVTotal.Text),"Ventas", cboTipoFactura.Value.ToString(),
+                            frmPago objfrmPago = new frmPago(double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo),"Ventas", cboTipoFactura.Value.ToString(),
                                     _Tipo, double.Parse(txtTipoCambio.Value.ToString()), long.Parse(txtProveedor.Tag.ToString()), cboMoneda.Value.ToString(), "-1");
                             objfrmPago.Tag = this;
                             objfrmPago.ShowDialog();
@@ -490,7 +490,7 @@ namespace Cheques
             bool _ConsecutivoVentas = clsDatosGlobales.GConf.ConsecutivoVentas;
 
             clsInfoComprasVentas objInfoComprasVentas = new clsInfoComprasVentas(_Fecha, this.txtNumFactura.Text, _IdCli,
-                 0, double.Parse(lblVTotal.Text), _MontoImpuesto, cboMoneda.Value.ToString(), _MontoGravado, _MontoExento, double.Parse(txtTipoCambio.Value.ToString()),
+                 0, double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), _MontoImpuesto, cboMoneda.Value.ToString(), _MontoGravado, _MontoExento, double.Parse(txtTipoCambio.Value.ToString()),
                  _Tipo, objEstado, GIdEmpresa, _TipoFactura, dtpFechaVencimiento.DateTime,
                  dtpFecha.DateTime, -1, -1, _ConsecutivoVentas, _MontoDescuento, txtProveedor.Text, clsDatosGlobales.GUsuario,
                  "01", txtNumOrden.Text,
