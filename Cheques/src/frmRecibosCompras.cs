@@ -212,7 +212,7 @@ namespace Cheques
         {
             List<clsInfoReciboMercaderia> lst = new List<clsInfoReciboMercaderia>();
 
-            _InfoReciboMercaderiaEnc = new clsInfoReciboMercaderiaEnc(GIdEmpresa, double.Parse(lblVTotal.Text), (clsInfoReciboMercaderiaEnc.Estados)Int32.Parse(this.cboEstado.Value.ToString()), dtpFecha.DateTime
+            _InfoReciboMercaderiaEnc = new clsInfoReciboMercaderiaEnc(GIdEmpresa, double.Parse(lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), (clsInfoReciboMercaderiaEnc.Estados)Int32.Parse(this.cboEstado.Value.ToString()), dtpFecha.DateTime
                 , clsInfoComprasVentas.Tipos.Compras, dtpFecha.DateTime, 0, 0, 0, long.Parse(this.txtProveedor.Tag.ToString()));
 
             foreach (UltraGridRow vRow in this.dgDatos.Rows)
