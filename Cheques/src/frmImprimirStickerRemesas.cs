@@ -267,8 +267,9 @@ namespace Cheques
        
         private void rbtnZebra_CheckedChanged(object sender, EventArgs e)
         {
-            // The layout choice and the Config button are shown only while SATO is selected.
-            btnConfiguracion.Visible = !rbtnZebra.Checked;
+            // The layout choice is shown only while SATO is selected, the Zebra Config button only
+            // while Zebra is.
+            btnConfiguracion.Visible = rbtnZebra.Checked;
             grbDimensiones.Visible = !rbtnZebra.Checked;
         }
 
