@@ -667,10 +667,9 @@ namespace Cheques
 
         private void btnBuscaImagen_Click(object sender, EventArgs e)
         {
-            opdBuscarFoto.ShowDialog();
-            // The FileName check assumes the dialog's file name is empty when nothing was chosen.
-            // The DialogResult is not checked.
-            if (opdBuscarFoto.FileName != String.Empty)
+            DialogResult resultado = opdBuscarFoto.ShowDialog();
+            // Cancelling the dialog keeps the current photo.
+            if (resultado == DialogResult.OK && opdBuscarFoto.FileName != String.Empty)
             {
                 picImagen.Image = clsUtilidades.CargarImagen(opdBuscarFoto.FileName);
                 // The "Imagen" Tag marks the picture as set by the user, and the image-removal
