@@ -111,9 +111,10 @@ namespace Cheques
 			{
 				picImagen.Image = clsUtilidades.CargarImagen(opdBuscarFoto.FileName);
 				picImagen.Tag = "Imagen";
-				// Every photo change, including removal, stamps the update time so the new photo
-				// is saved.
-				_InfoArticulo.FechaUltActFoto = DateTime.Now;
+				// Every photo change, including removal, stamps the update time of a loaded article
+				// so the new photo is saved.
+				if (_InfoArticulo != null)
+					_InfoArticulo.FechaUltActFoto = DateTime.Now;
 			}
 		}
 
@@ -127,7 +128,8 @@ namespace Cheques
 			{
 				picImagen.Image = frmT.Foto;
 				picImagen.Tag = "Imagen";
-				_InfoArticulo.FechaUltActFoto = DateTime.Now;
+				if (_InfoArticulo != null)
+					_InfoArticulo.FechaUltActFoto = DateTime.Now;
 			}
 		}
 
@@ -136,7 +138,8 @@ namespace Cheques
 			picImagen.Image = clsUtilidades.CargarImagen("");
 			// An empty tag marks that the item has no photo.
 			picImagen.Tag = "";
-			_InfoArticulo.FechaUltActFoto = DateTime.Now;
+			if (_InfoArticulo != null)
+				_InfoArticulo.FechaUltActFoto = DateTime.Now;
 		}
 
 		private void picImagen_MouseDoubleClick(object sender, MouseEventArgs e)
