@@ -635,5 +635,24 @@ namespace Tests
                 Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("inesperado") || m.Contains("Procesando")), string.Join(" | ", s.Mensajes));
             }
         }
+
+        /// <summary>
+        /// The same electronic sale made today: VENTAS > Indicadores Fac. Electrónica opens on the day's counts (Diario),
+        /// which count it: the day is today, not the first of the month.
+        /// </summary>
+        [Fact]
+        public void LosIndicadoresDelDiaCuentanLaVentaElectronicaDeHoy()
+        {
+            Preparar("FacturacionElectronica", "S", "FacturacionTiempoReal", "S", "ProveedorEnvio", "DALNOVO", "NumCuentaDalnovo", "9700",
+                "SucursalDalnovo", "1", "ClaveDalnovo", "Clave.9700", "URLDalnovo", "http://127.0.0.1:8095");
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                Vender(s, "F-970003");
+                frmIndicadoresFacElectronica f = s.Abrir<frmIndicadoresFacElectronica>("mnuIndicadoresFacElectronica");
+                string vGeneradas = null;
+                s.Hacer(() => vGeneradas = Campo<Control>(f, "btnFacturasGeneradas").Text);
+                Assert.Equal("1", vGeneradas);
+            }
+        }
     }
 }
