@@ -367,6 +367,55 @@ namespace Tests
             }
             Assert.Single(new clsAccionPersonal().CargarAccionPersonal(vIdEmpresa, -1, clsInfoAccionPersonal.Estados.Todos, clsInfoAccionPersonal.Tipos.Todos).Tables[0].Rows);
         }
+
+        /// <summary>
+        /// RECURSOS HUMANOS > Liquidaciones: an employee's two savings settlements, of different dates and types, picked in the
+        /// list and Eliminar (answered Yes) deletes both.
+        /// </summary>
+        [Fact]
+        public void DosLiquidacionesEscogidasDeFechaYTipoDistintosSeEliminanLasDos()
+        {
+            const int vIdEmpresa = 9456;
+            string vUsuario = "rrhh" + vIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(vIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "EMPRESA LIQUIDACIONES", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "liquidaciones@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-945600",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "LIQUIDACIONES", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-945600", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vIdEmpresa) }, 1, vIdEmpresa);
+            clsInfoEmpleados vEmpleado = NuevoEmpleado(vIdEmpresa, 1, 300000);
+            clsInfoTiposAhorro vNavideno = new clsInfoTiposAhorro(vIdEmpresa, "NAVIDEÑO"), vEscolar = new clsInfoTiposAhorro(vIdEmpresa, "ESCOLAR");
+            new clsTiposAhorro().InsertarTiposAhorro(vNavideno);
+            new clsTiposAhorro().InsertarTiposAhorro(vEscolar);
+            clsAhorrosLiquidaciones vLiquidaciones = new clsAhorrosLiquidaciones();
+            vLiquidaciones.InsertarAhorrosLiquidaciones(new clsInfoAhorrosLiquidaciones(vEmpleado.IdEmpleado, vIdEmpresa, DateTime.Today, vNavideno.IdTipoAhorro, 50000));
+            vLiquidaciones.InsertarAhorrosLiquidaciones(new clsInfoAhorrosLiquidaciones(vEmpleado.IdEmpleado, vIdEmpresa, DateTime.Today.AddDays(-40), vEscolar.IdTipoAhorro, 20000));
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmLiquidaciones f = s.Abrir<frmLiquidaciones>("mnuLiquidaciones");
+                UltraGrid g = SesionGrilla.Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() =>
+                {
+                    SesionGrilla.Campo<Control>(f, "txtCodigoEmpleado").Text = "E" + vIdEmpresa;
+                    typeof(frmLiquidaciones).GetMethod("txtCodigoEmpleado_Leave", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                });
+                s.Responder = v =>
+                {
+                    if (v.GetType().Name != "frmMensajes" || !SesionGrilla.Campo<Control>(v, "btnSi").Visible) return false;
+                    v.GetType().GetMethod("btnSi_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
+                    return true;
+                };
+                s.Hacer(() =>
+                {
+                    Assert.Equal(2, g.Rows.Count);
+                    foreach (UltraGridRow vFila in g.Rows) vFila.Selected = true;
+                    SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barEliminar").PerformClick();
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Empty(vLiquidaciones.CargarAhorrosLiquidaciones(vEmpleado.IdEmpleado, vIdEmpresa).Tables[0].Rows);
+        }
     }
 
     /// <summary>
