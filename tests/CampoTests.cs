@@ -460,5 +460,36 @@ namespace Tests
                 new clsACPeriodos().EliminarACPeriodos(vPeriodo.IdPeriodo, vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// Ingresos Pesas: a weighing priced by weight (gross 100 at 5, no tare) turned to Fijo is worth the price alone, 5,
+        /// not the stale 500 that would be saved.
+        /// </summary>
+        [Fact]
+        public void ElIngresoDePesaPasadoAFijoValeElPrecio()
+        {
+            object vTotal = null;
+            _Programa.Puente.Invoke((Action)(() =>
+            {
+                _Programa.Mensajes.Clear();
+                typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { "mnuIngresosPesas" });
+                try
+                {
+                    frmIngresosRomana f = _Programa.Principal.MdiChildren.OfType<frmIngresosRomana>().Single();
+                    Func<string, object> Campo = n => typeof(frmIngresosRomana).GetField(n, ProgramaAbierto.Privado).GetValue(f);
+                    ((txtNumerico)Campo("txtBruto")).Value = 100;
+                    ((RadioButton)Campo("rbtConPrecio")).Checked = true;
+                    ((txtNumerico)Campo("txtPrecio")).Value = 5;
+                    ((RadioButton)Campo("rbtFijo")).Checked = true;
+                    vTotal = Campo("_Total");
+                }
+                finally
+                {
+                    foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
+                }
+            }));
+            Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), string.Join(" | ", _Programa.Mensajes));
+            Assert.Equal(5.0, vTotal);
+        }
     }
 }
