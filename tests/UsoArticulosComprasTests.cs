@@ -75,5 +75,55 @@ namespace Tests
                 .Cast<DataRow>().Select(r => r["CodigoArticulo"].ToString()));
             Assert.Equal(14.0, new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "A1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).Existencias);
         }
+
+        /// <summary>
+        /// INVENTARIO > Lista de Precios por Cliente, 10 % applied to every customer (answered Yes): the customer's saved final price
+        /// (net of tax) rises 10 % over the article's price and its discount stays as it was.
+        /// </summary>
+        [Fact]
+        public void ElAumentoATodosLosClientesGuardaElPrecioFinalNetoYConservaElDescuento()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            GrillaTests.Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LAS COMPRAS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "compras@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-987700",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "COMPRAS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-987700", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            clsInfoProveedores vCliente = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "PULPERIA EL VALLE",
+                Tipo = clsInfoProveedores.TipoProveedor.ClienteVentas, Codigo = "C1", Cedula = "3-101-222222", CorreoElectronico = "pulperia@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaJuridica };
+            new clsProveedores().InsertarProveedor(vCliente);
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "A1", Descripcion = "Abono 10-30-10", Existencias = 10,
+                Costo = 600, PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            vArticulo = new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "A1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos);
+            new clsArticulosXClienteDesc().InsertarArticulosXClienteDesc(new clsInfoArticulosXClienteDesc(vArticulo.IdArticulo, vCliente.IdProveedor,
+                IdEmpresa, 5, 950));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmListaPreciosxCliente f = s.Abrir<frmListaPreciosxCliente>("mnuListaPreciosxCliente");
+                s.Responder = v =>
+                {
+                    if (v.GetType().Name != "frmMensajes" || !Campo<Control>(v, "btnSi").Visible) return false;
+                    v.GetType().GetMethod("btnSi_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
+                    return true;
+                };
+                s.Hacer(() =>
+                {
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barAumento").PerformClick();
+                    Campo<txtNumerico>(f, "txtPorcentajeAumento").Value = 10;
+                    Campo<CheckBox>(f, "ckAplicarTodosClientes").Checked = true;
+                    Campo<Infragistics.Win.Misc.UltraButton>(f, "btnAplicar").PerformClick();
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            DataRow vPrecio = new clsArticulosXClienteDesc().CargarArticulosXClienteDesc(IdEmpresa, vCliente.IdProveedor).Tables[0].Rows.Cast<DataRow>().Single();
+            // 1000 + 13 % = 1130, + 10 % = 1243 with tax, 1100 without.
+            Assert.Equal(5.0, Convert.ToDouble(vPrecio["Descuento"]), 2);
+            Assert.Equal(1100.0, Convert.ToDouble(vPrecio["PrecioFinal"]), 2);
+        }
     }
 }
