@@ -398,5 +398,42 @@ namespace Tests
                 new clsArticulos().EliminarArticulos(vFrijol.IdArticulo, IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// The CATALOGO start window's Lista Proformas: Anular on a proforma already voided is refused (it is not voided
+        /// again).
+        /// </summary>
+        [Fact]
+        public void LaProformaYaAnuladaNoSeAnulaOtraVez()
+        {
+            clsInfoProveedores vCliente = Cliente("C9712", "Pulpería La Anulada");
+            new clsPeriodosConta().InsertarPeriodosConta(new clsInfoPeriodosConta(IdEmpresa, "Período", new DateTime(DateTime.Today.Year, 1, 1),
+                new DateTime(DateTime.Today.Year, 12, 31), -1, -1, clsInfoPeriodosConta.Estados.Activo, 0, 0, 13));
+            clsInfoComprasVentas vProforma = new clsInfoComprasVentas(DateTime.Today, "PR-9712", vCliente.IdProveedor, 0, 1130, 0, "CRC", 0, 1130, 1,
+                clsInfoComprasVentas.Tipos.Proforma, clsInfoComprasVentas.Estados.Nula, IdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0,
+                "", Usuario, "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vProforma);
+            _Dialogos["frmListaProformasTablet"] = l =>
+            {
+                DataRow vFila = ((DataTable)Campo<DevExpress.XtraGrid.GridControl>(l, "dgDatos").DataSource).Select("IdCompraVenta = " + vProforma.IdCompraVenta).Single();
+                // as the row's click (gridView1_RowCellClick) fills it
+                clsInfoComprasVentas vInfo = Campo<clsInfoComprasVentas>(l, "_InfoCompraVenta");
+                vInfo.IdCompraVenta = Convert.ToInt64(vFila["IdCompraVenta"]);
+                vInfo.NumeroFactura = vFila["NumeroFactura"].ToString();
+                vInfo.Fecha = DateTime.Parse(vFila["Fecha"].ToString());
+                vInfo.Estado = (clsInfoComprasVentas.Estados)int.Parse(vFila["Estado"].ToString());
+                Clic(l, "anularToolStripMenuItem");
+                Clic(l, "btnCerrar");
+            };
+            try
+            {
+                Iniciar("CATALOGO", "frmProformasTablet", f => Clic(f, "btnListaProformas"));
+                Assert.Equal(new[] { "frmMensajes: El Documento ya fue anulado o no se puede anular." }, _Mensajes);
+            }
+            finally
+            {
+                new clsProveedores().EliminarProveedor(vCliente.IdProveedor, IdEmpresa);
+            }
+        }
     }
 }
