@@ -55,7 +55,7 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["IdSolicitud"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["IdEmpresa"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Header.Caption = "Fecha";
-            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Format = "dd/MM/yyyy hh:mm:ss";
+            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Format = "dd/MM/yyyy HH:mm:ss";
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].CellActivation = Activation.NoEdit;
             dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].Header.Caption = "Usuario";
             dgDatos.DisplayLayout.Bands[0].Columns["Usuario"].CellActivation = Activation.NoEdit;
