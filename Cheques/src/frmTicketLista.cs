@@ -120,9 +120,8 @@ namespace Cheques
             dgDatos.DisplayLayout.Bands[0].Columns["IdTicket"].Width = 50;            
             dgDatos.DisplayLayout.Bands[0].Columns["ImgCorreo"].Hidden = true;
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Header.Caption = "Fecha";
-            // The "yyy" year pattern and the 12-hour "hh" are display formats only. AM and PM are
-            // not shown, so 09:00 and 21:00 look the same.
-            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Format = "dd/MM/yyy hh:mm";
+            // The "yyy" year pattern and the 24-hour "HH" are display formats only.
+            dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Format = "dd/MM/yyy HH:mm";
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Style = ColumnStyle.Date;
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].CellActivation = Activation.Disabled;
             dgDatos.DisplayLayout.Bands[0].Columns["FechaHora"].Width = 90;
@@ -280,7 +279,7 @@ namespace Cheques
             InfoTicket.IdCliente = int.Parse(Datos.Cells["IdCliente"].Text);
             InfoTicket.IdModulo = int.Parse(Datos.Cells["IdModulo"].Text);
             InfoTicket.IdCategoria = int.Parse(Datos.Cells["IdCategoria"].Text);
-            // Parses the cell's displayed text, which follows the "dd/MM/yyy hh:mm" grid format
+            // Parses the cell's displayed text, which follows the "dd/MM/yyy HH:mm" grid format
             // and the current culture, and not the underlying value.
             InfoTicket.FechaHora = DateTime.Parse(Datos.Cells["FechaHora"].Text);
             InfoTicket.Asunto = Datos.Cells["Asunto"].Text;
