@@ -75,6 +75,52 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// The lots of a purchase registration saved from frmModificaLote (Modificar) keep their cost: the grid shows it
+        /// rounded to colones, and the cost itself is written back.
+        /// </summary>
+        [Fact]
+        public void ElLoteModificadoGuardaSuCostoConDecimales()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            CrearEmpresa(vIdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "INSERT INTO RegistroCompraFactura (IdRegistro, IdCompraVenta, IdEmpresa, Tipo) VALUES (941201, 941201, " + vIdEmpresa + ", 0)");
+            new clsInventarioLotes().InsertarInventarioLotes(new clsInfoInventarioLotes("L-2", 941201, vIdEmpresa, 8, 1234.5678, 941201, "", 1234.5678, DateTime.Today));
+            Cheques.clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            Cheques.clsDatosGlobales.GUsuario = "supervisor";
+            Cheques.clsParamsEquipo.CargarParametrosEquipo();
+            Cheques.clsDatosGlobales.GConf = Cheques.clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Cheques.clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(vIdEmpresa, false);
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    Cheques.frmModificaLote f = new Cheques.frmModificaLote(941201, "-1", -1);
+                    f.Show();
+                    typeof(Cheques.frmModificaLote).GetMethod("Modificar", ProgramaAbierto.Privado).Invoke(f, null);
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            try
+            {
+                Assert.True(vHilo.Join(120000));
+                Assert.Null(vError);
+                Assert.Equal(1234.5678, Convert.ToDouble(new clsInventarioLotes().CargarInventarioLotes(941201, vIdEmpresa, "-1", "L-2", -1, false, false)
+                    .Tables[0].Rows[0]["Costo"]), 4);
+            }
+            finally
+            {
+                new clsInventarioLotes().EliminarInventarioLotes("L-2", 941201, vIdEmpresa);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM RegistroCompraFactura WHERE IdEmpresa = " + vIdEmpresa);
+                new clsEmpresas().EliminarEmpresa(vIdEmpresa);
+            }
+        }
+
         [Fact]
         public void UnAsientoCuadradoSeGuardaSeRehaceSinDuplicarLineasEntraAlBalanceYSuAnulacionLoInvierte()
         {
