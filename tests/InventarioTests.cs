@@ -165,6 +165,63 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Descuentos por categoría (frmModificacionClasificacion, Modificar): every ticked category is saved, one whose % of
+        /// discount the user left empty with 0, and the ones after it too.
+        /// </summary>
+        [Fact]
+        public void LosDescuentosDeTodasLasCategoriasMarcadasSeGuardan()
+        {
+            const int vIdEmpresa = 9464;
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(vIdEmpresa);
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(vIdEmpresa, "CATEGORIAS", "2222-3333", "", "San José", new byte[] { 1 }, 2, clsInfoEmpresa.Estados.Activa,
+                "cat@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-946400", "", "", "", null, 0,
+                clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
+            foreach (string vDescripcion in new[] { "Abonos", "Semillas" })
+                new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(vIdEmpresa, vDescripcion, "", 0, true, "", "", "",
+                    clsInfoClasificaciones.TiposCosto.Individual, 0), "prueba");
+            Cheques.clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            Cheques.clsDatosGlobales.GUsuario = "supervisor";
+            Cheques.clsParamsEquipo.CargarParametrosEquipo();
+            Cheques.clsDatosGlobales.GConf = Cheques.clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Cheques.clsDatosGlobales.GInfoEmpresa = vEmpresas.CargarEmpresa(vIdEmpresa, false);
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    Cheques.frmModificacionClasificacion f = new Cheques.frmModificacionClasificacion();
+                    f.Show();
+                    Infragistics.Win.UltraWinGrid.UltraGrid vGrilla = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                    // Abonos ticked with its % cleared; Semillas ticked with 5 and 15.
+                    vGrilla.Rows[0].Cells["Ck"].Value = 1;
+                    vGrilla.Rows[0].Cells["PorDescuento"].Value = DBNull.Value;
+                    vGrilla.Rows[0].Cells["DescuentoMaximo"].Value = 10;
+                    vGrilla.Rows[1].Cells["Ck"].Value = 1;
+                    vGrilla.Rows[1].Cells["PorDescuento"].Value = 5;
+                    vGrilla.Rows[1].Cells["DescuentoMaximo"].Value = 15;
+                    typeof(Cheques.frmModificacionClasificacion).GetMethod("Modificar", ProgramaAbierto.Privado).Invoke(f, null);
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            try
+            {
+                Assert.True(vHilo.Join(120000));
+                Assert.Null(vError);
+                DataTable vLeidas = new clsClasificaciones().CargarClasificacionesDescripcion(vIdEmpresa).Tables[0];
+                Assert.Equal(new[] { 0.0, 5.0 }, vLeidas.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["PorDescuento"])).ToArray());
+                Assert.Equal(new[] { 10.0, 15.0 }, vLeidas.Rows.Cast<DataRow>().Select(r => Convert.ToDouble(r["DescuentoMaximo"])).ToArray());
+            }
+            finally
+            {
+                vEmpresas.EliminarEmpresa(vIdEmpresa);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Clasificaciones WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+
         [Fact]
         public void LaPolizaCargadaAlInventarioSeOfreceParaAprobarYAprobadaLaBuscaLaCompra()
         {
