@@ -169,7 +169,7 @@ namespace Cheques
 			if (e.Cell.Column.Key == "IdCompraVentaDetalle")
 			{
 				// Return so that a delete click never falls through to the detail branch.
-				this.BorrarLinea(e.Cell.Row.Index);
+				this.BorrarLinea(((System.Data.DataTable)this.dgDatos.DataSource).Rows.IndexOf(((System.Data.DataRowView)e.Cell.Row.ListObject).Row));
 				return;
 			}
 
