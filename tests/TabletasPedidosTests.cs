@@ -222,6 +222,45 @@ namespace Tests
         }
 
         /// <summary>
+        /// TABLETDIRECT's Pedidos: one article added twice in a row (3, then 2) is one line of 5 on screen, and the second
+        /// entry updates the stored line instead of storing it again.
+        /// </summary>
+        [Fact]
+        public void ElMismoArticuloDosVecesSeguidasSumaEnSuLinea()
+        {
+            clsInfoArticulos vArroz = Articulo("D9713", "Arroz 2kg", 1000);
+            clsInfoProveedores vCliente = Cliente("C9713", "Abastecedor El Cruce");
+            string vEnPantalla = null;
+            long vIdPedido = -1;
+            _Dialogos["frmPedidosTabletDirect"] = p =>
+            {
+                Campo<Control>(p, "txtCodCliente").Text = "C9713";
+                Llamar(p, "BuscarClientePorCodigo");
+                foreach (string vCantidad in new[] { "3", "2" })
+                {
+                    Campo<Control>(p, "txtCodArticulo").Text = "D9713";
+                    Llamar(p, "BuscarArticuloPorCodigo");
+                    Campo<Control>(p, "txtCantidad").Text = vCantidad;
+                    Clic(p, "btnAgregar");
+                }
+                vEnPantalla = string.Join(" ", ((DataTable)Campo<DevExpress.XtraGrid.GridControl>(p, "dgArticulos").DataSource).Rows.Cast<DataRow>().Select(r => r["Cantidad"]));
+                vIdPedido = Campo<long>(p, "_IdPedido");
+                p.Close();
+            };
+            try
+            {
+                Iniciar("TABLETDIRECT", "frmMenuTabletDirect", f => Clic(f, "btnPedidos"));
+                Assert.Equal("5", vEnPantalla);
+                Assert.Single(new clsComprasVentasDetalle().CargarComprasVentasDetalleDist(IdEmpresa, vIdPedido).Tables[0].Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                new clsProveedores().EliminarProveedor(vCliente.IdProveedor, IdEmpresa);
+                new clsArticulos().EliminarArticulos(vArroz.IdArticulo, IdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// Cerrar Sesión in the main window, then another user's login: the first menu entry after it loads the new
         /// user's company, not the one the previous user had loaded.
         /// </summary>
