@@ -230,6 +230,50 @@ namespace Tests
         }
 
         /// <summary>
+        /// Its division A already has a start checker: the order scanned by its number alone (no division) is refused
+        /// with the screen's message and is not picked, so its saved start is not taken again.
+        /// </summary>
+        [Fact]
+        public void UnInicioYaAsignadoNoSeRetomaPorElNumeroSolo()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            string vLimpiar = "DELETE FROM ComprasVentasSeguimientoXDiv WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = "
+                + vIdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            try
+            {
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9625", -1, 0, 500, 0, "CRC", 0, 500, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.PAlistado, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, IdEmpresa, Division) VALUES (1, " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 'A'); "
+                    + "INSERT INTO ComprasVentasSeguimientoXDiv (IdCompraVenta, IdEmpresa, Division, FechaHoraInicio, IdBodegueroInicio, Tipo) VALUES ("
+                    + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", 'A', NOW(), 7, " + (int)clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo + ")");
+
+                string vPedidoElegido = null;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidosAsignarBodeguero f = new frmPedidosAsignarBodeguero(frmPedidosAsignarBodeguero.TiposRegistros.Inicio,
+                        clsInfoComprasVentasSeguimientoXDiv.Tipos.Chequeo))
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtCodPedido").Text = "P-9625";
+                        Invocar(f, "txtCodPedido_Leave", f, EventArgs.Empty);
+                        vPedidoElegido = Campo<Control>(f, "txtPedido").Text;
+                    }
+                });
+                Assert.Equal("", vPedidoElegido);
+                Assert.True(vMensajes.Count == 1 && vMensajes[0].StartsWith("Ya se ha asignado un Chequeador Inicial"), string.Join(" | ", vMensajes));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            }
+        }
+
+        /// <summary>
         /// A settlement saved as the settlement screens save it (Registrado) gets its journal entry, and deleting the
         /// settlement removes it.
         /// </summary>
