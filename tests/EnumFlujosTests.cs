@@ -274,6 +274,60 @@ namespace Tests
         }
 
         /// <summary>
+        /// The automatic check of an order with one article on two lines (3 and 2 picked): a scan of 2 records 2 checked,
+        /// not 2 on each line.
+        /// </summary>
+        [Fact]
+        public void UnEscaneoSeRepartePorLasLineasDelArticulo()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            string vLimpiar = "DELETE FROM ComprasVentasDetalleFlujo WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = "
+                + vIdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+            clsInfoArticulos vArticulo = new clsInfoArticulos(vIdEmpresa, "CRC") { Codigo = "A9626", Descripcion = "Clavos 1kg", PrecioVenta = 1000,
+                Equivalente = 1, Tipo = clsInfoArticulos.Tipos.ProductoTerminado, Presentacion = "Unid" };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            try
+            {
+                clsInfoComprasVentas vPedido = new clsInfoComprasVentas(DateTime.Today, "P-9626", -1, 0, 5000, 0, "CRC", 0, 5000, 1,
+                    clsInfoComprasVentas.Tipos.PedidosVentas, clsInfoComprasVentas.Estados.VerificadoTotal, vIdEmpresa, "Crédito", DateTime.Today, DateTime.Today, -1, -1,
+                    false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vPedido);
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "UPDATE Articulos SET Existencias = 100 WHERE IdEmpresa = "
+                    + vIdEmpresa + " AND IdArticulo = " + vArticulo.IdArticulo);
+                foreach (int vAlistada in new[] { 3, 2 })
+                    Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                        "INSERT INTO ComprasVentasDetalle (IdCompraVenta, IdEmpresa, IdArticulo, Cantidad, MontoUnitario) VALUES (" + vPedido.IdCompraVenta + ", "
+                        + vIdEmpresa + ", " + vArticulo.IdArticulo + ", " + vAlistada + ", 1000); INSERT INTO ComprasVentasDetalleFlujo (IdDetalle, IdCompraVenta, "
+                        + "IdEmpresa, Orden, CanAlistada, Venta) VALUES (LAST_INSERT_ID(), " + vPedido.IdCompraVenta + ", " + vIdEmpresa + ", " + vAlistada + ", "
+                        + vAlistada + ", " + vAlistada + ")");
+
+                double vChequeado = -1;
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmPedidoChequeoAutomatico f = new frmPedidoChequeoAutomatico())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtPedido").Text = "P-9626";
+                        Invocar(f, "txtPedido_KeyUp", f, new KeyEventArgs(Keys.Enter));
+                        Campo<txtNumerico>(f, "txtCantidad").Value = 2;
+                        Invocar(f, "SeleccionProductoParaLinea", "A9626");
+                        vChequeado = ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosArtChequeados").DataSource).Rows.Cast<DataRow>()
+                            .Sum(r => Convert.ToDouble(r["CantChequeadoFinal"]));
+                    }
+                });
+                Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+                Assert.Equal(2, vChequeado);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vLimpiar);
+                new clsArticulos().EliminarArticulos(vArticulo.IdArticulo, vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// A settlement saved as the settlement screens save it (Registrado) gets its journal entry, and deleting the
         /// settlement removes it.
         /// </summary>
