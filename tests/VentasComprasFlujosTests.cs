@@ -463,6 +463,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// Emisión de Pago of a 10,000.00 invoice with 500.00 of VAT to return, paid in cash: 9,500.00 is refused, since
+        /// only a cheque returns the VAT and a cash payment records the whole invoice.
+        /// </summary>
+        [Fact]
+        public void UnPagoEnEfectivoNoRebajaElIVADevuelto()
+        {
+            Empresa(IdEmpresa + 4);
+            object vAcepta = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmPago f = new frmPago(10000, "Ventas", "Contado", clsInfoComprasVentas.Tipos.Ventas, 1, -1, clsDatosGlobales.GInfoEmpresa.MonedaLocal,
+                    clsInfoRegistroPago.eFormasPago.Efectivo, 500))
+                {
+                    f.Show();
+                    Campo<txtNumerico>(f, "txtPagaCon").Value = 9500.0;
+                    vAcepta = Llamar(f, "VerficaMontos");
+                }
+            });
+            Assert.Equal(false, vAcepta);
+            Assert.Equal(new[] { "El monto de pago debe ser mayor al monto total." }, vMensajes);
+        }
+
+        /// <summary>
         /// A customer saved with the zone the screen offers by default ("NO APLICA", 0) is found again, opens, and
         /// saves its changes.
         /// </summary>
