@@ -191,5 +191,47 @@ namespace Tests
             Assert.Equal(1250.65, Cheques.clsUtilidades.RendodearMultiplosCinco(1250.67), 2);
             Assert.Equal(1250.75, Cheques.clsUtilidades.RendodearMultiplosCinco(1250.73), 2);
         }
+
+        /// <summary>
+        /// Planillas (frmPlanillas): a salary typed on the new line before its employee is picked (the hidden
+        /// AplicaDeduccion still empty) is taken without a CCSS deduction instead of failing in the grid's handler.
+        /// </summary>
+        [Fact]
+        public void ElSalarioEscritoAntesDeEscogerAlColaboradorNoLlevaDeduccion()
+        {
+            const int vIdEmpresa = IdEmpresa + 4;
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM TiposPlanilla WHERE IdEmpresa = " + vIdEmpresa);
+            new clsTiposPlanilla().InsertarTiposPlanilla(new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1));
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Exception vError = null;
+            object vDeduccion = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    frmPlanillas f = new frmPlanillas();
+                    f.Show();
+                    Infragistics.Win.UltraWinGrid.UltraGrid vLineas = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                    DataTable vTabla = (DataTable)vLineas.DataSource;
+                    DataRow vLinea = vTabla.NewRow();
+                    vLinea["Salario"] = 150000;
+                    vTabla.Rows.Add(vLinea);
+                    typeof(frmPlanillas).GetMethod("dgDatos_CellChange", ProgramaAbierto.Privado).Invoke(f,
+                        new object[] { vLineas, new Infragistics.Win.UltraWinGrid.CellEventArgs(vLineas.Rows[0].Cells["Salario"]) });
+                    vDeduccion = vLineas.Rows[0].Cells["DeduccionSeguro"].Value;
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            Assert.Equal(0, Convert.ToDouble(vDeduccion), 2);
+        }
     }
 }
