@@ -219,6 +219,51 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Deducciones de préstamos (frmPrestamosDeducciones): the loan picked for one employee is dropped when another
+        /// employee's code is typed, so the deduction cannot be saved against the first one's loan.
+        /// </summary>
+        [Fact]
+        public void ElPrestamoEscogidoSeQuitaAlCambiarDeColaborador()
+        {
+            const int vIdEmpresa = 9458;
+            NuevaEmpresa(vIdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Empleados WHERE IdEmpresa = " + vIdEmpresa);
+            clsInfoEmpleados vAna = NuevoEmpleado(vIdEmpresa, 1, 300000);
+            clsInfoEmpleados vOtro = NuevoEmpleado(vIdEmpresa, 1, 300000);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "UPDATE Empleados SET Codigo = 'E2' WHERE IdEmpleado = " + vOtro.IdEmpleado);
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Exception vError = null;
+            string vPrestamo = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    frmPrestamosDeducciones f = new frmPrestamosDeducciones();
+                    f.Show();
+                    Control vCodigo = SesionGrilla.Campo<Control>(f, "txtCodigoEmpleado"), vPrestamoCaja = SesionGrilla.Campo<Control>(f, "txtPrestamo");
+                    foreach (string vTexto in new[] { vAna.Codigo, "E2" })
+                    {
+                        vCodigo.Text = vTexto;
+                        typeof(frmPrestamosDeducciones).GetMethod("txtCodigoEmpleado_Leave", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                        // Ana's loan, as her loan search (btnBuscarPrestamo_Click) leaves it.
+                        if (vTexto == vAna.Codigo) { vPrestamoCaja.Tag = "77"; vPrestamoCaja.Text = "PERSONAL"; }
+                    }
+                    vPrestamo = vPrestamoCaja.Tag.ToString();
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            Assert.Equal("-1", vPrestamo);
+        }
+
         [Fact]
         public void LasMarcasLeidasDelRelojSeGuardanYSeEmparejanEnEntradaYSalida()
         {
