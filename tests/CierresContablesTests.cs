@@ -358,6 +358,54 @@ namespace Tests
         }
 
         /// <summary>
+        /// Modificación de presupuesto (frmPresupuestoModificacion): an account code typed in a line brings the account's
+        /// current balance in the budget, from which the line's final balance follows.
+        /// </summary>
+        [Fact]
+        public void LaCuentaDigitadaEnLaModificacionTraeSuSaldoActual()
+        {
+            const int vIdEmpresa = 9758;
+            Empresa(vIdEmpresa, "PresupuestoModificacionDetalle", "PresupuestoModificacion", "PresupuestoDetalle", "Presupuestos", "PreFuenteRecurso",
+                "TiposPresupuesto", "Cuentas");
+            Cuenta(vIdEmpresa, "5", "GASTOS", clsInfoCuentas.TiposCuenta.Gasto, "", 1);
+            Cuenta(vIdEmpresa, "5-01", "SALARIOS", clsInfoCuentas.TiposCuenta.Gasto, "5", 2);
+            clsInfoTiposPresupuesto vTipo = new clsInfoTiposPresupuesto("OPERATIVO", vIdEmpresa);
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(vTipo);
+            new clsPreFuenteRecurso().InsertarPreFuenteRecurso(new clsInfoPreFuenteRecurso(-1, vIdEmpresa, "Fondos propios", "PROPIOS"));
+            int vIdFuente = Convert.ToInt32(new clsPreFuenteRecurso().CargarPreFuenteRecursos(vIdEmpresa, -1, "").Tables[0].Rows[0]["IdFuente"]);
+            DateTime vHoy = DateTime.Today;
+            long vIdPresupuesto = new clsPresupuestos().InsertarPresupuestos(new clsInfoPresupuestos(vIdEmpresa, "PRESUPUESTO DEL AÑO",
+                clsInfoPresupuestos.Clasificaciones.Ordinario, vIdFuente, clsInfoPresupuestos.Estados.Activo, new DateTime(vHoy.Year, 1, 1),
+                new DateTime(vHoy.Year, 12, 31), "Acta 1", new DateTime(vHoy.Year, 1, 1)));
+            new clsPresupuestoDetalle().InsertarPresupuestoDetalle(new clsInfoPresupuestoDetalle(vIdPresupuesto, vIdEmpresa, "5-01", "Salarios", 1000,
+                vTipo.IdTipoPresupuesto));
+
+            object vSaldo = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmPresupuestoModificacion f = new frmPresupuestoModificacion())
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtPresupuesto").Tag = vIdPresupuesto;
+                    Campo<Control>(f, "txtPresupuesto").Text = "Ordinario / PROPIOS";
+                    Invocar(f, "CargarConsecutivo", '=');
+                    Infragistics.Win.UltraWinGrid.UltraGrid g = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                    DataTable vLineas = (DataTable)g.DataSource;
+                    DataRow vLinea = vLineas.NewRow();
+                    vLinea["CodigoCuenta"] = "5-01";
+                    vLineas.Rows.Add(vLinea);
+                    // The code typed in the line's account cell, as the cell is left.
+                    g.ActiveCell = g.Rows[0].Cells["CodigoCuenta"];
+                    Invocar(f, "dgDatos_BeforeExitEditMode", g, new Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs(false, false));
+                    vSaldo = g.Rows[0].Cells["SaldoActualCuenta"].Value;
+                }
+            });
+
+            Assert.Empty(vMensajes);
+            Assert.Equal(1000, Convert.ToDouble(vSaldo), 2);
+        }
+
+        /// <summary>
         /// Atiende los diálogos del cierre como el usuario: en la búsqueda de períodos escoge pSiguiente (Enter en su
         /// fila), en la firma entra supervisor con su justificación, y en pCierre (una vez) busca el siguiente período y
         /// presiona Finalizar. Lo hace fuera del Tick, como un clic, para que los diálogos que abren corran en su ciclo.
