@@ -82,7 +82,7 @@ namespace BLLCheques
                 objDataRow["UsuarioRegistro"].ToString(),
                 bool.Parse(objDataRow["Pagado"].ToString()),
                 DateTime.Parse(objDataRow["FechaCierre"].ToString()),
-                double.Parse(objDataRow["MontoJALDATEC"].ToString()),
+                double.Parse(objDataRow["MontoUPL"].ToString()),
                 double.Parse(objDataRow["MontoDist"].ToString()));
         }
 
