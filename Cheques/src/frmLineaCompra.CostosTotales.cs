@@ -379,6 +379,8 @@ namespace Cheques
         {
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
             double VMayor = 0;
             double VMDescuento = 0;
             double VMConIVI = 0;
@@ -513,7 +515,11 @@ namespace Cheques
                 txtUtilidad.Appearance.BackColor = PorcUtilidad < 0 ? Color.IndianRed : Color.SeaGreen;
                 lblUtilidadConDescuento.Appearance.BackColor = PorcUtilidadConDesc < 0 ? Color.IndianRed : Color.SeaGreen;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         /// <summary>
@@ -531,6 +537,8 @@ namespace Cheques
 
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
 
             VMayor = double.Parse(txtPrecioVenta.Value.ToString());
             VMDescuento = VMayor - ((VMayor * (double.Parse(this.txtPorDescuentoArticulo.Value.ToString()) / 100)));
@@ -587,7 +595,11 @@ namespace Cheques
                 txtPrecioFraccionConDescuento.Value = VMDescuento;
                 txtPrecioVentaFraccionIVI.Value = VMConIVI;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         #endregion "Metodos"

@@ -19,10 +19,11 @@ namespace Cheques
         {
             // Re-entry guard: writing grid cells and text boxes below raises change events that
             // call back into the calculations, and this flag stops those nested calls. It is
-            // cleared only at the end, so an exception part way leaves it set and later
-            // calculations return immediately.
+            // cleared in a finally block, so an exception part way still clears it.
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
             double dPrecioVenta = 0;
             double dPrecioVentaDesc = 0;
             double dPrecioVentaIVI = 0;
@@ -275,7 +276,11 @@ namespace Cheques
                 txtUtilidad.Appearance.BackColor = dUtilidad < 0 ? Color.IndianRed : Color.SeaGreen;
                 lblUtilidadConDescuento.Appearance.BackColor = dUtilidadConDesc < 0 ? Color.IndianRed : Color.SeaGreen;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
 
@@ -405,6 +410,8 @@ namespace Cheques
         {
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
 
             // Works backwards from the tax-inclusive price: first tax is removed, then the
             // discount in row 3 is undone. Example: 113 with 13% tax gives 100, and with a 10%
@@ -434,7 +441,11 @@ namespace Cheques
                 txtUtilidad.Appearance.BackColor = dUtil < 0 ? Color.IndianRed : Color.SeaGreen;
                 lblUtilidadConDescuento.Appearance.BackColor = dUtilConDesc < 0 ? Color.IndianRed : Color.SeaGreen;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         private void txtPorDescuentoArticulo_ValueChanged(object sender, EventArgs e)
@@ -500,6 +511,8 @@ namespace Cheques
         {
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
             double dPrecio = 0;
             double dUtilidad = 0;
             double dImpVenta = 0;
@@ -564,7 +577,11 @@ namespace Cheques
                     dgArticulosPrecios.Rows[3].Cells[e.Cell.Column.Index].Value = dPrecioFrac;
 
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
         #endregion
 

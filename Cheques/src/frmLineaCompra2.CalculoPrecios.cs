@@ -30,6 +30,8 @@ namespace Cheques
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
             PrecioVenta = Double.Parse(txtPrecioVenta.Value.ToString());
             // Row 3 of dgDatosArticulo holds a discount percentage. For a price of 1000 and a
             // discount of 10, the result is 1000 - 100 = 900.
@@ -86,7 +88,11 @@ namespace Cheques
                 txtPrecioFraccionConDescuento.Value = PrecioVentaDescuento;
                 txtPrecioVentaFraccionIVI.Value = PrecioVentaIVI;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         /// <summary>
@@ -101,6 +107,8 @@ namespace Cheques
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
             // The margin is rounded to 2 decimals before use, so the price matches the margin as
             // it is displayed.
             Utilidad = Math.Round(Double.Parse(txtUtilidad.Value.ToString()),2);
@@ -131,7 +139,11 @@ namespace Cheques
                 txtPrecioFraccionConDescuento.Value = PrecioVentaDescuento;
                 txtPrecioVentaFraccionIVI.Value = PrecioVentaIVI;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
         
         /// <summary>
@@ -411,6 +423,8 @@ namespace Cheques
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
             double Precio =0, Utilidad = 0, PrecioIVI=0, PrecioFracion=0;
             for (int i = 1; i < dgArticulosPrecios.DisplayLayout.Bands[0].Columns.Count; i++)
             {
@@ -435,7 +449,11 @@ namespace Cheques
                 }
                 
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
         /// <summary>
         /// Binds the article's suppliers with a fixed add-row on top. Supplier names are chosen

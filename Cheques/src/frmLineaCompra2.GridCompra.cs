@@ -19,6 +19,8 @@ namespace Cheques {
             // back into the price calculations, so they do nothing while _Calculando is set.
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
             double PrecioVenta = 0;
             double Utilidad = 0;
             double precio2 = 0;
@@ -63,7 +65,11 @@ namespace Cheques {
                     if (clsDatosGlobales.GConf.HabilitaFracciones) dgArticulosPrecios.Rows[3].Cells[i].Value = precioEqui;
                 }
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         private void CalcularPreciosXImpuesto()
@@ -72,6 +78,8 @@ namespace Cheques {
             // so later edits recalculate again.
             if (_Calculando) return;
             _Calculando = true;
+            try
+            {
             double CostoAnalisis = 0; 
             double precio2 = 0;
             double precioEqui = 0;
@@ -88,7 +96,11 @@ namespace Cheques {
                 if (double.Parse(txtEquivalente.Value.ToString()) > 0) precioEqui = Math.Round(precio2 / double.Parse(txtEquivalente.Value.ToString()), 2);
                 if (clsDatosGlobales.GConf.HabilitaFracciones) dgArticulosPrecios.Rows[3].Cells[i].Value = precioEqui;
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
         private void ValidarMonedas() {
