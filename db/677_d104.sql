@@ -39,6 +39,17 @@ BEGIN
     DELETE FROM ComprasVentasImpuestos WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa;
 END //
 
+-- Créditos de IVA recalculados en la declaración (frmImpuestoVentas, Calcular Créditos): la línea de la tarifa original,
+-- transitoria o no y del tipo de producto dado, toma el % aplicado, el crédito y el costo nuevos. El nombre empieza
+-- con "Porc_" como lo llama DALCheques.
+CREATE OR REPLACE PROCEDURE Porc_ComprasVentasImpuestos_ActualizarCreditoIVA(pIdCompraVenta BIGINT, pIdEmpresa INT, pImpuesto DOUBLE,
+    pTransitorio BOOLEAN, pTipoProducto INT, pPorcIVAAplicado DOUBLE, pIVACredito DOUBLE, pIVACosto DOUBLE)
+BEGIN
+    UPDATE ComprasVentasImpuestos SET PorcIVAAplicado = pPorcIVAAplicado, IVACredito = pIVACredito, IVACosto = pIVACosto
+    WHERE IdCompraVenta = pIdCompraVenta AND IdEmpresa = pIdEmpresa AND Impuesto = pImpuesto AND Transitorio = pTransitorio
+      AND TipoProducto = pTipoProducto;
+END //
+
 -- Totales del período en ocho tablas (frmImpuestoVentas las toma por posición). Documentos ni nulos ni cancelados;
 -- las notas de crédito restan. Ventas: Tipo 1, 4, 5 (nota de crédito), 9, 14, 15 (nota de crédito), 23; compras:
 -- 0, 2, 6, 7 (nota de crédito), 11 (activos: bienes de capital), 18, 19 (nota de crédito). La actividad es la del
