@@ -40,5 +40,44 @@ namespace Tests
                 empresas.EliminarEmpresa(idEmpresa);
             }
         }
+
+        /// <summary>
+        /// Firmas: the legal representative added from its screen and saved again (Agregar, then the same button) is
+        /// updated, not inserted a second time.
+        /// </summary>
+        [Fact]
+        public void LaFirmaAgregadaSeActualizaAlGuardarOtraVez()
+        {
+            const int vIdEmpresa = 9343;
+            const System.Reflection.BindingFlags vPrivado = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(vIdEmpresa);
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(vIdEmpresa, "FIRMAS DEL VALLE", "2222-9343", "", "Heredia", null, 2,
+                clsInfoEmpresa.Estados.Activa, "firmas@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now,
+                "3-101-934300", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "CRC"), "");
+            int vAnterior = Cheques.clsDatosGlobales.GIdEmpresa;
+            Cheques.clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            try
+            {
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    using (Cheques.frmFirmas f = new Cheques.frmFirmas())
+                    {
+                        f.Show();
+                        ((System.Windows.Forms.Control)typeof(Cheques.frmFirmas).GetField("txtNombre", vPrivado).GetValue(f)).Text = "ANA MORA";
+                        for (int i = 0; i < 2; i++)
+                            typeof(Cheques.frmFirmas).GetMethod("btnAccion_Click", vPrivado).Invoke(f, new object[] { f, EventArgs.Empty });
+                    }
+                });
+                Assert.Equal(new[] { "Datos agregados exitosamente.", "¿Desea actualizar los datos?" }, vMensajes);
+                Assert.Single(new clsFirmas().CargarFirmas(vIdEmpresa).Tables[0].Rows);
+            }
+            finally
+            {
+                Cheques.clsDatosGlobales.GIdEmpresa = vAnterior;
+                new clsFirmas().EliminarFirmas(vIdEmpresa, clsInfoFirmas.Tipos.RepresentanteLegal);
+                vEmpresas.EliminarEmpresa(vIdEmpresa);
+            }
+        }
     }
 }
