@@ -220,6 +220,22 @@ namespace Tests
                 vTramites.EliminarTramites(vTramite.IdTramite, IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// Importar Simplificados: a row whose ID type cell is blank but whose ID has dashes gets its format checked
+        /// (VerificarFormatoCedula) instead of aborting the whole import.
+        /// </summary>
+        [Fact]
+        public void ElSimplificadoSinTipoDeCedulaNoDetieneLaImportacion()
+        {
+            bool vValida = false;
+            ChequesTests.ConMensajes(() =>
+            {
+                using (Cheques.frmImportarSimplificados f = new Cheques.frmImportarSimplificados(clsInfoComprasVentas.Tipos.Ventas))
+                    vValida = f.VerificarFormatoCedula("", "01-2345-6789");
+            });
+            Assert.True(vValida);
+        }
     }
 }
 
