@@ -381,6 +381,53 @@ namespace Tests
         }
 
         /// <summary>
+        /// RECURSOS HUMANOS > Horarios: a row's exit moved to the next day (its menu's Día Siguiente) and then another date
+        /// picked asks before dropping the change; declined, the screen stays on the edited day.
+        /// </summary>
+        [Fact]
+        public void ElHorarioModificadoPreguntaAntesDeCambiarDeDia()
+        {
+            const int vIdEmpresa = 9344;
+            GrillaTests.Limpiar(vIdEmpresa);
+            NuevaEmpresa(vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            new clsDepartamentos().InsertarDepartamentos(new clsInfoDepartamentos(vIdEmpresa, "D1", "Campo", "", 8, 4));
+            NuevoEmpleado(vIdEmpresa, vTipo.IdTipoPlanilla, 300000);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "UPDATE Empleados SET CodigoDepartamento = 'D1' WHERE IdEmpresa = " + vIdEmpresa);
+            new clsPlanillas().InsertarPlanilla(new clsInfoPlanillas(new DateTime(2026, 11, 30), "NOVIEMBRE 2026", vIdEmpresa, vTipo.IdTipoPlanilla,
+                new DateTime(2026, 11, 1), clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1), null);
+            int vAnterior = clsDatosGlobales.GIdEmpresa;
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            DateTime vDia = DateTime.MinValue;
+            try
+            {
+                List<string> vMensajes = ChequesTests.ConMensajes(() =>
+                {
+                    using (frmHorarios f = new frmHorarios())
+                    {
+                        f.Show();
+                        UltraGrid vGrilla = SesionGrilla.Campo<UltraGrid>(f, "dgDatos");
+                        vGrilla.ActiveRow = vGrilla.Rows[0];
+                        typeof(frmHorarios).GetMethod("mnu_DiaSiguiente_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                            .Invoke(f, new object[] { f, EventArgs.Empty });
+                        dtpDateTimeEditor vFecha = SesionGrilla.Campo<dtpDateTimeEditor>(f, "dtpFecha");
+                        vFecha.Value = new DateTime(2026, 11, 2);
+                        vDia = vFecha.DateTime;
+                    }
+                });
+                Assert.Equal(new[] { "No se han modificado los horarios. ¿Desea continuar sin guardar?" }, vMensajes);
+                Assert.Equal(new DateTime(2026, 11, 1), vDia);
+            }
+            finally
+            {
+                clsDatosGlobales.GIdEmpresa = vAnterior;
+                GrillaTests.Limpiar(vIdEmpresa);
+                new clsEmpresas().EliminarEmpresa(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// RECURSOS HUMANOS > Acción de Personal: an action found with Buscar and printed (Imprimir) is the one printed, not
         /// stored a second time.
         /// </summary>
