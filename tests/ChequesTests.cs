@@ -155,6 +155,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ConsumoFDGuardadoSeCargaComoLoHaceBuscarConSuMontoUPL()
+        {
+            clsDatosGlobales.GIdEmpresa = 9002;
+            BLLCheques.clsFDConsumo consumos = new BLLCheques.clsFDConsumo();
+            InfoCheques.clsInfoFDConsumo consumo = new InfoCheques.clsInfoFDConsumo(9002, DateTime.Now, -1, -1, "F-UPL", DateTime.Today, -1,
+                2, 100, "", "supervisor", false, DateTime.Parse("1990/01/01"), 12.5, 7.5);
+            consumos.InsertarFDConsumo(consumo);
+            try
+            {
+                // frmFDConsumo's Buscar reloads the picked consumption by its id and company
+                InfoCheques.clsInfoFDConsumo cargado = consumos.CargarFDConsumo(consumo.IdConsumo, 9002);
+                Assert.Equal(12.5, cargado.MontoUPL);
+                Assert.Equal(7.5, cargado.MontoDist);
+            }
+            finally
+            {
+                consumos.EliminarFDConsumo(consumo.IdConsumo, 9002);
+            }
+        }
+
+        [Fact]
         public void ExportacionSumaSusLineasConSusCentimos()
         {
             clsDatosGlobales.GIdEmpresa = 9002;
