@@ -89,6 +89,46 @@ namespace Tests
         }
 
         [Fact]
+        public void CalcularCreditosDeLaDeclaracionGuardaElCreditoYElCostoProporcionalesDeLaCompra()
+        {
+            // A 13% expense (Tipo 2) bought today with 13 of tax, the declaration of today in proportional mode: 60% credit.
+            string vBorrar = "DELETE i FROM ComprasVentasImpuestos i JOIN ComprasVentas cv ON cv.IdCompraVenta = i.IdCompraVenta WHERE cv.NumeroFactura = 'C9480';"
+                + " DELETE FROM ComprasVentas WHERE NumeroFactura = 'C9480' AND IdEmpresa = " + IdEmpresa;
+            // the screen lists the tax types: 13% is entered only if missing, and removed again then (as BotonesTests)
+            bool vNuevoTipo = new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Select("Impuesto = 13").Length == 0;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar
+                + (vNuevoTipo ? "; INSERT INTO TiposImpuestos (Impuesto, Codigo, Descripcion) VALUES (13, '08', 'IVA 13%')" : "")
+                + "; INSERT INTO ComprasVentas (IdEmpresa, Tipo, Estado, NumeroFactura, Fecha, IdProveedor) VALUES (" + IdEmpresa + ", 2, 0, 'C9480', NOW(), 9480);"
+                + "INSERT INTO ComprasVentasImpuestos (IdCompraVenta, IdEmpresa, Impuesto, Monto, MontoImpuestos) VALUES (LAST_INSERT_ID(), " + IdEmpresa + ", 13, 100, 13)");
+            try
+            {
+                clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                ChequesTests.ConMensajes(() =>
+                {
+                    using (frmImpuestoVentas f = new frmImpuestoVentas())
+                    {
+                        f.Show();
+                        SesionGrilla.Campo<dtpDateTimeEditor>(f, "dtpFechaInicio").Value = DateTime.Today;
+                        SesionGrilla.Campo<dtpDateTimeEditor>(f, "dtpFechaFin").Value = DateTime.Today;
+                        SesionGrilla.Campo<Infragistics.Win.UltraWinEditors.UltraCheckEditor>(f, "ckProporcion").Checked = true;
+                        // 60% typed: the applied rate follows, 13 x 60% = 7.8
+                        SesionGrilla.Campo<Infragistics.Win.UltraWinEditors.UltraNumericEditor>(f, "txtPorcProporcion").Value = 60;
+                        typeof(frmImpuestoVentas).GetMethod("btnCalcularCreditos_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                        f.Close();
+                    }
+                });
+                DataRow vLinea = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT i.* FROM ComprasVentasImpuestos i"
+                    + " JOIN ComprasVentas cv ON cv.IdCompraVenta = i.IdCompraVenta WHERE cv.NumeroFactura = 'C9480'").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal((7.8, 7.8, 5.2), (Math.Round(Convert.ToDouble(vLinea["PorcIVAAplicado"]), 2), Math.Round(Convert.ToDouble(vLinea["IVACredito"]), 2), Math.Round(Convert.ToDouble(vLinea["IVACosto"]), 2)));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, vBorrar
+                    + (vNuevoTipo ? "; DELETE FROM TiposImpuestos WHERE Impuesto = 13" : ""));
+            }
+        }
+
+        [Fact]
         public void UnPresupuestoSeGuardaConSusLineasSeLeeSeBuscaYSeElimina()
         {
             clsPresupuestos vPresupuestos = new clsPresupuestos();
