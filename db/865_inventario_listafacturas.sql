@@ -245,7 +245,7 @@ BEGIN
     ON DUPLICATE KEY UPDATE Precio = pPrecio, Presentacion = pPresentacion;
 END //
 
--- Cada artículo (de la categoría, -1 todas; o uno) por cada sucursal (-1 todas), con su precio en la sucursal y el central.
+-- Cada artículo (de la categoría, -1 o -2 todas; o uno) por cada sucursal (-1 todas), con su precio en la sucursal y el central.
 CREATE OR REPLACE PROCEDURE Proc_PreciosXSucursal_Seleccionar(pIdArticulo BIGINT, pIdClasificacion INT, pIdEmpresa INT, pIdSucursal INT)
 BEGIN
     SELECT a.IdArticulo, a.Codigo, a.Descripcion, a.Impuesto, s.IdSucursal, s.Descripcion AS Sucursal,
@@ -255,7 +255,7 @@ BEGIN
     JOIN Sucursales s ON s.IdEmpresa = a.IdEmpresa
     LEFT JOIN PreciosXSucursal x ON x.IdEmpresa = a.IdEmpresa AND x.IdArticulo = a.IdArticulo AND x.IdSucursal = s.IdSucursal
     WHERE a.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR a.IdArticulo = pIdArticulo)
-      AND (pIdClasificacion = -1 OR a.IdClasificacion = pIdClasificacion) AND (pIdSucursal = -1 OR s.IdSucursal = pIdSucursal)
+      AND (pIdClasificacion IN (-1, -2) OR a.IdClasificacion = pIdClasificacion) AND (pIdSucursal = -1 OR s.IdSucursal = pIdSucursal)
     ORDER BY a.Codigo, s.IdSucursal;
 END //
 
