@@ -289,5 +289,41 @@ namespace Tests
                 vArticulos.EliminarArticulos(vArticulo.IdArticulo, IdEmpresa);
             }
         }
+
+        [Fact]
+        public void ElPrecioEditadoDeUnaSucursalEnPreciosPorSucursalSeGuarda()
+        {
+            const int vIdEmpresa = 9465;
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vArticulo = new clsInfoArticulos(vIdEmpresa, "¢") { Codigo = "S-946", Descripcion = "Saco", Presentacion = "UND", PrecioVenta = 100, Costo = 60, Impuesto = 0, IdClasificacion = 9465 };
+            vArticulos.InsertarArticulos(vArticulo, "prueba", "");
+            new clsSucursales().InsertarSucursales(new clsInfoSucursales(vIdEmpresa, "Norte", "", true, -1, false, false));
+            int vIdSucursal = Convert.ToInt32(new clsSucursales().CargarSucursales(vIdEmpresa).Tables[0].Rows[0]["IdSucursal"]);
+            try
+            {
+                Cheques.clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+                ChequesTests.ConMensajes(() =>
+                {
+                    using (Cheques.frmPreciosXSucursal f = new Cheques.frmPreciosXSucursal())
+                    {
+                        f.Show();
+                        // the article picked (no category), searched, its branch price typed over and saved
+                        SesionGrilla.Campo<System.Windows.Forms.Control>(f, "txtCodigo").Tag = vArticulo.IdArticulo;
+                        typeof(Cheques.frmPreciosXSucursal).GetMethod("Buscar", ProgramaAbierto.Privado).Invoke(f, null);
+                        SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").Rows[0].Cells[vIdSucursal + " $ Norte $ Precio"].Value = 150.0;
+                        typeof(Cheques.frmPreciosXSucursal).GetMethod("Modificar", ProgramaAbierto.Privado).Invoke(f, null);
+                        f.Close();
+                    }
+                });
+                DataTable vGuardado = new clsPreciosXSucursal().CargarPreciosXSucursal(vArticulo.IdArticulo, vIdEmpresa, vIdSucursal).Tables[0];
+                Assert.Equal(150.0, Convert.ToDouble(vGuardado.Rows.Cast<DataRow>().Single()["Precio"]));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM PreciosXSucursal WHERE IdEmpresa = " + vIdEmpresa);
+                new clsSucursales().EliminarSucursales(vIdSucursal, vIdEmpresa);
+                vArticulos.EliminarArticulos(vArticulo.IdArticulo, vIdEmpresa);
+            }
+        }
     }
 }
