@@ -85,8 +85,8 @@ namespace Cheques
             if (!VerificaControles()) return;
             
             // Printing saves the budget first, so the report reads the same figures the user sees.
-            // AgregarPresupuesto leaves _IdPresupuesto at -1, so after printing a new budget, the
-            // report below is queried with id -1.
+            // AgregarPresupuesto stores the new id in _IdPresupuesto, so after printing a new
+            // budget, the report below is queried with that saved id.
             if (_IdPresupuesto != -1 ) ModificarPresupuesto(); else  AgregarPresupuesto();
             DataSet dsDatosTemp = new DataSet();
             // The wide date range from 1900 to 2200 stands for "any date", so only the budget id
@@ -177,12 +177,11 @@ namespace Cheques
                     // account, type and budget id select the line.
                     dsDatosTemp = new clsPresupuestoDetalle().CargarPresupuestoDetalle(_IdPresupuesto, GIdEmpresa, (clsInfoPresupuestos.Clasificaciones)(-1), Int32.Parse(filaSup["IdTipoPresupuesto"].ToString()), DateTime.Parse("1900/01/01"), DateTime.Parse("2200/01/01"),Fila.Cells["CodigoCuenta"].Value.ToString());
 
-                    // When a budget type has no stored line for this account, the inner loop
-                    // stops, and the remaining budget types for that account are not loaded
-                    // either. The order of the type rows therefore decides which amounts appear.
+                    // When a budget type has no stored line for this account, that type is
+                    // skipped and the remaining budget types for that account are still loaded.
                     if (dsDatosTemp.Tables[0].Rows.Count == 0)
                     {
-                        break;
+                        continue;
                     }
                     Fila.Cells["monto$" + filaSup["IdTipoPresupuesto"].ToString()].Value = dsDatosTemp.Tables[0].Rows[0]["Monto"].ToString();
                     Fila.Cells["Descripcion"].Value = dsDatosTemp.Tables[0].Rows[0]["Descripcion"].ToString();
@@ -199,7 +198,7 @@ namespace Cheques
 
                     if (dsDatosTemp.Tables[0].Rows.Count == 0)
                     {
-                        break;
+                        continue;
                     }
                     Fila.Cells["monto$" + filaSup["IdTipoPresupuesto"].ToString()].Value = dsDatosTemp.Tables[0].Rows[0]["Monto"].ToString();
                     Fila.Cells["Descripcion"].Value = dsDatosTemp.Tables[0].Rows[0]["Descripcion"].ToString();
@@ -220,6 +219,7 @@ namespace Cheques
             // header with only some of its lines.
             vIdPresupuesto = objPresupuestosTemp.InsertarPresupuestos(new clsInfoPresupuestos(GIdEmpresa, txtDescripcion.Text, (clsInfoPresupuestos.Clasificaciones)Int32.Parse(cboClasificacion.Value.ToString()), 
                 (int)cboFuente.Value, (clsInfoPresupuestos.Estados)Int32.Parse(cboEstado.Value.ToString()), dtpFechaInicio.DateTime, dtpFechaFin.DateTime, txtActa.Text, dtpFechaAprobacion.DateTime));
+            _IdPresupuesto = vIdPresupuesto;
             
             foreach (UltraGridRow Fila in dgDatosIngresos.Rows)
             {
