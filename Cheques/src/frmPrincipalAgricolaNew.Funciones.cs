@@ -39,7 +39,7 @@ namespace Cheques
                     frmMensajes frm = new frmMensajes("No existe ninguna empresa. Debe ingresar los datos", "Empresa", frmMensajes.eMensajesTipo.Informacion);
                     // With no active companies, whatever was clicked is swapped for the company
                     // maintenance screen.
-                    pKey = "mnuEmpresas";
+                    pKey = "mnuEmpresasAG";
                 }
 
                 // These keys can run without an active company: exit, users, companies, backup,
