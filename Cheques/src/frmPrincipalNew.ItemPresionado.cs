@@ -88,11 +88,12 @@ namespace Cheques
                         // permissions, backup, remote support and local PC settings. Any other key
                         // forces a company to be chosen first. This list is not identical to the
                         // activation exemption list further down. The entries for local PC
-                        // configuration and "mnuPermisosUso" appear only here.
+                        // configuration and "mnuPermisosUso" appear only here. With no company at
+                        // all, the companies screen set above opens without choosing one.
                         if (pKey != "mnuVideoteca" && pKey != "mnuSalir" && pKey != "mnuCerrarSesion"
                             && pKey != "mnuUsuarios" && clsDatosGlobales.GIdEmpresa == -1 && pKey != "mnuCambiarEmpresa" && pKey != "mnuRespaldar"
                             && pKey != "mnuPermisosUsuario" && pKey != "mnuRespaldoAuto" && pKey != "mnuSoporteRemoto" && pKey != "mnuPermisosRoles" && pKey != "mnuPermisosUso" 
-                            && pKey != "mnuConfiguracionPC")
+                            && pKey != "mnuConfiguracionPC" && VDtsAux.Tables[0].Rows.Count > 0)
                         {
                             // With exactly one accessible company, it is loaded without asking the
                             // user.
