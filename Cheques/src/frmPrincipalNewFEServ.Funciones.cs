@@ -338,9 +338,8 @@ namespace Cheques
                         break;
 
                     case "mnuPermisosUsuario":
-                        // This form is created but not assigned to frmPantalla, so the open step
-                        // below never receives it.
-                        frmPermisosUsuarios frmPermisosUsu = new frmPermisosUsuarios(frmPermisosUsuarios.Tipos.Usuario);
+                        // This form is assigned to frmPantalla so the open step below shows it.
+                        frmPantalla = new frmPermisosUsuarios(frmPermisosUsuarios.Tipos.Usuario);
                         break;
 
                     case "mnuPermisosRoles":
@@ -474,7 +473,20 @@ namespace Cheques
             lArrMenuPadres.Clear();
 
             // The administrator keeps every menu entry as designed, and no permission query runs.
-            if (clsDatosGlobales.GUsuario == "Administrador") return;
+            if (clsDatosGlobales.GUsuario == "Administrador")
+            {
+                foreach (DevExpress.XtraNavBar.NavBarGroup groupAdmin in this.navBarMenu.Groups)
+                {
+                    if (groupAdmin.Tag != null && groupAdmin.Tag.ToString() != "SIEMPRE") groupAdmin.Tag = null;
+                    groupAdmin.Visible = true;
+                }
+                foreach (DevExpress.XtraNavBar.NavBarItem itemAdmin in this.navBarMenu.Items)
+                {
+                    if (itemAdmin.Tag != null && itemAdmin.Tag.ToString() != "SIEMPRE") itemAdmin.Tag = null;
+                    itemAdmin.Visible = true;
+                }
+                return;
+            }
 
             BLLCheques.clsUsuarios objPermisos = new BLLCheques.clsUsuarios();
             dsPermisos = objPermisos.CargarPermisosUsuarioRol(clsDatosGlobales.GUsuario, Convert.ToByte(0));
@@ -483,7 +495,7 @@ namespace Cheques
             {
                 // Tags act as markers: "SIEMPRE" is always visible, "SI" means granted, and "NO"
                 // means hidden. Search relies on "NO" to keep denied items hidden.
-                if (groupLink.Tag == null) groupLink.Tag = "NO";
+                if (groupLink.Tag == null || groupLink.Tag.ToString() == "SI") groupLink.Tag = "NO";
                 groupLink.Visible = false;
                 if (groupLink.Tag.ToString() == "SIEMPRE")
                 {
@@ -505,7 +517,7 @@ namespace Cheques
 
             foreach (DevExpress.XtraNavBar.NavBarItem itemLink in this.navBarMenu.Items)
             {
-                if (itemLink.Tag == null) itemLink.Tag = "NO";
+                if (itemLink.Tag == null || itemLink.Tag.ToString() == "SI") itemLink.Tag = "NO";
                 itemLink.Visible = false;
                 if (itemLink.Tag.ToString() == "SIEMPRE")
                 {
@@ -735,7 +747,7 @@ namespace Cheques
                 switch (e.KeyCode.ToString().ToUpper())
                 {
                     case "V":
-                        pAccesoARevisar = "mnuFacturacionVentas";
+                        pAccesoARevisar = "mnuFacturacionVentasS";
                         break;
                     case "A":
                         pAccesoARevisar = "mnuCuentasXCobrar";
@@ -744,10 +756,10 @@ namespace Cheques
                         pAccesoARevisar = "mnuRecetas";
                         break;
                     case "L":
-                        pAccesoARevisar = "mnuListaVentas";
+                        pAccesoARevisar = "mnuListaVentasS";
                         break;
                     case "C":
-                        pAccesoARevisar = "mnuCierreCaja";
+                        pAccesoARevisar = "mnuCierreCajaS";
                         break;
                     case "P":
                         pAccesoARevisar = "mnuCajaCobros";
@@ -756,13 +768,13 @@ namespace Cheques
                         pAccesoARevisar = "mnuApartados";
                         break;
                     case "M":
-                        pAccesoARevisar = "mnuFacturacionMayorista";
+                        pAccesoARevisar = "mnuFacturacionMayoristaS";
                         break;
                     case "S":
                         pAccesoARevisar = "mnuSalidaMercaderia";
                         break;
                     case "E":
-                        pAccesoARevisar = "mnuFacturacionPedidos";
+                        pAccesoARevisar = "mnuFacturacionPedidosS";
                         break;
                     
                 }
