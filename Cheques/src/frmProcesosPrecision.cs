@@ -121,8 +121,8 @@ namespace Cheques
         }
         /// <summary>
         /// Checks run in order and stop at the first failure, focusing that field. The per-company
-        /// uniqueness of the code is checked only when adding, so editing keeps the current code
-        /// without conflict.
+        /// uniqueness of the code is checked when adding, and when editing if the code was changed,
+        /// so editing keeps the current code without conflict.
         /// </summary>
         protected override bool VerificaControles()
         {
@@ -148,7 +148,9 @@ namespace Cheques
                 txtCodigo.Focus();
                 return false;
             }
-            if (esAgregar && txtCodigo.Text != string.Empty && objProceso.ExisteCodigoProceso(txtCodigo.Text.Trim(), GIdEmpresa))
+            if ((esAgregar || _InfoProceso == null || _InfoProceso.Codigo == null
+                || !string.Equals(txtCodigo.Text.Trim(), _InfoProceso.Codigo.Trim(), StringComparison.OrdinalIgnoreCase))
+                && txtCodigo.Text != string.Empty && objProceso.ExisteCodigoProceso(txtCodigo.Text.Trim(), GIdEmpresa))
             {
                 frmMensajes Mensaje = new frmMensajes("El código " + this.txtCodigo.Text + " ya se encuentra asigando.", "Código", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigo.Focus();
