@@ -195,6 +195,7 @@ public class frmPromocion : Formularios.frmMantenimientosNew
 	private void CargarGrid()
 	{
 		BLLCheques.clsPromocionesDetalle obj = new BLLCheques.clsPromocionesDetalle();
+		_ContRepetidos = 0;
 
 		dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
 		dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
@@ -259,7 +260,7 @@ public class frmPromocion : Formularios.frmMantenimientosNew
 	protected override void Agregar()
 	{
 		GuardarPromocion();
-		if (_IdProveedor != -1 || _IdGrupoAfiliacion != -1)
+		if ((_IdProveedor != -1 || _IdGrupoAfiliacion != -1) && _IdPromocion != -1)
 			this.Close();
 	}
 
@@ -371,9 +372,10 @@ public class frmPromocion : Formularios.frmMantenimientosNew
 			}
 			cboEsatado.Value = (short)ds.Tables[0].Rows[0]["Estado"];
 
+			LimpiarCriteriosCliente();
 			_IdClase = (int)ds.Tables[0].Rows[0]["IdClaseProveedor"];
-			// A stored -1 means no criterion. When the lookup returns null, the text box keeps its
-			// previous text and Tag.
+			// A stored -1 means no criterion. When the lookup returns null, the text box stays
+			// empty with a -1 Tag.
 			if (_IdClase != -1) {
 				BLLCheques.clsClaseProveedor objProveedor = new BLLCheques.clsClaseProveedor();
 				InfoCheques.clsInfoClaseProveedor objInfo = objProveedor.CargarClaseProveedor(GIdEmpresa, _IdClase);
