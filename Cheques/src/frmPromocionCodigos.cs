@@ -238,12 +238,25 @@ namespace Cheques
                     CargarGrid();
                 }
             }
-            catch (Exception)
+            catch (System.IO.IOException)
             {
-                // Every exception during the import, including failures to save, shows this
+                // A file that cannot be read, for example because it is open, shows this
                 // message and hides the progress panel.
                 Cheques.frmMensajes oFrmMensajes = new Cheques.frmMensajes("El archivo " + oFDExcel.SafeFileName + " se encuentra abierto, para continuar proceda a cerrar el documento.", "Archivo abierto", frmMensajes.eMensajesTipo.Informacion);
                 pnlProgreso.Visible = false;
+            }
+            catch (Exception ex)
+            {
+                pnlProgreso.Visible = false;
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
+                try
+                {
+                    // Shows the codes that were stored before the error.
+                    CargarGrid();
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
