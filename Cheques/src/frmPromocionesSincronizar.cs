@@ -92,13 +92,12 @@ namespace Cheques
             {
                 // Branches with no web address are skipped, and their button keeps the
                 // "Sincronizar" text.
-                if (_DrSincronizando.Cells["DireccionWeb"].Text != "")
+                string strDireccionWeb = (string)Invoke(new Func<string>(() => _DrSincronizando.Cells["DireccionWeb"].Text));
+                if (strDireccionWeb != "")
                 {
-                    _DrSincronizando.Cells["Sincronizar"].Value = "Sincronizando...";
-                    _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.LightSteelBlue;
-                    _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imageCollection1.Images[0];
+                    MarcarFila("Sincronizando...", Color.LightSteelBlue, imageCollection1.Images[0]);
                     
-                    ArticulosClient proxy = clsWCFUtils.CrearInstanciaSrvArticulos(_DrSincronizando.Cells["DireccionWeb"].Text);
+                    ArticulosClient proxy = clsWCFUtils.CrearInstanciaSrvArticulos(strDireccionWeb);
                     // The promotion is reloaded on every click, so each branch gets the current
                     // stored data.
                     List<clsInfoPromocion> LstPromocionesLocales = new clsPromocion().CargarPromocionesSinc(_IdPromocion, GIdEmpresa);
@@ -106,34 +105,40 @@ namespace Cheques
                     // Only the first promotion loaded gets the branch's Estado checkbox value. An
                     // empty list throws here, and the catch below shows that as the row's error.
                     // Estado is always set in InitializeRow, so bool.Parse sees "True" or "False".
-                    LstPromocionesLocales[0].Estado = bool.Parse(_DrSincronizando.Cells["Estado"].Value.ToString()) ? clsInfoPromocion.Estados.Activo : clsInfoPromocion.Estados.Inactivo;
+                    LstPromocionesLocales[0].Estado = (bool)Invoke(new Func<bool>(() => bool.Parse(_DrSincronizando.Cells["Estado"].Value.ToString()))) ? clsInfoPromocion.Estados.Activo : clsInfoPromocion.Estados.Inactivo;
                     string strSincronizar = proxy.SincronizarPromociones(LstPromocionesLocales);
                     // Any reply other than "OK" (in any letter case) counts as a failure, and the
                     // reply is appended to the message.
                     if (strSincronizar.ToUpper() == "OK")
                     {
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.LightGreen;
                         // The imgCol32 indexes follow the designer's key order: 5 is Check.png, 8
                         // is Delete.png and 38 is Refresh.png.
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[5];
-                        _DrSincronizando.Cells["Sincronizar"].Value = "Sincronizado";
+                        MarcarFila("Sincronizado", Color.LightGreen, imgCol32.Images[5]);
                     }
                     else
                     {
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.Coral;
-                        _DrSincronizando.Cells["Sincronizar"].Value = "Error en Sincronización " + strSincronizar;
-                        _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[8];
+                        MarcarFila("Error en Sincronización " + strSincronizar, Color.Coral, imgCol32.Images[8]);
                     }
                 }
                 _SincronizacionCancelada = false;
             }
             catch (Exception ex)
             {
-                _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = Color.Coral;
-                _DrSincronizando.Cells["Sincronizar"].Value = "Error en Sincronización " + ex.Message;
-                _DrSincronizando.Cells["Sincronizar"].Appearance.Image = imgCol32.Images[8];
+                MarcarFila("Error en Sincronización " + ex.Message, Color.Coral, imgCol32.Images[8]);
                 _SincronizacionCancelada = true;
             }
+        }
+
+        private void MarcarFila(string pTexto, Color pColor, Image pImagen)
+        {
+            if (InvokeRequired)
+            {
+                Invoke(new Action<string, Color, Image>(MarcarFila), pTexto, pColor, pImagen);
+                return;
+            }
+            _DrSincronizando.Cells["Sincronizar"].Value = pTexto;
+            _DrSincronizando.Cells["Sincronizar"].Appearance.BackColor = pColor;
+            _DrSincronizando.Cells["Sincronizar"].Appearance.Image = pImagen;
         }
 
         private void dgDatos_ClickCellButton(object sender, CellEventArgs e)
