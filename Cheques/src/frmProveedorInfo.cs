@@ -386,11 +386,13 @@ namespace Cheques
         {
             // The tab is visible only for a non-empty list.
             this.tbcInformacion.Tabs["ExoCabys"].Visible = (pListCabys.Length > 0);
+            if (pListCabys.Length == 0) return;
             //Cargar Grid CAbys
             BLLCheques.clsArticulos artBLL = new BLLCheques.clsArticulos();
             DataSet dts = artBLL.BusquedaCodigosCABYS();
             //Filtro para los cabys de la exoneración
-            this.dgCabys.DataSource = dts.Tables[0].Select("Codigo IN(" + pListCabys + ")").CopyToDataTable();
+            DataRow[] filasCabys = dts.Tables[0].Select("Codigo IN(" + pListCabys + ")");
+            this.dgCabys.DataSource = filasCabys.Length > 0 ? filasCabys.CopyToDataTable() : dts.Tables[0].Clone();
             this.dgCabys.DisplayLayout.Bands[0].Columns["Codigo"].Header.Caption = "Código";
             this.dgCabys.DisplayLayout.Bands[0].Columns["Codigo"].CellActivation = Activation.NoEdit;
             this.dgCabys.DisplayLayout.Bands[0].Columns["Descripcion"].Header.Caption = "Descripción";
@@ -523,6 +525,11 @@ namespace Cheques
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (_InfoProveedor == null)
+            {
+                this.Close();
+                return;
+            }
             _InfoProveedor.Contacto = txtContacto.Text;
             _InfoProveedor.Telefono = txtTelefono.Text;
             if (txtDireccion.Text != "")
