@@ -82,6 +82,8 @@ namespace Cheques
                 txtTipo.Text            = _InfoProveedor.TProveedor.ToString();
 
                 //WCF Clientes                
+                try
+                {
                 if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "")
                 {                           
                     srvClientes.IsrvClienteClient srv = clsWCFUtils.CrearInstanciaSrvCliente();
@@ -96,6 +98,12 @@ namespace Cheques
                         txtDescuento.Text   = puntos.DescuentoMaximo.ToString();                        
                         txtDireccion.Text   = puntos.Direccion;
                     }
+                }
+
+                }
+                catch
+                {
+                    //Se omiten los errores de conexion con el Master
                 }
 
                 // Codes passed in by the caller take precedence over any exemption registered for
@@ -204,7 +212,7 @@ namespace Cheques
             {
                 BLLCheques.clsProveedores bllPro = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores wInfo = new InfoCheques.clsInfoProveedores();
-                wInfo = bllPro.CargarProveedorXCedula(pInfoProveedor.Cedula, clsInfoProveedores.TipoProveedor.Vendedor, clsDatosGlobales.GIdEmpresa);
+                wInfo = bllPro.CargarProveedorXCedula(pInfoProveedor.Cedula, pInfoProveedor.Tipo, clsDatosGlobales.GIdEmpresa);
                 // EnMaster is set only after a successful sync, so a record that failed to sync
                 // keeps its previous flag.
                 wInfo.EnMaster = true;
@@ -317,7 +325,8 @@ namespace Cheques
             DataSet dtCabys = bllArticulo.BusquedaCodigosCABYS();
 
             // Only catalogue rows whose code appears in the given list are shown.
-            dgCabys.DataSource = dtCabys.Tables[0].Select("Codigo IN("+ pListCabys + ")").CopyToDataTable();
+            DataRow[] wRowsCabys = string.IsNullOrEmpty(pListCabys) ? new DataRow[0] : dtCabys.Tables[0].Select("Codigo IN("+ pListCabys + ")");
+            dgCabys.DataSource = wRowsCabys.Length > 0 ? wRowsCabys.CopyToDataTable() : dtCabys.Tables[0].Clone();
 
             gvCabys.Columns["Codigo"].Caption = "Código";
             gvCabys.Columns["Codigo"].OptionsColumn.AllowEdit = false;
@@ -629,6 +638,11 @@ namespace Cheques
         #region **Eventos**
         private void btnOk_Click(object sender, EventArgs e)
         {
+            if (_InfoProveedor == null)
+            {
+                this.Close();
+                return;
+            }
             //Verificamos que si el campo de E-mail fue alterado proceda verificar el formato.
             _InfoProveedor.Contacto = txtContacto.Text;
             _InfoProveedor.Telefono = txtTelefono.Text;
@@ -654,8 +668,14 @@ namespace Cheques
                 return;
             }
             _InfoProveedor.CorreoElectronico = txtEmail.Text;
-            // The discount text is parsed with double.Parse, so it must hold a number.
-            _InfoProveedor.Descuento        = double.Parse(txtDescuento.Text.ToString());
+            // The discount text must hold a number; otherwise a message is shown and nothing is saved.
+            double wDescuento;
+            if (!double.TryParse(txtDescuento.Text.ToString(), out wDescuento))
+            {
+                frmMensajes Mensaje = new frmMensajes("Por favor, verificar el valor del campo Descuento", "Descuento", frmMensajes.eMensajesTipo.Informacion);
+                return;
+            }
+            _InfoProveedor.Descuento        = wDescuento;
             _InfoProveedor.Notas            = txtNotas.Text;
             clsProveedores bllPro = new clsProveedores();
             bllPro.ModificarProveedor(_InfoProveedor);
