@@ -285,10 +285,10 @@ namespace Cheques
             // field visibility set earlier.
             if (clsDatosGlobales.GConf.FacturacionElectronica)
             {
-                tbcInformacion.Tabs["Tramites"].Visible = !clsDatosGlobales.GEsFactElectronicaSrv;
-                tbcInformacion.Tabs["Login"].Visible = !clsDatosGlobales.GEsFactElectronicaSrv;
-                tbcInformacion.Tabs["Carnet"].Visible = !clsDatosGlobales.GEsFactElectronicaSrv;
-                tbcInformacion.Tabs["Descuentos"].Visible = !clsDatosGlobales.GEsFactElectronicaSrv;
+                tbcInformacion.Tabs["Tramites"].Visible = tbcInformacion.Tabs["Tramites"].Visible && !clsDatosGlobales.GEsFactElectronicaSrv;
+                tbcInformacion.Tabs["Login"].Visible = tbcInformacion.Tabs["Login"].Visible && !clsDatosGlobales.GEsFactElectronicaSrv;
+                tbcInformacion.Tabs["Carnet"].Visible = tbcInformacion.Tabs["Carnet"].Visible && !clsDatosGlobales.GEsFactElectronicaSrv;
+                tbcInformacion.Tabs["Descuentos"].Visible = tbcInformacion.Tabs["Descuentos"].Visible && !clsDatosGlobales.GEsFactElectronicaSrv;
 
                 CambioControles();
             }
