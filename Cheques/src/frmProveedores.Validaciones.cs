@@ -260,15 +260,14 @@ namespace Cheques
             }
 
             // Login data is validated only when both the user name and the password are filled. In
-            // that case the grid rows are not validated by this method, because
-            // VerificaControlesLogin's result is returned directly.
+            // that case the grid rows are validated after the login checks pass.
             if (txtNombreUsuarioProveedor.Text != string.Empty && txtClave.Text != string.Empty)
             {
                 // Set before validation, so the flag stays true even if the login checks then
                 // fail.
                 _AgregarLogin = true;
 
-                return VerificaControlesLogin();
+                return VerificaControlesLogin() && VerificaGrid();
             }
             else
                 return VerificaGrid();
@@ -278,8 +277,7 @@ namespace Cheques
         public bool VerificarFormatoCedula()
         {
             // Physical IDs and legal-entity IDs are expected in three hyphen-separated groups.
-            // Input with fewer than two hyphens makes split[1] or split[2] throw
-            // IndexOutOfRangeException instead of showing the format message.
+            // Input with fewer than three groups shows the format message.
             string[] split = txtCedula.Text.Split('-');
 
 
@@ -289,7 +287,7 @@ namespace Cheques
 
                     // A physical ID needs at least 2, 4 and 4 characters per group, for example
                     // "01-2345-6789", and the first group must start with "0".
-                    if (split[0].Length < 2 || split[1].Length < 4 || split[2].Length < 4)
+                    if (split.Length < 3 || split[0].Length < 2 || split[1].Length < 4 || split[2].Length < 4)
                     {
                         frmMensajes frm = new frmMensajes("Formato para el tipo de Cédula Física incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
 
@@ -313,7 +311,7 @@ namespace Cheques
 
                     // A legal-entity ID needs at least 1, 3 and 6 characters per group, for
                     // example "3-101-123456".
-                    if (split[0].Length < 1 || split[1].Length < 3 || split[2].Length < 6)
+                    if (split.Length < 3 || split[0].Length < 1 || split[1].Length < 3 || split[2].Length < 6)
                     {
                         frmMensajes frm = new frmMensajes("Formato para el tipo de Cédula Jurídica incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
 
@@ -549,7 +547,7 @@ namespace Cheques
         {
             clsUtilidades.ControlNormal(txtCodigo);
 
-            if (esAgregar)
+            if (esAgregar || _CodigoCargado != txtCodigo.Text)
             {
                 BLLCheques.clsProveedores objCodigo = new BLLCheques.clsProveedores();
 
