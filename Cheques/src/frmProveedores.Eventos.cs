@@ -571,7 +571,7 @@ namespace Cheques
 
             // Reloads the discount grids afterwards, because the dialog may have changed them for
             // this record.
-            if (_InfoProveedor != null)
+            if (_InfoProveedor.IdProveedor != -2)
             {
                 CargarGridArticulos(_InfoProveedor.IdProveedor);
                 CargarGridClasificaciones(_InfoProveedor.IdProveedor);
