@@ -176,7 +176,7 @@ namespace Cheques
             switch (int.Parse(cboTipoIdentificacion.Value.ToString()))
             {
                 case (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica:
-                    if (Cedula[0].Length < 2 || Cedula[1].Length < 4 || Cedula[2].Length < 4)
+                    if (Cedula.Length < 3 || Cedula[0].Length < 2 || Cedula[1].Length < 4 || Cedula[2].Length < 4)
                     {
                         frmMensajes Datos = new frmMensajes("Formato para el tipo de Cédula Física incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
                         txtCedula.Focus();
