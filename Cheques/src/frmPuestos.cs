@@ -191,6 +191,9 @@ namespace Cheques
         protected override void Nuevo()
         {
             // Reloading both grids clears any selection and any unsaved payroll-item edits.
+            // -2 marks a position that has not been saved yet. No position has it, so the items
+            // grid comes up empty (-1 would list every position's items).
+            _IdPuesto = -2;
             CargarGrid();
             CargarGridRubros();
             txtNombrePuesto.Text = string.Empty;
@@ -202,10 +205,6 @@ namespace Cheques
 
             txtNVeces.Value = 0;
             txtPorcDiferencia.Value = 0;
-
-            // -1 marks a position that has not been saved yet. CargarGridRubros above ran with the
-            // previous _IdPuesto value.
-            _IdPuesto = -1;
         }
 
         protected override void Agregar()
