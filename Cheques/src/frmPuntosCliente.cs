@@ -229,8 +229,11 @@ namespace Cheques
                 BLLCheques.clsProveedores vProveedores = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores infoProveedor = new InfoCheques.clsInfoProveedores();
                 infoProveedor = vProveedores.CargarProveedorXCedula(vCedula, InfoCheques.clsInfoProveedores.TipoProveedor.Usuarios, clsDatosGlobales.GIdEmpresa);
-                infoProveedor.EnMaster = true;
-                vProveedores.ModificarProveedor(infoProveedor);
+                if (infoProveedor != null)
+                {
+                    infoProveedor.EnMaster = true;
+                    vProveedores.ModificarProveedor(infoProveedor);
+                }
             }
             // The wait panel is hidden whether or not the send succeeded.
             pnlEnviando.Visible = false;
