@@ -179,10 +179,17 @@ namespace Cheques
             // as fixed value.
             string tipo = this.rbnRango.Checked ? "1" : "2";
 
+            int consecCodigo;
+            if (!int.TryParse(txtConsecCodigo.Text, out consecCodigo))
+            {
+                frmMensajes frmMensajeCodigo = new frmMensajes("Debe indicar un consecutivo de código de clientes válido.", "Configuración", frmMensajes.eMensajesTipo.Informacion);
+                return;
+            }
+
             clsInfoPuntosConfiguracion infoPuntosConfiguracion = new clsInfoPuntosConfiguracion(tipo
                                                                                 , clsUtilidades.ValorCelda(txtValorCompra.Text)
                                                                                 , clsUtilidades.ValorCelda(txtValorVenta.Text)
-                                                                                , int.Parse(txtConsecCodigo.Text));
+                                                                                , consecCodigo);
 
             servicio.ModificarPuntosConfiguracion(infoPuntosConfiguracion);
             // Ranges are replaced wholesale. Every stored range is deleted, then each grid row is
