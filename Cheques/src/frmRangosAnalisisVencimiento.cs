@@ -51,7 +51,7 @@ namespace Cheques
         {
             // Deletes each selected row by company and value, one call per row.
             foreach (UltraGridRow fila in dgDatos.Selected.Rows)
-                new BLLCheques.clsRangosAnalisisVencimiento().EliminarRangosAnalisisVencimiento(GIdEmpresa, int.Parse(fila.Cells["Valor"].Text));
+                new BLLCheques.clsRangosAnalisisVencimiento().EliminarRangosAnalisisVencimiento(GIdEmpresa, Convert.ToInt32(fila.Cells["Valor"].Value));
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace Cheques
         {
             // Keeps the selected row's stored value as the key; Modificar passes it along with the
             // new value, so a row must be selected before modifying.
-            _InfoRango = new InfoCheques.clsInfoRangosAnalisisVencimiento(GIdEmpresa, int.Parse(dgDatos.Selected.Rows[0].Cells["Valor"].Text));
+            _InfoRango = new InfoCheques.clsInfoRangosAnalisisVencimiento(GIdEmpresa, Convert.ToInt32(dgDatos.Selected.Rows[0].Cells["Valor"].Value));
             txtValor.Value = dgDatos.Selected.Rows[0].Cells["Valor"].Value;
         }
 
