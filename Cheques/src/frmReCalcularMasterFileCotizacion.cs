@@ -463,6 +463,8 @@ namespace Cheques
                 // Cantidad can be edited.
                 dgDatos.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.Default;
                 dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
+                dgDatos.AfterRowsDeleted -= new EventHandler(dgDatos_AfterRowsDeleted);
+                dgDatos.AfterRowsDeleted += new EventHandler(dgDatos_AfterRowsDeleted);
                 dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.True;
 
                 BLLCheques.clsMasterFileArticulos oMaster = new BLLCheques.clsMasterFileArticulos();
@@ -510,9 +512,16 @@ namespace Cheques
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                frmMensajes frmMensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
             }
+        }
+
+        private void dgDatos_AfterRowsDeleted(object sender, EventArgs e)
+        {
+            CalcularCostoTotalxTipoCosto(dgDatos, "CostoBase", "CostoOriginal", "", _CantPiezas);
+            lblCostoTotalInsumos.Text = CalcularCostoTotalxTipoCosto(dgDatos, "CostoFinal", "CostoOriginal", "Cantidad", _CantPiezas).ToString("###,###,###.00");
         }
 
         /// <summary>
