@@ -185,6 +185,8 @@ namespace Cheques {
                     rAbono = Math.Round(rAbono / rTipoCambio, 2);
                     dr.Cells["SaldoConvertido"].Value = Math.Round(clsUtilidades.ValorCelda(dr.Cells["Saldo"].Text) * rTipoCambio, 2);
                 }
+            } else {
+                dr.Cells["SaldoConvertido"].Value = clsUtilidades.ValorCelda(dr.Cells["Saldo"].Text);
             }
 
             //Se verifica que el abono no supere el saldo pendiente
@@ -263,7 +265,7 @@ namespace Cheques {
             _dtDatos = (DataTable)dgDatos.DataSource;
             // This depends on the label keeping the invariant "N2" format set in
             // ActualizaMontoyAbonoTotal.
-            _MontoAbono = double.Parse(lblValorMontoPagar.Text);
+            _MontoAbono = double.Parse(lblValorMontoPagar.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
             // When opened by another screen, nothing is saved here. The caller reads dtDatos and
             // MontoAbono after the form closes.
             if (_EsPantallaExterna) {
@@ -277,7 +279,7 @@ namespace Cheques {
                     // a record saved against them.
                     if (clsUtilidades.ValorCelda(rdw.Cells["Abono"].Text) == 0) continue;
 
-                    rPrestamoGeneral.ModificarPrestamosAbono(long.Parse(rdw.Cells["IdPrestamo"].Text), GIdEmpresa, dtpFecha.DateTime, int.Parse(rdw.Cells["NumAbono"].Text), clsUtilidades.ValorCelda(rdw.Cells["Abono"].Text), double.Parse(rdw.Cells["Saldo"].Value.ToString()), -1, -1, -1, -1);
+                    rPrestamoGeneral.ModificarPrestamosAbono(long.Parse(rdw.Cells["IdPrestamo"].Text), GIdEmpresa, dtpFecha.DateTime, int.Parse(rdw.Cells["NumAbono"].Text), clsUtilidades.ValorCelda(rdw.Cells["AbonoMonedaOriginal"].Text), double.Parse(rdw.Cells["Saldo"].Value.ToString()), -1, -1, -1, -1);
                 }
             }
         }
