@@ -180,12 +180,12 @@ namespace Cheques
             // throws.
             DataSet dsArchivo = clsUtilidadesXML.LeerDataSetArchivoXML(_XML);
             
-            decimal cantidadTotal = decimal.Parse(xmFacturaElectronica["ResumenFactura"]["TotalComprobante"].InnerText);
-            // The number of decimals shown is taken from TotalComprobante's own text. Under a
-            // culture whose decimal separator is '.', 1500.50000 splits into "1500" and "50000",
+            decimal cantidadTotal = decimal.Parse(xmFacturaElectronica["ResumenFactura"]["TotalComprobante"].InnerText, System.Globalization.NumberFormatInfo.InvariantInfo);
+            // The number of decimals shown is taken from TotalComprobante's own text. With the
+            // invariant format, 1500.50000 splits into "1500" and "50000",
             // so numDecimales = 5 and money columns get the format "###,###,###.00000". A whole
             // total leaves numDecimales at 0, and N0 is then used everywhere below.
-            string[] resultado = cantidadTotal.ToString().Split('.');
+            string[] resultado = cantidadTotal.ToString(System.Globalization.NumberFormatInfo.InvariantInfo).Split('.');
             int numDecimales = 0;
             if (resultado.Count() > 1)
             {
@@ -338,8 +338,8 @@ namespace Cheques
                     infoDocumentoRecepcion.CedulaEmisor = this.txtCedulaEmisor.Text;
                     infoDocumentoRecepcion.NombreEmisor = this.txtNombreEmisor.Text;
                     infoDocumentoRecepcion.FechaRecepcion = DateTime.Now;
-                    infoDocumentoRecepcion.ImpuestoDoc = Double.Parse(this.lblVImpuestos.Text);
-                    infoDocumentoRecepcion.MontoDoc = Double.Parse(this.lblVTotal.Text);
+                    infoDocumentoRecepcion.ImpuestoDoc = Double.Parse(this.lblVImpuestos.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
+                    infoDocumentoRecepcion.MontoDoc = Double.Parse(this.lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo);
                     infoDocumentoRecepcion.TipoDocumentoRecepcion = pTipoRecepcion;
                     infoDocumentoRecepcion.XMLDocumento = _XML;
                     // The currency is sent as the displayed symbol from the first label, not as
@@ -565,7 +565,18 @@ namespace Cheques
                 {
                     _Archivo = this.opdBuscarXML.FileName;
                     _XML = System.IO.File.ReadAllText(_Archivo);                   
-                    if (!LeerArchivoXML())
+                    bool esValido;
+                    try
+                    {
+                        esValido = LeerArchivoXML();
+                    }
+                    catch (Exception)
+                    {
+                        _XML = string.Empty;
+                        Nuevo();
+                        esValido = false;
+                    }
+                    if (!esValido)
                     {
                         frmMensajes frmMensajes = new frmMensajes("Estructura del documento Xml no válida", "Recepción Documento", frmMensajes.eMensajesTipo.Exclamacion);
                     }
