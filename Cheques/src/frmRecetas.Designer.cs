@@ -1174,6 +1174,7 @@ namespace Cheques
             DoctorXReceta.ShowDialog();
             if (DoctorXReceta.Agrego)
             {
+                txtCodigoMedico.Tag = new BLLCheques.clsDoctores().CargarDoctorXCodigoMedico(GIdEmpresa, DoctorXReceta.InfoDoctor.CodigoMedico).CodigoDoctor.ToString();
                 txtCodigoMedico.Text = DoctorXReceta.InfoDoctor.CodigoMedico;
                 this.txtDoctor.Text = DoctorXReceta.InfoDoctor.NombreDoctor;
                 dtpFecha.Focus();
