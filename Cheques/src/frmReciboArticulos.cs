@@ -95,7 +95,8 @@ namespace Cheques
             cboTipoFactura.Value = "Contado";
             txtCreditoDisponible.Value = 0;
 
-            this.txtCodigoArticulo.Text = this.txtArticulo.Text = "";
+            if (!_ControlConsecutivo) this.txtCodigoArticulo.Text = "";
+            this.txtArticulo.Text = "";
             this.txtCodArticuloNuevo.Text = this.txtArticuloNuevo.Text = "";
             this.txtPrecioArticuloNuevo.Value = 0;
             this.txtPrecioArticuloUsado.Value = 0;
@@ -289,9 +290,9 @@ namespace Cheques
                                 cboCabys.Text.ToString().Trim());
 
             // These amounts are parsed from the Tags that CalcularTotales wrote. They use the
-            // current culture, while the Tags were written in invariant culture.
-            double vTotalFactura = double.Parse(lblVTotal.Tag.ToString());
-            double vTotalImpuestoFactura = double.Parse(lblVImpuestos.Tag.ToString());
+            // invariant culture, the same one the Tags were written in.
+            double vTotalFactura = double.Parse(lblVTotal.Tag.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
+            double vTotalImpuestoFactura = double.Parse(lblVImpuestos.Tag.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
             double vTax = 0;
             double vTaxExento = 0;
             // This is the new item's price without tax. The detail line uses it as its amount, and
@@ -694,7 +695,7 @@ clsDatosGlobales.GNumCaja);
             // The invoice total is converted to local currency by the exchange rate before it is
             // compared with the authorization threshold. Going over the threshold requires a
             // confirmation and a signature.
-            if (double.Parse(lblVTotal.Tag.ToString()) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? (double)txtTipoCambio.Value : 1) > clsDatosGlobales.GConf.AutorizarMontoSuperior)
+            if (double.Parse(lblVTotal.Tag.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo) * (cboMoneda.Value.ToString() != clsDatosGlobales.GInfoEmpresa.MonedaLocal ? (double)txtTipoCambio.Value : 1) > clsDatosGlobales.GConf.AutorizarMontoSuperior)
             {
                 frmMensajes frmMsj = new frmMensajes("El monto de la factura sobrepasa el total autorizado. ¿Desea aplicarlo de todas formas?.", "Autorización Monto Superior", frmMensajes.eMensajesTipo.Pregunta);
                 if (frmMsj.Presionado == frmMensajes.eMensajesBoton.Si)
@@ -970,6 +971,7 @@ clsDatosGlobales.GNumCaja);
                 // The full article is loaded by the id from the search row. The row's code and
                 // description are used only for display.
                 _InfoArticuloNuevo = new BLLCheques.clsArticulos().CargarArticulo(GIdEmpresa, long.Parse(vfrmBusquedaBlanco.FilaSeleccionada["IdArticulo"].ToString()), -1);
+                _Calculando = true;
                 TipoCambio(_InfoArticuloNuevo);
                 txtPrecioArticuloNuevo.Value = clsUtilidades.ValorCelda(this.txtPrecioArticuloNuevo.Value.ToString()) + (clsUtilidades.ValorCelda(this.txtPrecioArticuloNuevo.Value.ToString()) * _InfoArticuloNuevo.Impuesto / 100);
                 txtPrecioArticuloNuevo.Focus();
