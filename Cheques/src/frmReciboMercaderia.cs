@@ -895,7 +895,7 @@ namespace Cheques
                 // cost 50, margin 20 %, tax 13 % gives 60, then 67.80, then rounding.
                 e.Cell.Row.Cells["Precio_0"].Value = RedondeoMercaderia(preciofinal);
             }
-            else if (e.Cell.Column.Key == "")
+            else if (e.Cell.Column.Key == "Precio_0")
             {
                 preciofinal = clsUtilidades.ValorCelda(e.Cell.Text);
                 impuesto = clsUtilidades.ValorCelda(e.Cell.Row.Cells["ImpuestoVenta"].Value.ToString());
