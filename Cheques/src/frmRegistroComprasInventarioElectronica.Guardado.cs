@@ -326,7 +326,7 @@ namespace Cheques
                     }
                     else
                     {
-                        Format = CaracterPorEvaluar;
+                        Format = Format + CaracterPorEvaluar;
                     }
                 }
             }
