@@ -424,9 +424,9 @@ namespace Cheques
             txtCuenta.Visible = cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
             btnBuscarCuenta.Visible = cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
             lblCuenta.Visible = cboTipoFactura.Value.ToString() == "Contado" && clsDatosGlobales.GConf.CuentaContaFacturas;
-            // The account field is cleared for cash invoices, so the user must enter it again when
-            // CuentaContaFacturas is on.
-            if (cboTipoFactura.Value.ToString() == "Contado")
+            // The account field is cleared for cash invoices only when CuentaContaFacturas is off,
+            // so an account the user entered is kept while it is shown and required.
+            if (cboTipoFactura.Value.ToString() == "Contado" && !clsDatosGlobales.GConf.CuentaContaFacturas)
                 txtCuenta.Text = string.Empty;
         }
 
