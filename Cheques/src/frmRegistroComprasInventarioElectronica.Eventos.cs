@@ -105,14 +105,16 @@ namespace Cheques
         private void dgDatos_CellChange(object sender, CellEventArgs e)
         {
             // Editing cells from inside this handler raises CellChange again; the flag stops the
-            // recursion. It must be cleared at the end, because any exception before then leaves
-            // it set and blocks all later recalculation.
+            // recursion. It is cleared in a finally block, so an exception does not leave it set
+            // and block all later recalculation.
             if (_Calculando) return;
             _Calculando = true;                 
 
             double PrecioNuevo = 0;
             double Utilidad = 0;
             double PorcIV = 0;
+            try
+            {
             double PrecioNuevoIV = 0;
             
             //Aqui porcentaje IV Columna Nueva
@@ -192,7 +194,11 @@ namespace Cheques
                 PrecioNuevoIV = Math.Round(PrecioNuevo * (1 + clsUtilidades.ValorCelda(e.Cell.Row.Cells["PorcIVNuevo"].Value.ToString()) / 100), 2);                
                 e.Cell.Row.Cells["PV%" + e.Cell.Column.Key.Split('%')[1].Substring(0, 1) + "%IVA"].Value = PrecioNuevoIV;                
             }
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
              
         
