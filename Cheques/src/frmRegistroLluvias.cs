@@ -62,6 +62,7 @@ namespace Cheques
                 BotonExportarVisible = false;
                 BotonAprobarVisible = BotonAprobarActivado = true;
                 BotonEliminarVisible = BotonEliminarActivado = true;
+                SeleccionFilasActivo = false;
                 this.Size = new System.Drawing.Size(790, 325);
                 this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
                 dtpFecha.Enabled = btnAnterior.Visible = btnSiguiente.Visible = false;
@@ -124,6 +125,11 @@ namespace Cheques
         protected override void Eliminar()
         {
             clsFCLluvias _dcBanco = new clsFCLluvias();
+            if (EsPantallaConsultar)
+            {
+                _dcBanco.EliminarFCLluvias(_IdLluvia, GIdEmpresa);
+                return;
+            }
             for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
             {
                 // Deletes every selected row, not just the first; the cast expects IdLluvia to
