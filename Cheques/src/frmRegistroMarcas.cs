@@ -265,6 +265,7 @@ namespace Cheques
         /// </summary>
         private void cboPlanilla_ValueChanged(object sender, EventArgs e)
         {
+            if (cboPlanilla.SelectedRow == null) return;
             CargarComboFechas();
             CargarGrid();
         }
