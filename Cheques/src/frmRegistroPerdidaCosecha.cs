@@ -120,7 +120,8 @@ namespace Cheques
 
         /// <summary>
         /// Fills the form from a stored record. Each lookup only overwrites its field when the
-        /// related entity is found. If one is not found, that field keeps whatever it held before.
+        /// related entity is found. If one is not found, that field is left blank and its Tag
+        /// holds the record's stored id.
         /// </summary>
         private void CargarPerdida(long pIdPerdida)
         {
@@ -129,6 +130,18 @@ namespace Cheques
             {
                 dtpFecha.Value = _InfoPerdida.Fecha;
                 txtNumRecibo.Text = _InfoPerdida.NumRecibo;
+                txtCodEvaluador.Tag = _InfoPerdida.IdEvaluador;
+                txtCodEvaluador.Text = "";
+                txtNombreEvaluador.Text = "";
+                txtMaquina.Tag = _InfoPerdida.IdMaquina;
+                txtMaquina.Text = "";
+                txtOperador.Tag = _InfoPerdida.IdOperador;
+                txtOperador.Text = "";
+                txtCodCliente.Tag = _InfoPerdida.IdProveedor;
+                txtCodCliente.Text = "";
+                txtCliente.Text = "";
+                txtLote.Tag = _InfoPerdida.IdLote;
+                txtLote.Text = "";
 
                 clsInfoEmpleados infosEmpleados = (new clsEmpleados()).CargarEmpleado(_InfoPerdida.IdEvaluador, GIdEmpresa, false);
                 if (infosEmpleados != null)
