@@ -63,7 +63,7 @@ namespace Cheques
             double metCalderas = double.Parse(this.txtCalderas.Value.ToString());
             // Possible hours are read back from the label that dtpFecha_ValueChanged fills. That
             // handler must therefore run before this one for the figure to be current.
-            double TotalPosibles = double.Parse(this.lblVTotalPosibles.Text);
+            double TotalPosibles = double.Parse(this.lblVTotalPosibles.Text, NumberFormatInfo.InvariantInfo);
 
             //Calculo de totales
             double vTotalPerdidas = clsUtilidades.SumaBaseTiempo(metFaltaCania, metEvaporadores);
