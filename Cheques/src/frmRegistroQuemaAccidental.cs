@@ -64,6 +64,7 @@ namespace Cheques
             // A fresh, empty info object replaces any loaded record, so later actions no longer
             // refer to the old id.
             _InfoQuema = new clsInfoFCQuemaAccidental();
+            ckAprobado.Checked = _EsUsuarioAprobador;
 
             dtpFecha.DateTime = DateTime.Today;            
             // The Tags hold the ids that Agregar and Modificar parse with long.Parse. "-1" marks
