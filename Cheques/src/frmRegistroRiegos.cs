@@ -85,6 +85,7 @@ namespace Cheques
             // _IdRiego. With it, CargarGrid requests plot rows for a record that does not exist
             // yet, so the grid starts from the farm's plots with no saved shares.
             _InfoRiego.IdRiego = -2;
+            this.ckAprobado.Checked = this._EsUsuarioAprobador;
             this.txtCodResponsalbe.Tag = "-1";
             this.txtCodResponsalbe.Text = "";
             this.txtNombreResponsable.Text = "";
