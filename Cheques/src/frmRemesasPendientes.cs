@@ -98,6 +98,7 @@ namespace Cheques
 		        dtpFechaFin.ReadOnly = true;
                 lblValorTotal.Visible = true;
                 lblTotal.Visible = true;
+                mnuModificarCodigoBarras.Visible = false;
 		        // The dates are set before Nuevo so the grid loads with the caller's range; each
 		        // Value assignment can also raise ValueChanged, which reloads unless esInicio is
 		        // set.
