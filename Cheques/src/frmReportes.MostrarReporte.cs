@@ -1132,6 +1132,7 @@ namespace Cheques
                                     // -1 as the employee clears that filter, so each email covers
                                     // the whole department.
                                     ds = objLiquidacionPlanilla.ReporteLiquidaciones(GIdEmpresa, -1, "", "", -1, FechaInicio(), FechaFin(), item["CodigoDepartamento"].ToString());
+                                    strCorreoEnviado = "";
                                     // A department with no settlements gets no email.
                                     if (ds.Tables[0].Rows.Count > 0)
                                         strCorreoEnviado = EnviarDocumento(item["Email"].ToString(), item["NombreDepartamento"].ToString(), ds, rptCrystal, tvReportes.SelectedNodes[0].Text, hash);
