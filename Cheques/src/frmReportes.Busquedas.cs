@@ -637,8 +637,9 @@ public partial class frmReportes : Form
                 else
                 {
                     // Closing the dialog without a choice sets the connection id back to -1. The
-                    // text in txtConexion is not changed on this path.
+                    // text in txtConexion is cleared on this path so it matches the id.
                     _IdConexionAcueducto = -1;
+                    txtConexion.Text = string.Empty;
                 }
             }
             catch
