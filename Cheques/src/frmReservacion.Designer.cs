@@ -182,6 +182,7 @@ namespace Cheques
                 this.txtProveedor.Text = L_RegCliente.NombreProveedor;
 
                 dtpFecha.Value = DateTime.Parse(frmbusqueda.FilaSeleccionada["Fecha"].ToString());
+                txtReservacion.Text = frmbusqueda.FilaSeleccionada["NumReservacion"].ToString();
                 this.txtDetalle.Text = frmbusqueda.FilaSeleccionada["Detalle"].ToString();
                 this.txtCantPasajeros.Value = double.Parse(frmbusqueda.FilaSeleccionada["_CantPasajeros"].ToString());
                 this.txtReferencia.Text = frmbusqueda.FilaSeleccionada["_Referencia"].ToString();
@@ -380,7 +381,7 @@ namespace Cheques
             bool Update = false;
             foreach (UltraGridRow row in dgDatos.Rows)
             {
-                if (clsUtilidades.ValorCeldaInt(row.Cells["IdServicio"].Text) == pIdServicio)
+                if (row == dgDatos.ActiveRow && clsUtilidades.ValorCeldaInt(row.Cells["IdServicio"].Text) == pIdServicio)
                 {
                     if (pAumenta)
                     {
@@ -462,7 +463,7 @@ namespace Cheques
                 else
                 {
                     e.Row.Cells["Dia"].Value = NumLineaMayor() + 1;
-                    e.Row.Cells["FechaDia"].Value = dtpFecha.DateTime.AddDays((Double)NumLineaMayor() + 1);
+                    e.Row.Cells["FechaDia"].Value = dtpFecha.DateTime.AddDays((Double)NumLineaMayor() - 1);
                 }
                 e.Row.Cells["CantPasajero"].Value = txtCantPasajeros.Value;
             }
@@ -679,13 +680,13 @@ namespace Cheques
 
         private void btnOrdenarArriba_Click(object sender, EventArgs e)
         {
-            if (dgDatos.Rows.Count > 0)
+            if (dgDatos.Rows.Count > 0 && dgDatos.ActiveRow != null)
                 CambiarOrdenDia(clsUtilidades.ValorCeldaInt(dgDatos.ActiveRow.Cells["IdServicio"].Value.ToString()), true);
         }
 
         private void btnOrdenAbajo_Click(object sender, EventArgs e)
         {
-            if (dgDatos.Rows.Count > 0)
+            if (dgDatos.Rows.Count > 0 && dgDatos.ActiveRow != null)
                 CambiarOrdenDia(clsUtilidades.ValorCeldaInt(dgDatos.ActiveRow.Cells["IdServicio"].Value.ToString()), false);
         }
 
