@@ -201,7 +201,7 @@ namespace Cheques
                 return false;
             }
 
-            return true;
+            return VerificaGrids();
         }
         //-----------------------------------------CAMPOS DE GRID--------------------------------------
         #region Verifica Campos Grids
@@ -314,6 +314,7 @@ namespace Cheques
                 // This is an unboxing cast, so the column must hold an Int64 or it throws
                 // InvalidCastException.
                 this.txtCodCliente.Tag = (long)Buscar.FilaSeleccionada["_IdProveedor"];
+                this.txtProveedor.Tag = (long)Buscar.FilaSeleccionada["_IdProveedor"];
                 this.txtProveedor.Text = Buscar.FilaSeleccionada["_Nombre"].ToString();
                 _InfoProveedor = new BLLCheques.clsProveedores().CargarProveedor
                         (
