@@ -297,34 +297,33 @@ namespace Cheques
 
         private void btnBuscarRuta1_Click(object sender, EventArgs e)
         {
-            // The dialog result is not checked. SelectedPath is copied even after Cancel, which
-            // leaves the previous selection or an empty path.
-            this.fbdRuta.ShowDialog();
-            this.txtRuta1.Text = this.fbdRuta.SelectedPath;
+            // SelectedPath is copied only when the dialog is accepted; Cancel keeps the current path.
+            if (this.fbdRuta.ShowDialog() == DialogResult.OK)
+                this.txtRuta1.Text = this.fbdRuta.SelectedPath;
         }
 
         private void btnBuscarRuta2_Click(object sender, EventArgs e)
         {
-            this.fbdRuta.ShowDialog();
-            this.txtRuta2.Text = this.fbdRuta.SelectedPath;
+            if (this.fbdRuta.ShowDialog() == DialogResult.OK)
+                this.txtRuta2.Text = this.fbdRuta.SelectedPath;
         }
 
         private void btnBuscarRuta3_Click(object sender, EventArgs e)
         {
-            this.fbdRuta.ShowDialog();
-            this.txtRuta3.Text = this.fbdRuta.SelectedPath;
+            if (this.fbdRuta.ShowDialog() == DialogResult.OK)
+                this.txtRuta3.Text = this.fbdRuta.SelectedPath;
         }
 
         private void btnBuscarRuta4_Click(object sender, EventArgs e)
         {
-            this.fbdRuta.ShowDialog();
-            this.txtRuta4.Text = this.fbdRuta.SelectedPath;
+            if (this.fbdRuta.ShowDialog() == DialogResult.OK)
+                this.txtRuta4.Text = this.fbdRuta.SelectedPath;
         }
 
         private void btnBuscarRuta5_Click(object sender, EventArgs e)
         {
-            this.fbdRuta.ShowDialog();
-            this.txtRuta5.Text = this.fbdRuta.SelectedPath;
+            if (this.fbdRuta.ShowDialog() == DialogResult.OK)
+                this.txtRuta5.Text = this.fbdRuta.SelectedPath;
         }
     }
 }
