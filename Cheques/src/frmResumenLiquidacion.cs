@@ -81,9 +81,9 @@ namespace Cheques
             double TotalOtros = 0;
             foreach (UltraGridRow GRow in dgDatos.Rows)
             {
-                // The last grid row is treated as the totals row: it is skipped while summing and
-                // then receives the column sums. Whatever row sorts last is the one overwritten.
-                if (GRow.Index != dgDatos.Rows.Count - 1)
+                // A row named "TOTALES" is treated as the totals row: it is skipped while summing
+                // and, when it is the last row, receives the column sums.
+                if (GRow.Cells["NombreEmpleado"].Text != "TOTALES")
                 {
                     TotalAguinaldo += clsUtilidades.ValorCelda(GRow.Cells["Aguinaldo"].Text);
                     TotalCesantia += clsUtilidades.ValorCelda(GRow.Cells["Cesantia"].Text);
@@ -100,7 +100,7 @@ namespace Cheques
             }
 
             //Colocando totales
-            if (dgDatos.Rows.Count > 0)
+            if (dgDatos.Rows.Count > 0 && dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["NombreEmpleado"].Text == "TOTALES")
             {
                 dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["Aguinaldo"].Value = TotalAguinaldo;
                 dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["Cesantia"].Value = TotalCesantia;
@@ -379,9 +379,9 @@ namespace Cheques
 
             clsUtilidades.ReacomodoTamañoColumnas(dgDatos);
 
-            // Locks every amount cell of the last row, in line with CalculaTotales treating that
-            // row as totals.
-            if (dgDatos.Rows.Count > 0)
+            // Locks every amount cell of the last row when it is the "TOTALES" row, in line with
+            // CalculaTotales.
+            if (dgDatos.Rows.Count > 0 && dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["NombreEmpleado"].Text == "TOTALES")
             {
                 dgDatos.Rows[dgDatos.Rows.Count-1].Cells["CodigoEmpleado"].Activation = Activation.Disabled;
                 dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["NombreEmpleado"].Activation = Activation.Disabled;
