@@ -161,7 +161,7 @@ namespace Cheques
                 UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(pnto);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
 
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Selected = true;
                     row.Activate();
