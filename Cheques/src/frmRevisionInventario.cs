@@ -154,11 +154,10 @@ namespace Cheques
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     drItem["NumeroFactura"] = ds.Tables[0].Rows[0]["NumToma"].ToString();
-                    // UltimoInventario and FechaUltEntarimado are read back as text and re-parsed,
-                    // so a DBNull in either column makes DateTime.Parse throw; the exception
-                    // reaches the caller's catch and the article is never added.
-                    drItem["UltimoInventario"] = DateTime.Parse(ds.Tables[0].Rows[0]["UltimoInventario"].ToString());
-                    drItem["UltimoEntarimado"] = DateTime.Parse(ds.Tables[0].Rows[0]["FechaUltEntarimado"].ToString());
+                    // UltimoInventario and FechaUltEntarimado are read back as text and re-parsed;
+                    // a DBNull in either column leaves that date empty.
+                    if (ds.Tables[0].Rows[0]["UltimoInventario"] != DBNull.Value) drItem["UltimoInventario"] = DateTime.Parse(ds.Tables[0].Rows[0]["UltimoInventario"].ToString());
+                    if (ds.Tables[0].Rows[0]["FechaUltEntarimado"] != DBNull.Value) drItem["UltimoEntarimado"] = DateTime.Parse(ds.Tables[0].Rows[0]["FechaUltEntarimado"].ToString());
                 }
 
                 dtInfoArticulos.Rows.Add(drItem);
@@ -252,11 +251,11 @@ namespace Cheques
                     }
                     else
                     {
-                        // This search uses oInfoArticulo's Codigo and Descripcion, which belong to
-                        // the freshly built empty article, not the typed text.
-                        DataSet dsArticulos = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.ProductoTerminado, oInfoArticulo.Codigo, oInfoArticulo.Descripcion, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
+                        oInfoArticulo = lstArticulos[0];
+                        // This search uses the typed code.
+                        DataSet dsArticulos = new BLLCheques.clsArticulos().BusquedaArticulos(GIdEmpresa, clsInfoArticulos.Estados.Activo, -1, clsInfoArticulos.Tipos.ProductoTerminado, txtCodigoArticulo.Text, string.Empty, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
                         // If this search returns fewer than two rows, no picker is shown and the
-                        // new, empty oInfoArticulo goes to AgregarLineas.
+                        // first article found by the code goes to AgregarLineas.
                         if (dsArticulos.Tables[0].Rows.Count >= 2)
                         {
                             frmBusqueda f = new frmBusqueda("Artículos", dsArticulos);
