@@ -329,6 +329,7 @@ namespace Cheques
         {
             // A new planilla changes the date range, so the date combos are rebuilt first. The
             // employee grid and then the punch grid are reloaded after them from the same range.
+            if (cboPlanilla.SelectedRow == null) return;
             CargarComboFechas();
             CargarGridEmpleados();
             CargarGrid();
