@@ -407,6 +407,7 @@ namespace Cheques
                 // grid while keeping the column layout that CargarGrid configured.
                 System.Data.DataTable dtData = ((System.Data.DataTable)objData).Clone();
                 dgDatos.DataSource = dtData;
+                _ContRepetidos = 0;
             }
         }
 
