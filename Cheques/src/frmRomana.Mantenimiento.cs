@@ -15,6 +15,8 @@ namespace Cheques
 {
     public partial class frmRomana : frmMantenimientosNew
     {
+        private bool _ModificarFallo = false;
+
         #region " Metodos "
         
         /// <summary>
@@ -304,9 +306,13 @@ namespace Cheques
                     this.esAgregar = false;
                     if (this.VerificaControles())
                     {
+                        this._ModificarFallo = false;
                         this.Modificar();
-                        this.ImprimirCombrobante();
-                        this.Nuevo();
+                        if (!this._ModificarFallo)
+                        {
+                            this.ImprimirCombrobante();
+                            this.Nuevo();
+                        }
                     }
 
                     // esAgregar is restored whether or not validation passed.
@@ -388,6 +394,7 @@ namespace Cheques
 
                 foreach (UltraGridRow Row in this.dgDatosMuestras.Rows)
                 {
+                    if (clsUtilidades.IsTemplateRow(Row, this.dgDatosMuestras.Rows.Count)) continue;
                     // Only the colilla and its state come from the grid; the other sample fields
                     // are sent as zero.
                     clsInfoMuestra InfoMuestra = new clsInfoMuestra(
@@ -440,6 +447,7 @@ namespace Cheques
             }
             catch  
             {
+                this._ModificarFallo = true;
                 frmMensajes Msj = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
@@ -486,6 +494,7 @@ namespace Cheques
 
             foreach (UltraGridRow Row in this.dgDatosMuestras.Rows)
             {
+                if (clsUtilidades.IsTemplateRow(Row, this.dgDatosMuestras.Rows.Count)) continue;
                 clsInfoMuestra InfoMuestra = new clsInfoMuestra(
                                                                 this._IdComprobante,
                                                                 clsUtilidades.ValorCeldaInt(Row.Cells["IdColilla"].Text),
