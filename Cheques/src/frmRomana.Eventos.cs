@@ -571,9 +571,11 @@ namespace Cheques
             try
             {
                 var form = new frmTraerPesoRomana();
-                // Whatever the weight form returns is written even if it was closed without a
-                // reading, so the gross weight may be replaced by its default value.
+                // Peso stays null unless the weight is sent ("Enviar Peso"), so closing the weight
+                // form without a reading keeps the gross weight already entered.
+                form.Peso = null;
                 form.ShowDialog();
+                if (form.Peso == null) return;
                 var peso = form.Peso;
                 txtPesoBruto.Value = peso;
             }
