@@ -419,7 +419,7 @@ namespace Cheques
             ultraTreeNode25,
             ultraTreeNode30,
             ultraTreeNode32});
-            appearanceOverride4.SelectionType = Infragistics.Win.UltraWinTree.SelectType.None;
+            appearanceOverride4.SelectionType = Infragistics.Win.UltraWinTree.SelectType.Single;
             this.tvReportesDinamicos.Override = appearanceOverride4;
             this.tvReportesDinamicos.ShowLines = false;
             this.tvReportesDinamicos.Size = new System.Drawing.Size(301, 536);
