@@ -143,6 +143,8 @@ namespace Cheques
             {
                 // A month configured with Porcentaje 0 is shown grey and cannot be picked.
                 pCkMes.Enabled = lEstudianteMesConfigInfo.Porcentaje == 0 ? false : true;
+                if (!pCkMes.Enabled)
+                    pCkMes.Checked = false;
                 if (lEstudianteMesConfigInfo.Porcentaje == 0)
                     pCkMes.Appearance.BackColor = pCkMes.Appearance.BackColorDisabled = Color.LightGray;
                 else pCkMes.Appearance.BackColor = pCkMes.Appearance.BackColorDisabled = Color.LightGreen;
