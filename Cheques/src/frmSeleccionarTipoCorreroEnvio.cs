@@ -273,8 +273,8 @@ namespace Cheques
                                 { Nombre = Nom.Value.ToString(); break; }
                             }
 
-                            // An export or attach failure is swallowed for that report alone, so
-                            // the mail can still be sent with fewer attachments than reports.
+                            // An export or attach failure is passed on to the outer handler, so
+                            // the mail is not sent with fewer attachments than reports.
                             try
                             {
                                 ArchivoReporte = clsCrystalReports.ExportarReporteToPDFTemp(docReporte, Nombre);
@@ -286,11 +286,12 @@ namespace Cheques
                             }
                             catch (Exception)
                             {
+                                throw;
                             }
                             finally
                             {
-                                // i counts every report tried, including failed ones, so the
-                                // second report always yields "Adjunto_2_...".
+                                // i counts every report tried, so the second report always
+                                // yields "Adjunto_2_...".
                                 i++;
 
                             }
