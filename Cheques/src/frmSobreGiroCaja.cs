@@ -117,7 +117,8 @@ namespace Cheques
                 // A positive Diferencia gets the overdrawn icon, and zero or negative gets the
                 // other one. The images are taken from the legend labels, so the grid always
                 // matches the "Simbología" tab.
-                if (int.Parse(e.Row.Cells["Diferencia"].Value.ToString()) > 0)
+                object valorDiferencia = e.Row.Cells["Diferencia"].Value;
+                if (valorDiferencia != null && valorDiferencia != DBNull.Value && Convert.ToDecimal(valorDiferencia) > 0)
                     e.Row.Cells["Img"].Appearance.Image = lblSobreGirado.Appearance.Image;
                 else 
                     e.Row.Cells["Img"].Appearance.Image = lblNoSobreGirado.Appearance.Image;
