@@ -409,10 +409,12 @@ namespace Cheques
         {
             double num = this.CalcularCantidadFacturada();
             double num2 = this.CalcularCantidadSolicitado();
-            // The check adds invoiced and pending quantities but not finished-goods quantities or
-            // the quantity now being requested. Reaching the total only asks for confirmation; it
-            // never blocks the save outright.
-            if ((num + num2) >= this._CantPiezas)
+            double num3 = this.CalcularCantidadIngresoProductoTerminado();
+            double num4 = clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString());
+            // The check adds invoiced, pending and finished-goods quantities and the quantity now
+            // being requested. Exceeding the total only asks for confirmation; it never blocks the
+            // save outright.
+            if ((num + num2 + num3 + num4) > this._CantPiezas)
             {
                 if (new frmMensajes("La cantidad solicitada sobrepasa la cantidad total, ¿Desea continuar?", "Atención", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.No)
                 {
@@ -461,10 +463,6 @@ namespace Cheques
                     if (row.Cells["Estado"].Value.ToString() == "Ingreso Producto Terminado")
                     {
                         num += double.Parse(row.Cells["CantFactura"].Value.ToString());
-                        // The loop stops at the first finished-goods row that has a stock
-                        // document, so at most one row's quantity is counted even if several rows
-                        // match.
-                        break;
                     }
                 }
             }
@@ -529,11 +527,13 @@ namespace Cheques
         protected override void Agregar()
         {
             clsOrdenTrabajoProdFacturacion _classFACT = new clsOrdenTrabajoProdFacturacion();
-            // The request row is inserted before the finished-goods data is loaded, so if the item
-            // check below fails, the request stays saved without a stock document. The flag
-            // argument is 1 only for finished-goods requests.
+            // Finished-goods request rows are inserted only after the item check below passes. The
+            // flag argument is 1 only for finished-goods requests.
             clsInfoOrdenTrabajoProdFacturacion factura = new clsInfoOrdenTrabajoProdFacturacion(-1L, this.GIdEmpresa, this._IdOrdenTrabajo, clsDatosGlobales.GUsuario, DateTime.Today, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), -1L, (this._TipoSolicitud == tipoSolicitud.IngresoProductoTerminado) ? 1 : 0, (int) this._TipoSolicitud, -1L);
-            _classFACT.InsertarOrdenTrabajoProdFacturacion(factura);
+            if (this._TipoSolicitud != tipoSolicitud.IngresoProductoTerminado)
+            {
+                _classFACT.InsertarOrdenTrabajoProdFacturacion(factura);
+            }
             if (this._TipoSolicitud == tipoSolicitud.IngresoProductoTerminado)
             {
                 clsOrdenTrabajoProd prod = new clsOrdenTrabajoProd();
@@ -550,10 +550,9 @@ namespace Cheques
                 double num = 0.0;
                 prod2 = prod.CargarOrdenTrabajoInfo(factura.IdEmpresa, factura.IdOrdenTrabajo, "", -1L);
                 file2 = file.CargarMasterFile(prod2.IdMaster, "", prod2.IdEmpresa, prod2.VersionIngenieria);
-                articulos = articulos2.CargarArticuloSinFoto(this.GIdEmpresa, file2.IdArticulo);
-                // This check runs after file2.IdArticulo and articulos.Codigo have already been
-                // read, so the null test on file2 only guards the later fields.
-                if ((file2 == null) || ((file2.IdArticulo == -1L) || (articulos.Codigo == "")))
+                articulos = (file2 == null) ? null : articulos2.CargarArticuloSinFoto(this.GIdEmpresa, file2.IdArticulo);
+                // The null test on file2 runs before any of its fields are read.
+                if ((file2 == null) || ((file2.IdArticulo == -1L) || (articulos == null) || (articulos.Codigo == "")))
                 {
                     new frmMensajes("La OT no tiene un código de producto terminado asignado.", "Atención", frmMensajes.eMensajesTipo.Exclamacion);
                     // Returning here skips setting _Completado and closing, so the form stays open
@@ -562,6 +561,7 @@ namespace Cheques
                 }
                 else
                 {
+                    _classFACT.InsertarOrdenTrabajoProdFacturacion(factura);
                     lotes = new clsInfoInventarioLotes(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), file2.CostoTotal, -1L, "", 0.0, DateTime.Today);
                     movs = new clsInfoInventarioLotesMovs(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingresos);
                     clsInfoComprasVentasDetalle info4 = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, articulos.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, file2.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, articulos.Descripcion, 0.0, 0.0, articulos.Equivalente, articulos.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, file2.CostoTotal, 0.0, prod2.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
