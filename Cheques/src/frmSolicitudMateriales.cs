@@ -312,10 +312,19 @@ namespace Cheques
         {
             try
             {
-                // The dispatched check and the work order number passed on come from the active
-                // row, which need not be one of the ticked rows. With no active row the click does
-                // nothing.
-                Infragistics.Win.UltraWinGrid.UltraGridRow grd = dgDatos.ActiveRow;
+                // The dispatched check and the work order number passed on come from the first
+                // ticked row, or from the active row when nothing is ticked. With neither the
+                // click does nothing.
+                Infragistics.Win.UltraWinGrid.UltraGridRow grd = null;
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow dr in dgDatos.Rows)
+                {
+                    if (clsUtilidades.ValorCeldaBool(dr.Cells["CheckRecibirMaterial"].Text))
+                    {
+                        grd = dr;
+                        break;
+                    }
+                }
+                if (grd == null) grd = dgDatos.ActiveRow;
                 if (grd == null) return;
 
                 // Value.ToString() of an empty cell does not parse, so an empty cell ends in the
