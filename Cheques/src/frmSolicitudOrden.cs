@@ -258,11 +258,10 @@ namespace Cheques
                     double _Cantidad = clsUtilidades.ValorCelda(r.Cells["Cantidad"].Text);
                     double _Precio = clsUtilidades.ValorCelda(r.Cells["Monto"].Text);
 
-                    // Math.Round with no digits argument rounds to a whole number and sends
-                    // midpoints to the even neighbour. For example, 3 × 2.50 = 7.5 gives 8, 1 ×
-                    // 2.50 = 2.5 gives 2, and 2 × 1.25 = 2.5 also gives 2. The grid shows this as
-                    // 8.00 or 2.00 even though its format allows cents.
-                    double _Total = Math.Round(_Cantidad * _Precio);
+                    // Math.Round with two digits keeps the cents that the grid's format shows and
+                    // sends midpoints to the even neighbour. For example, 3 × 2.50 = 7.5 gives
+                    // 7.50 and 2 × 1.25 = 2.5 gives 2.50.
+                    double _Total = Math.Round(_Cantidad * _Precio, 2);
 
                     r.Cells["Total"].Value = _Total;
                 }
