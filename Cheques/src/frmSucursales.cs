@@ -168,7 +168,7 @@ namespace Cheques
 
          private void lblNuevoProveedor_Click(object sender, EventArgs e)
          {
-             frmProveedores PrRep = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, false, false);
+             frmProveedores PrRep = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
              PrRep.EsPantallaAgregar = true;
              PrRep.Tag = this;
              PrRep.ShowDialog();
