@@ -147,7 +147,10 @@ namespace Cheques
             // The slip is deleted only when the signature form reports OK; closing it any other
             // way leaves the slip in place.
             if (_frm.OK)
+            {
                 _objTLL_Boleta.EliminarTLL_Boletas(long.Parse(this.dgDatos.Selected.Rows[0].Cells["IdBoleta"].Text), this.GIdEmpresa);
+                this.CargarGrid();
+            }
         }
 
         private void mnuImprimir_Click(object sender, EventArgs e)
