@@ -35,6 +35,7 @@ namespace Cheques
         /// </summary>
         Hashtable _HtInfoTLL_TiposServicios = new Hashtable();
         int _NivelMaxActualServicios = 0;
+        private double _TotalImpuestoDetalle = 0;
 
         /// <summary>
         /// Opens a new quote of the given type for the request.
@@ -141,8 +142,8 @@ namespace Cheques
                                                                 DateTime.Parse(dtpFecha.Value.ToString()),
                                                                 txtObservaciones.Text,
                                                                 cboMoneda.Value.ToString(),
-                                                                double.Parse(lblMontoTotal.Text.ToString()),
-                                                                double.Parse(lblMontoIVA.Text.ToString()),
+                                                                double.Parse(lblMontoTotal.Text.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo),
+                                                                double.Parse(lblMontoIVA.Text.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo),
                                                                 txtTermGeneral.Text,
                                                                 txtTermValidez.Text,
                                                                 txtTermTiempoEntrega.Text,
@@ -189,9 +190,8 @@ namespace Cheques
             {
                 //Cargar Reporte
                 CrystalDecisions.CrystalReports.Engine.ReportDocument myReporte = new Cheques.Reportes.Taller.rptTLL_Cotizacion();
-                // The report takes the request id from the first selected grid row, so a row must
-                // be selected when printing.
-                DataSet dsInforme = _objTLL_Cotizacion.ReporteTLL_Cotizacion(long.Parse(dgDatos.Selected.Rows[0].Cells["IdSolicitud"].Text), GIdEmpresa, -1);
+                // The report takes the request id from the request this quote belongs to.
+                DataSet dsInforme = _objTLL_Cotizacion.ReporteTLL_Cotizacion(long.Parse(_InfoTLL_Solicitud.IdSolicitud.ToString()), GIdEmpresa, -1);
                 frmReporteVisor Visor = new frmReporteVisor(dsInforme, myReporte, "");
                 Visor.Show();
             }
@@ -231,7 +231,7 @@ namespace Cheques
                 // For a saved quote, the tables come back already split by level, and only the
                 // parent/child links are rebuilt. Each link joins table i to table i+1 on
                 // OrdenTarea → OrdenPadre.
-                for (int i = _InfoTLL_TipoServicioSolicitud.Nivel; i < myDataSet.Tables.Count; i++)
+                for (int i = _InfoTLL_TipoServicioSolicitud.Nivel; i < myDataSet.Tables.Count && myIndex + 1 < myDataSet.Tables.Count; i++)
                 {
                     DataRelation myRelation = new DataRelation("DR" + (myIndex + 1), myDataSet.Tables[myIndex].Columns["OrdenTarea"], myDataSet.Tables[(myIndex + 1)].Columns["OrdenPadre"], true);
                     myDataSet.Relations.Add(myRelation);
@@ -411,6 +411,7 @@ namespace Cheques
             double myTotalImpuesto = 0;
             double myTotalDescuentos = 0;
             double myTotalNetoExento = 0;
+            _TotalImpuestoDetalle = 0;
 
             // Only the top-level rows are summed here. Their MontoTotal already holds the
             // rolled-up values from CalcularTotalesHijo, so lower levels are not counted twice.
@@ -420,9 +421,9 @@ namespace Cheques
                 CalcularTotalesHijo(myRow);
 
 
-                // The Impuestos cell holds a rate, not an amount, so this adds up the top-level
-                // rates as entered.
-                myTotalImpuesto = myTotalImpuesto + clsUtilidades.ValorCelda(myRow.Cells["Impuestos"].Text);
+                // The Impuestos cell holds a rate, not an amount, so the tax amounts gathered by
+                // CalcularTotalesHijo are used instead.
+                myTotalImpuesto = _TotalImpuestoDetalle;
                 myTotalNetoExento = myTotalNetoExento + clsUtilidades.ValorCelda(myRow.Cells["MontoTotal"].Text);
             }
 
@@ -477,6 +478,7 @@ namespace Cheques
                 myTotalNeto = myTotalNeto + myMontoEncabezado;
                 double myMontoImpuesto = myMontoEncabezado * (myTarifaIVA / 100);
                 myTotalImpuesto = myTotalImpuesto + myMontoImpuesto;
+                _TotalImpuestoDetalle = _TotalImpuestoDetalle + myMontoImpuesto;
                 double myTotalFila = myMontoEncabezado + myMontoImpuesto;
                 myTotalNetoExento = myTotalNetoExento + myTotalFila;
 
@@ -645,7 +647,8 @@ namespace Cheques
                     // UpdateData commits the new row to the data source before the next band
                     // receives its own add row.
                     dgDatos.UpdateData();
-                    dgDatos.DisplayLayout.Bands[myRow.Index + 1].AddNew();
+                    if (myRow.Band.Index + 1 < dgDatos.DisplayLayout.Bands.Count)
+                        dgDatos.DisplayLayout.Bands[myRow.Band.Index + 1].AddNew();
                 }
             }
             catch (Exception ex)
