@@ -366,9 +366,10 @@ namespace Cheques
             int vDecimales  = clsDatosGlobales.GConf.CantidadDecimales;
             foreach (var data in dgColaboradores.Rows)
             {
-                // Each row's Tag must already hold a clsInfoEmpleados, set by BuscarColaboradores.
-                // On a row whose Tag was never set, the cast yields null and the next line throws.
-                clsInfoEmpleados wInfoEmpleado    = (clsInfoEmpleados)data.Tag;
+                // A row's Tag holds the clsInfoEmpleados set by BuscarColaboradores. A row whose Tag
+                // was never set, such as a loaded one, keeps its stored MontoCosto in the total.
+                clsInfoEmpleados wInfoEmpleado    = data.Tag as clsInfoEmpleados;
+                if (wInfoEmpleado == null) { vTotal += clsUtilidades.ValorCelda(data.Cells["MontoCosto"].Text); continue; }
                 // Cost is an hourly rate times minutes over 60. A wage of 12.00 per hour for 90
                 // minutes gives 12.00 × 1.5 = 18.00. The same figure is written back to the row's
                 // MontoCosto, so any typed cost there is overwritten.
@@ -380,7 +381,8 @@ namespace Cheques
                 // The same precondition applies here: Tag must be the clsInfoTLL_Maquinas set by
                 // BuscarMaquinas. A machine's upkeep cost per hour is scaled by minutes/60 exactly
                 // like a wage.
-                clsInfoTLL_Maquinas wInfoMaquina  = (clsInfoTLL_Maquinas)data.Tag;
+                clsInfoTLL_Maquinas wInfoMaquina  = data.Tag as clsInfoTLL_Maquinas;
+                if (wInfoMaquina == null) { vTotal += clsUtilidades.ValorCelda(data.Cells["MontoCosto"].Text); continue; }
                 vTotal                         += wInfoMaquina.CostoMantenimiento * (clsUtilidades.ValorCelda(data.Cells["Duracion"].Text) / 60.0);
                 data.Cells["MontoCosto"].Value  = wInfoMaquina.CostoMantenimiento * (clsUtilidades.ValorCelda(data.Cells["Duracion"].Text) / 60.0);
             }
@@ -413,13 +415,14 @@ namespace Cheques
 
         private void dgMateriales_ClickCellButton(object sender, CellEventArgs e)
         {
+            if (_EstaActulizando) return;
 
+            BuscarMateriales(e.Cell.Row, e.Cell);
         }
 
         /// <summary>
         /// The designer wires this handler to CellChange on both the labour and the machine grids,
-        /// so edits in either recompute the total. It is also wired to ClickCellButton on the
-        /// materials grid.
+        /// so edits in either recompute the total.
         /// </summary>
         private void dgColaboradores_CellChange(object sender, CellEventArgs e)
         {
@@ -712,7 +715,7 @@ namespace Cheques
             this.dgMateriales.Name = "dgMateriales";
             this.dgMateriales.Size = new System.Drawing.Size(743, 182);
             this.dgMateriales.TabIndex = 239;
-            this.dgMateriales.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.dgColaboradores_CellChange);
+            this.dgMateriales.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.dgMateriales_ClickCellButton);
             // 
             // dgColaboradores
             // 
