@@ -259,7 +259,7 @@ namespace Cheques
             // Builds the manufacture date from the selected year. For example, a value of 1998
             // gives the string "1998/01/01 08:00:00", which is 1 January 1998 at 08:00. The string
             // is parsed with the current culture.
-            DateTime fecha = DateTime.Parse(this.cboFechaFabMaquina.Value + "/01/01 08:00:00");
+            DateTime fecha = InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.Equipo == _TipoPantalla ? DateTime.MinValue : DateTime.Parse(this.cboFechaFabMaquina.Value + "/01/01 08:00:00");
             if (InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.Equipo == _TipoPantalla)
             {
                 this._InfoEquipoCliente = new InfoCheques.clsInfoTLL_EquiposCliente(-1L, GIdEmpresa, this.txtCodigo.Text, this.txtDescripcion.Text, this.cboTipoEquipo.Text);
@@ -327,8 +327,8 @@ namespace Cheques
         /// </summary>
         protected override void Modificar()
         {
-            // Same year-to-date conversion as in Agregar, and it also runs in equipment mode.
-            DateTime fecha = DateTime.Parse(this.cboFechaFabMaquina.Value + "/01/01 08:00:00");
+            // Same year-to-date conversion as in Agregar.
+            DateTime fecha = InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.Equipo == _TipoPantalla ? DateTime.MinValue : DateTime.Parse(this.cboFechaFabMaquina.Value + "/01/01 08:00:00");
             if (InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.Equipo == _TipoPantalla)
             {
                 this._InfoEquipoCliente = new InfoCheques.clsInfoTLL_EquiposCliente(this._IdMaquina, GIdEmpresa, this.txtCodigo.Text, this.txtDescripcion.Text, this.cboTipoEquipo.Text);
@@ -554,7 +554,7 @@ namespace Cheques
 
         /// <summary>
         /// Opens a search over active customers of the company. The chosen id and name are written
-        /// to the last row in Rows, not necessarily to the row whose button was clicked.
+        /// to the row whose button was clicked.
         /// </summary>
         private void dgEquiposHistorico_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
@@ -570,8 +570,8 @@ namespace Cheques
                     // row is then left unchanged.
                     if (frmbusqueda.FilaSeleccionada != null)
                     {
-                        this.dgEquiposHistorico.Rows[this.dgEquiposHistorico.Rows.Count - 1].Cells["IdProveedor"].Value = frmbusqueda.FilaSeleccionada["_IdProveedor"];
-                        this.dgEquiposHistorico.Rows[this.dgEquiposHistorico.Rows.Count - 1].Cells["NombreProveedor"].Value = frmbusqueda.FilaSeleccionada["_Nombre"];
+                        e.Cell.Row.Cells["IdProveedor"].Value = frmbusqueda.FilaSeleccionada["_IdProveedor"];
+                        e.Cell.Row.Cells["NombreProveedor"].Value = frmbusqueda.FilaSeleccionada["_Nombre"];
                     }
                 }
                 catch (Exception ex)
