@@ -42,6 +42,15 @@ namespace Cheques
             // The dialog closes after a single insert.
             this.Close();
         }
+        protected override bool VerificaControles()
+        {
+            if (this.txtClienteEquipo.Tag == null)
+            {
+                frmMensajes Mensaje = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
+                return false;
+            }
+            return true;
+        }
         private void btnBuscarCliente_Click(object sender, EventArgs e)
         {
             try
@@ -70,11 +79,12 @@ namespace Cheques
         private void btnLimpiarCliente_Click(object sender, EventArgs e)
         {
             this.txtClienteEquipo.Text = "";
+            this.txtClienteEquipo.Tag = null;
         }
 
         private void lblNuevoCliente_Click(object sender, EventArgs e)
         {
-            frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.Proveedor, false, false);
+            frmProveedores frm = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false);
             frm.EsPantallaAgregar = true;
             frm.Tag = (Object)this;
             frm.ShowDialog();
