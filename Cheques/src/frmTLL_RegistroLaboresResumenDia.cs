@@ -164,6 +164,8 @@ namespace Cheques
         /// </summary>
         private void dtpFechaInicio_ValueChanged(object sender, EventArgs e)
         {
+            // Before CargarCombos fills cboTiempo, InicializarPantalla loads the grid later.
+            if (cboTiempo.Value == null) return;
             CargarGrid();
         }
 
