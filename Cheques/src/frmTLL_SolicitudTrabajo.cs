@@ -186,10 +186,11 @@ namespace Cheques
         /// </summary>
         private void ModificarSolicitud(bool EsImprimir)
         {
-            VerificaControles();
+            if (!VerificaControles())
+                return;
             // Every id is parsed from a control Tag, so the client, responsable and solicitante
             // must carry numeric tags; an empty or null tag throws here.
-            _InfoSolicitud = new InfoCheques.clsInfoTLL_Solicitud(_InfoSolicitud.IdSolicitud, GIdEmpresa, "ST2022-01", _InfoSolicitud.Estado, int.Parse(cboTipoCondicion.Value.ToString()), int.Parse(cboTipoSolicitud.Value.ToString()), int.Parse(cboTipoServicio.Value.ToString()), int.Parse(txtIdCliente.Tag.ToString()), rtbSolicitudDetalle.Text, rtbSolicitudObservaciones.Text, _InfoSolicitud.FechaHoraCreacion, dtpFechaSolicitud.DateTime, int.Parse(txtIdResponsable.Tag.ToString()), int.Parse(txtSolicitante.Tag.ToString()), txtOrdenCompra.Text, ckFActuraAdelanto.Checked, ckPagoAdelanto.Checked, ckPagoFinal.Checked, _InfoSolicitud.TipoSolicitud);
+            _InfoSolicitud = new InfoCheques.clsInfoTLL_Solicitud(_InfoSolicitud.IdSolicitud, GIdEmpresa, txtNumSolicitud.Text, _InfoSolicitud.Estado, int.Parse(cboTipoCondicion.Value.ToString()), int.Parse(cboTipoSolicitud.Value.ToString()), int.Parse(cboTipoServicio.Value.ToString()), int.Parse(txtIdCliente.Tag.ToString()), rtbSolicitudDetalle.Text, rtbSolicitudObservaciones.Text, _InfoSolicitud.FechaHoraCreacion, dtpFechaSolicitud.DateTime, int.Parse(txtIdResponsable.Tag.ToString()), int.Parse(txtSolicitante.Tag.ToString()), txtOrdenCompra.Text, ckFActuraAdelanto.Checked, ckPagoAdelanto.Checked, ckPagoFinal.Checked, _InfoSolicitud.TipoSolicitud);
                 
             List<InfoCheques.clsInfoTLL_SolicitudEquipos> listaEquipos = new List<InfoCheques.clsInfoTLL_SolicitudEquipos>();
             // Each grid row becomes one equipment entry linked to this request's id; the hidden
@@ -584,13 +585,14 @@ namespace Cheques
         private void btnLimpiarSolicitadopor_Click(object sender, EventArgs e)
         {
             txtSolicitante.Text = "";
-            txtSolicitante.Text = "";
+            txtSolicitante.Tag = "-1";
         }
 
         private void btnLimpiaResponsable_Click(object sender, EventArgs e)
         {
             txtNombreResponsable.Text = "";
             txtIdResponsable.Text = "";
+            txtIdResponsable.Tag = "-1";
         }
 
         /// <summary>
@@ -615,6 +617,7 @@ namespace Cheques
                     frmMensajes msj = new frmMensajes("El número de proveedor digitado no existe. Verifique manualmente.", "Información", frmMensajes.eMensajesTipo.Informacion);
                     txtNombreCliente.Text = "";
                     txtIdCliente.Text = string.Empty;
+                    txtIdCliente.Tag = "-1";
                     txtNombreCliente.Tag = "-1";
                     txtSolicitante.Text = "";
                     HabilitaCamposCliente(false);
@@ -622,9 +625,9 @@ namespace Cheques
                 else
                 {
                     HabilitaCamposCliente(true);
-                    // On a match only the id box's Tag is updated here, while the button search
-                    // updates both client tags.
+                    // On a match both client tags are updated, as the button search does.
                     txtIdCliente.Tag = objprove.IdProveedor;
+                    txtNombreCliente.Tag = objprove.IdProveedor;
                     txtNombreCliente.Text = objprove.NombreProveedor;
                     txtSolicitante.Focus();
                 }
@@ -633,7 +636,7 @@ namespace Cheques
 
         /// <summary>
         /// Looks up the typed employee number when the box loses focus. Because the KeyPress filter
-        /// allows a '.', int.Parse can still throw on such text.
+        /// allows a '.', text that is not a whole number is treated as an unknown number.
         /// </summary>
         private void txtBusquedaSolicitado_Leave(object sender, EventArgs e)
         {
@@ -641,13 +644,14 @@ namespace Cheques
                 return;
 
             BLLCheques.clsEmpleados objEmpleados = new BLLCheques.clsEmpleados();
-            InfoCheques.clsInfoEmpleados empleado = objEmpleados.CargarEmpleado(int.Parse(txtIdResponsable.Text), GIdEmpresa, false);
+            int idEmpleado;
+            InfoCheques.clsInfoEmpleados empleado = int.TryParse(txtIdResponsable.Text, out idEmpleado) ? objEmpleados.CargarEmpleado(idEmpleado, GIdEmpresa, false) : null;
 
             if (empleado == null)
             {
                 frmMensajes msj = new frmMensajes("El número de Empleado digitado no existe. Verifique manualmente.", "Información", frmMensajes.eMensajesTipo.Informacion);
                 txtIdResponsable.Text = string.Empty;
-                txtNombreResponsable.Tag = "-1";
+                txtIdResponsable.Tag = "-1";
                 txtIdResponsable.Text = string.Empty;
                 txtNombreResponsable.Focus();
             }
@@ -779,7 +783,6 @@ namespace Cheques
 
         private void btnEliminarMaquina_Click(object sender, EventArgs e)
         {
-            dgDatosMaquina.DeleteSelectedRows();
             try
             {
                
@@ -789,9 +792,7 @@ namespace Cheques
                 msj1.Dispose();
                 if (msj1.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
-                    this.Eliminar();
-                    this.PreNuevo();
-                    this.Nuevo();
+                    dgDatosMaquina.DeleteSelectedRows(false);
 
                 }
             }
