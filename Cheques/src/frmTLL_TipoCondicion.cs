@@ -21,7 +21,7 @@ namespace Cheques
         string GUsuario = clsDatosGlobales.GUsuario;
         /// <summary>
         /// Both timestamps are taken once, when the form is built. Every save in this session sends
-        /// them, except that a row selection replaces the creation time.
+        /// them, except that a row selection replaces the creation time and an insert is created now.
         /// </summary>
         DateTime _FechaModificacion = System.DateTime.Now;
         DateTime _FechaCreacion = System.DateTime.Now;
@@ -60,7 +60,7 @@ namespace Cheques
         protected override void Agregar()
         {
             clsTLL_TipoCondicion _tipo = new clsTLL_TipoCondicion();
-            _TipoCondicion = new clsInfoTLL_TipoCondicion(-1, GIdEmpresa, txtDescripcionTipoCondicion.Text, GUsuario, _FechaCreacion, _FechaModificacion);
+            _TipoCondicion = new clsInfoTLL_TipoCondicion(-1, GIdEmpresa, txtDescripcionTipoCondicion.Text, GUsuario, System.DateTime.Now, _FechaModificacion);
             _tipo.InsertarTLL_TipoCondicion(_TipoCondicion);
         }
 
