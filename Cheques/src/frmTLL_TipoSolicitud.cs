@@ -35,7 +35,7 @@ namespace Cheques
         private String GUsuario = clsDatosGlobales.GUsuario;
 
         /// <summary>
-        /// Set once when the form is created and never reassigned here, so every insert and update
+        /// Set once when the form is created and never reassigned here, so every insert
         /// sends this same moment.
         /// </summary>
         private DateTime _FechaModificacion = DateTime.Now;
@@ -95,7 +95,7 @@ namespace Cheques
             objTipoSolicitud.ModificarTLL_TipoSolicitud(new clsInfoTLL_TipoSolicitud((int)this.dgDatos.Selected.Rows[0].Cells["IdTipoSolicitud"].Value,
                                                                                            GIdEmpresa,
                                                                                            this.txtDescripcionTipoSolicitud.Text,
-                                                                                           GUsuario, this._FechaCreacion, _FechaModificacion));
+                                                                                           GUsuario, this._FechaCreacion, DateTime.Now));
         }
 
 
