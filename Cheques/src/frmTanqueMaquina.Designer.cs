@@ -1251,7 +1251,7 @@ namespace Cheques
                 txtPlaca.Text= frm.InfoMaquinas.Placa;
                 txtMaquina.Tag = frm.InfoMaquinas.IdMaquina.ToString();
                 txtMaquina.Text = frm.InfoMaquinas.Descripcion;
-                txtKilometraje.Value = frm.InfoMaquinas.Kilometraje;
+                txtKilomtrajeInicial.Value = frm.InfoMaquinas.Kilometraje;
                 txtCantidad.Focus();
             }
         }
