@@ -290,7 +290,8 @@ namespace Cheques
             // Choosing an origin tank replaces the price with that tank's per-litre value. Because
             // txtPrecio changes, this also recomputes the total. Any price typed earlier is lost
             // when the origin changes.
-            txtPrecio.Value = this.cboOrigen.SelectedRow.Cells["ValorLitro"].Value;
+            if (this.cboOrigen.SelectedRow != null)
+                txtPrecio.Value = this.cboOrigen.SelectedRow.Cells["ValorLitro"].Value;
         }
 
         private void txtCantidad_ValueChanged(object sender, EventArgs e)
