@@ -152,14 +152,15 @@ namespace Cheques
                     }
 
                     // The name is split on dots. The last piece becomes the extension and the one
-                    // before it the name, e.g. "a.b.pdf" gives name "b" and extension "pdf".
+                    // before it the name, e.g. "a.b.pdf" gives name "b" and extension "pdf". A name
+                    // without a dot is kept whole with an empty extension.
                     string[] _InfoArchivo = fInfo.Name.Split('.');
 
                     // IdAdjunto -1 marks an attachment added on this screen that the service has
                     // not stored yet.
                     pCelda.Row.Cells["IdAdjunto"].Value = -1;
-                    pCelda.Row.Cells["Extension"].Value = _InfoArchivo[_InfoArchivo.Length - 1].ToString();
-                    pCelda.Row.Cells["Nombre"].Value = _InfoArchivo[_InfoArchivo.Length - 2].ToString();
+                    pCelda.Row.Cells["Extension"].Value = _InfoArchivo.Length > 1 ? _InfoArchivo[_InfoArchivo.Length - 1].ToString() : "";
+                    pCelda.Row.Cells["Nombre"].Value = _InfoArchivo.Length > 1 ? _InfoArchivo[_InfoArchivo.Length - 2].ToString() : _InfoArchivo[0].ToString();
 
                     //formar el arreglo de bytes
                     byte[] _ArregloBytes = clsUtilidades.ImagenABytes(filePath);
