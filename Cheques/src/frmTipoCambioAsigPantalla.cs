@@ -67,7 +67,7 @@ namespace Cheques
             // Commits the cell being edited so its choice is saved too.
             this.dgDatos.UpdateData();
             // Every row is written on each save, edited or not; an empty grid writes nothing.
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow dr in dgDatos.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow dr in dgDatos.Rows.GetRowEnumerator(Infragistics.Win.UltraWinGrid.GridRowType.DataRow, null, null))
             {
                 oTipoCambio.ModificarTipoCambioPantalla(clsUtilidades.ValorCeldaInt(dr.Cells["Pantalla"].Text), dr.Cells["NombreTipoCambio"].Value.ToString());
             }
