@@ -71,7 +71,11 @@ namespace Cheques
             BotonAgregarVisible = true;
             InfoCheques.clsInfoTipoHabitos _ClsTipoHabitos = new InfoCheques.clsInfoTipoHabitos();
             txtDescripcion.Text = String.Empty;
+            txtDescripcion.Tag = null;
             txtValor.Text = String.Empty;
+            if (cboCategoria.Rows.Count > 0) cboCategoria.SelectedRow = cboCategoria.Rows[0];
+            if (cboTipoDato.Rows.Count > 0) cboTipoDato.SelectedRow = cboTipoDato.Rows[0];
+            if (cboEstado.Rows.Count > 0) cboEstado.SelectedRow = cboEstado.Rows[0];
         }
 
         protected override void Agregar()
