@@ -95,9 +95,9 @@ namespace Cheques
             for (int i = 0; i < dgDatos.Selected.Rows.Count; i++)
             {
                 // The charge type is removed before the article it references, using the ids
-                // loaded when a row was selected.
-                objEstudianteTiposCargo.EliminarEstudianteTiposCargo(_InfoEstudianteTiposCargo.IdTipoCargo, GIdEmpresa);
-                objArticulos.EliminarArticulos(_InfoArticulos.IdArticulo, GIdEmpresa);
+                // loaded from each selected row.
+                objEstudianteTiposCargo.EliminarEstudianteTiposCargo(clsUtilidades.ValorCeldaInt(this.dgDatos.Selected.Rows[i].Cells["IdTipoCargo"].Value.ToString()), GIdEmpresa);
+                objArticulos.EliminarArticulos(clsUtilidades.ValorCeldaLong(this.dgDatos.Selected.Rows[i].Cells["IdArticulo"].Value.ToString()), GIdEmpresa);
             }
         }
 
