@@ -156,7 +156,27 @@ namespace Cheques
                 return false;
             }
 
+            else if (ComboSinValor(cboTipoTransaccion))
+            {
+                frmMensajes msgError = new frmMensajes("El Tipo de Transacción es requerido.", "Transacción", frmMensajes.eMensajesTipo.Informacion);
+                cboTipoTransaccion.Focus();
+                return false;
+            }
+
+            else if (ComboSinValor(cboProyecto))
+            {
+                frmMensajes msgError = new frmMensajes("El Proyecto es requerido.", "Transacción", frmMensajes.eMensajesTipo.Informacion);
+                cboProyecto.Focus();
+                return false;
+            }
+
             return true;
+        }
+
+        private static bool ComboSinValor(cboCombo combo)
+        {
+            long id;
+            return combo.Value == null || !long.TryParse(combo.Value.ToString(), out id);
         }
 
         protected override void OnLineaSeleccionada()
@@ -167,9 +187,9 @@ namespace Cheques
             this.txtDescripcion.Text = dgDatos.Selected.Rows[0].Cells["Detalle"].Text;
             cboTipoTransaccion.Value = dgDatos.Selected.Rows[0].Cells["Tipo"].Value;
             cboProyecto.Value = dgDatos.Selected.Rows[0].Cells["Proyecto"].Value;
+            txtMonto.Value = dgDatos.Selected.Rows[0].Cells["Monto"].Value;
             // Setting the date here also reloads the grid for that day through ValueChanged.
             dtpFecha.Value = dgDatos.Selected.Rows[0].Cells["Fecha"].Value;
-            txtMonto.Value = dgDatos.Selected.Rows[0].Cells["Monto"].Value;
         }
 
         protected override void Imprimir()
