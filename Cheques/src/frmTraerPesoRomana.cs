@@ -70,15 +70,14 @@ namespace Cheques
                 if (_Tipo == clsInfoConfigPuertoRomanas.Tipos.Transcelda)
                 {
                     // Transcelda scales end each frame with the ETX control character, while every
-                    // other type is read up to the port's NewLine. ReadTo and ReadLine block until
-                    // that terminator arrives, and they block the UI thread because this runs
-                    // through BeginInvoke.
-                    _Pesos = _Serial.ReadTo("\x003").ToString();
+                    // other type is read up to the port's NewLine. The frame is read in the
+                    // DataReceived handler and arrives here already complete in s.
+                    _Pesos = s.ToString();
                     lblPeso.Text = clsUtilidades.LimpiaResultadoRomana(_Pesos, _Tipo);
                 }
                 else
                 {
-                    _Pesos = _Serial.ReadLine();
+                    _Pesos = s.ToString();
                     lblPeso.Text = clsUtilidades.LimpiaResultadoRomana(_Pesos, _Tipo);
                 }
             }
@@ -93,10 +92,11 @@ namespace Cheques
         {
             try
             {
-                // DataReceived is raised on a thread-pool thread, so the read and the label update
-                // are marshalled onto the UI thread. The bytes are read later inside Actualizar,
-                // so several queued calls may find less data than they expect.
-                this.BeginInvoke(new EventHandler(Actualizar));
+                // DataReceived is raised on a thread-pool thread, so the frame is read here and
+                // only the label update is marshalled onto the UI thread.
+                SerialPort puerto = (SerialPort)sender;
+                string lectura = _Tipo == clsInfoConfigPuertoRomanas.Tipos.Transcelda ? puerto.ReadTo("\x003") : puerto.ReadLine();
+                this.BeginInvoke(new EventHandler(Actualizar), lectura, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -231,6 +231,7 @@ namespace Cheques
                         
 
                         Puerto = rbtn.Tag.ToString();
+                        lblPeso.Text = "0 KG";
                         clsInfoConfigPuertoRomanas rom = _cfgpr.CargarConfigPuertoRomana(GIdEmpresa, Puerto);
                         if (rom != null)
                         {
