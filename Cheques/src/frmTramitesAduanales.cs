@@ -209,13 +209,15 @@ namespace Cheques
 
         protected override void Agregar()
         {
+            bool v_CabeceraInsertada = false;
             try
             {
                 clsTramitesAduanales v_Tramites = new clsTramitesAduanales();
                 clsTramitesAduanalesDetalle v_TramitesDetalle = new clsTramitesAduanalesDetalle();
                 // The header is inserted before the detail lines. If a detail insert then fails,
-                // the header and any earlier lines stay stored, and the form is not reset.
+                // the header and any earlier lines are removed again, and the form is not reset.
                 v_Tramites.InsertarTramitesAduanales(new clsInfoTramitesAduanales(txtNumDUA.Text, GIdEmpresa, long.Parse(txtProveedor.Tag.ToString()), dtpFecha.DateTime, double.Parse(txtDeposito.Value.ToString()), double.Parse(txtSaldos.Value.ToString()),(clsInfoTramitesAduanales.Estados)int.Parse(cboEstado.Value.ToString())));
+                v_CabeceraInsertada = true;
                 foreach (UltraGridRow item in dgDatos.Rows)
                 {
                     v_TramitesDetalle.InsertarTramitesAduanalesDetalle(new clsInfoTramitesAduanalesDetalle(txtNumDUA.Text, GIdEmpresa, item.Cells["CodigoCuenta"].Text, item.Cells["Descripcion"].Text, clsUtilidades.ValorCelda(item.Cells["Monto"].Text)));
@@ -224,6 +226,15 @@ namespace Cheques
             }
             catch
             {
+                if (v_CabeceraInsertada)
+                {
+                    try
+                    {
+                        new clsTramitesAduanalesDetalle().EliminarTramitesAduanalesDetalle(txtNumDUA.Text, GIdEmpresa);
+                        new clsTramitesAduanales().EliminarTramitesAduanales(txtNumDUA.Text, GIdEmpresa);
+                    }
+                    catch { }
+                }
                 frmMensajes v_Mensaje = new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error);
             }
         }
