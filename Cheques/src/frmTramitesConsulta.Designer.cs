@@ -550,8 +550,12 @@ namespace Cheques
 
             long IdTramite = -1;
 
-            if (this.txtNumTramite.Text.Trim() != "")
-                IdTramite = long.Parse(this.txtNumTramite.Text);
+            if (this.txtNumTramite.Text.Trim() != "" && !long.TryParse(this.txtNumTramite.Text.Trim(), out IdTramite))
+            {
+                frmMensajes oFrmMensajes = new frmMensajes("El número de trámite digitado no es válido.", "Información", frmMensajes.eMensajesTipo.Informacion);
+                this.txtNumTramite.Focus();
+                return;
+            }
 
             this.dgDatos.DataSource = oTramiteDetalle.CargarTramitesDetalles(GIdEmpresa, IdTramite, long.Parse(this.txtProveedor.Tag.ToString()), long.Parse(this.txtCodigoEmpleado.Tag.ToString()), (InfoCheques.clsInfoTramitesDetalles.Estados)int.Parse(this.cboEstado.Value.ToString())).Tables[0];
 
