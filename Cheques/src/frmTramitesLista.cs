@@ -75,8 +75,7 @@ namespace Cheques
             {
                 objTramite = new clsTramites();
                 objTramite.EliminarTramites(_IdTramite, GIdEmpresa);
-                // Drops the client taken from the deleted row, so the reload is not filtered to
-                // it.
+                // Drops the client filter, so the reload lists every client.
                 _IdProveedor = -1;
                 CargarGrid();
                
@@ -153,9 +152,10 @@ namespace Cheques
                     // ContextMenuStrip.Show returns at once, so these ids are set before any menu
                     // item's Click handler reads them.
                     _IdTramite = long.Parse(cellMenu.Row.Cells["IdTramite"].Value.ToString());
-                    // This field is also the client filter for CargarGrid, so after a right-click
-                    // any later reload lists only that row's client until it is cleared.
-                    _IdProveedor = long.Parse(cellMenu.Row.Cells["IdProveedor"].Value.ToString());
+                    // This field is also the client filter for CargarGrid, so it is only set here
+                    // when a client is already chosen.
+                    if (_IdProveedor != -1)
+                        _IdProveedor = long.Parse(cellMenu.Row.Cells["IdProveedor"].Value.ToString());
                 }
             }
         }
