@@ -194,7 +194,7 @@ namespace Cheques
                 txtNumCajaOrigen.Focus();
                 return false;
             }
-            else if (!(double.Parse(lblTotalOrigen.Text) == double.Parse(lblTotalDestino.Text)))
+            else if (!(double.Parse(lblTotalOrigen.Text, NumberFormatInfo.InvariantInfo) == double.Parse(lblTotalDestino.Text, NumberFormatInfo.InvariantInfo)))
             {
                 frmMensajes frmMensajes1 = new frmMensajes("El Monto que se Traslada de la Caja de Origen debe ser igual al Monto que recibe la Caja de Destino.", "Traslado Fondo", frmMensajes.eMensajesTipo.Informacion);
                 return false;
