@@ -440,9 +440,11 @@ namespace Cheques
             }
             #endregion
             
-            // The period check runs last, on the date currently entered, so it only applies once
+            // The period check runs last, on the date currently entered (and, when editing, on the
+            // date as loaded), so it only applies once
             // every field-level rule has passed.
-            return clsUtilidades.ValidaPeriodoConta(dtpFecha.DateTime, true);
+            return (esAgregar || clsUtilidades.ValidaPeriodoConta(DateTime.Parse(dtpFecha.Tag.ToString()), true))
+                && clsUtilidades.ValidaPeriodoConta(dtpFecha.DateTime, true);
         }
 
 
