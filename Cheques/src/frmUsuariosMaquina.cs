@@ -67,7 +67,9 @@ namespace Cheques
         protected override void Modificar()
         {
             BLLCheques.clsUsuariosMaquina Obcls = new BLLCheques.clsUsuariosMaquina();
-            Obcls.EliminarUsuariosMaquina(txtMaquina.Text, txtUsuario.Tag.ToString());
+            string loginOriginal = dgDatos.Selected.Rows[0].Cells["LoginName"].Value.ToString();
+            Obcls.EliminarUsuariosMaquina(dgDatos.Selected.Rows[0].Cells["NombreMaquina"].Value.ToString(), loginOriginal);
+            Obcls.InsertarUsuariosMaquina(new InfoCheques.clsInfoUsuariosMaquina(txtMaquina.Text, loginOriginal));
         }
         protected override bool VerificaControles()
         {
