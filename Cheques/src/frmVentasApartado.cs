@@ -33,9 +33,8 @@ namespace Cheques
 
         protected override void InicializarPantalla()
         {
-            // Invariant culture keeps the decimal point fixed regardless of the machine's regional
-            // settings.
-            this.txtMonto.Value = this._Monto.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+            // Current culture, the one the editor reads the text back with.
+            this.txtMonto.Value = this._Monto.ToString("N2");
             // Minimum down payment is the total times the configured percentage, rounded; e.g.
             // 250.00 at 20 gives 50.00.
             this.txtMontoMin.Value = clsUtilidades.RedondearNumero(this._Monto * (clsDatosGlobales.GConf.PorcMinimoApartados / 100d));
