@@ -238,7 +238,7 @@ namespace Cheques
             // too early.
             if (esInicio) return;
 
-            if (cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null)
+            if (cboMoneda.SelectedRow == null || cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null)
                 return;
 
             // Looks up and validates the rate for the chosen currency and date, then reprices the
