@@ -107,6 +107,7 @@ namespace Cheques
                     _FechaContingencia = frmCon.Fecha;
                     _RazonContingencia = frmCon.Razon;
                 }
+                frmCon.Dispose();
             }
         }
 
