@@ -517,6 +517,8 @@ namespace Cheques
                 lblInfoProv.Visible = lblNuevoProveedor.Visible = BotonBuscarVisible = BotonNuevoVisible = BotonAgregarVisible =
                 BotonModificarVisible = BotonEliminarVisible = !pBloquearEdicion;
             txtPorDescuentoTotal.Visible = !pBloquearDescuentos;
+            _BloquearDescuentos = pBloquearDescuentos;
+            _PermiteExonerar = pPermiteExonerar;
             // Adding rows stays allowed, but every column is disabled. Only the discount column is
             // re-enabled, and only when discounts are not blocked.
             dgDatos.DisplayLayout.Override.AllowAddNew = Infragistics.Win.UltraWinGrid.AllowAddNew.Yes;
