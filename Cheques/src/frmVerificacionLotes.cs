@@ -80,7 +80,13 @@ namespace Cheques {
             clsCania cania = new clsCania();
             // Needs a selected row and a value in txtLote. Only the first selected receipt gets
             // the lot, and the grid is reloaded so it shows the saved value.
-            cania.ModificarComprobanteLote(int.Parse(dgDatos.Selected.Rows[0].Cells["IDComprobante"].Value.ToString()), int.Parse(txtLote.Value.ToString()));
+            int lote;
+            if (dgDatos.Selected.Rows.Count == 0 || txtLote.Value == null || !int.TryParse(txtLote.Value.ToString(), out lote))
+            {
+                frmMensajes Mensaje = new frmMensajes("Seleccione un comprobante e indique el lote.", "Lote", frmMensajes.eMensajesTipo.Informacion);
+                return;
+            }
+            cania.ModificarComprobanteLote(int.Parse(dgDatos.Selected.Rows[0].Cells["IDComprobante"].Value.ToString()), lote);
             CargarGrid();
         }
 
