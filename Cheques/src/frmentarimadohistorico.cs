@@ -308,7 +308,7 @@ namespace Cheques
             if (oArt.FilaSeleccionada != null)
             {
                 _dsUltimaBusqueda = oArt.DsDatos;
-                txtCodigo.Tag = oArt.FilaSeleccionada["IdArticulo"].ToString();
+                txtArticulo.Tag = oArt.FilaSeleccionada["IdArticulo"].ToString();
                 txtCodigo.Text = oArt.FilaSeleccionada["Codigo"].ToString();
                 txtArticulo.Text = oArt.FilaSeleccionada["Descripcion"].ToString();
             }
