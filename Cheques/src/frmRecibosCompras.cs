@@ -256,7 +256,7 @@ namespace Cheques
         {
             List<clsInfoReciboMercaderia> lst = new List<clsInfoReciboMercaderia>();
 
-            _InfoReciboMercaderiaEnc = new clsInfoReciboMercaderiaEnc(Int64.Parse(this.txtNumDocumento.Text), GIdEmpresa, double.Parse(this.lblVTotal.Text), (clsInfoReciboMercaderiaEnc.Estados)Int32.Parse(this.cboEstado.Value.ToString()), dtpFecha.DateTime
+            _InfoReciboMercaderiaEnc = new clsInfoReciboMercaderiaEnc(Int64.Parse(this.txtNumDocumento.Text), GIdEmpresa, double.Parse(this.lblVTotal.Text, System.Globalization.NumberFormatInfo.InvariantInfo), (clsInfoReciboMercaderiaEnc.Estados)Int32.Parse(this.cboEstado.Value.ToString()), dtpFecha.DateTime
                 , clsInfoComprasVentas.Tipos.MODIFICADA, dtpFecha.DateTime, 0, 0, 0, long.Parse(this.txtProveedor.Tag.ToString()));
 
             foreach (UltraGridRow vRow in this.dgDatos.Rows)
@@ -459,6 +459,7 @@ namespace Cheques
             pCelda.Row.Cells[clsReciboMercaderia.Campos.Presentacion.ToString()].Value = "";
             
             _ActualizandoArticulo = false;
+            CalcularTotales();
         }
 
         #endregion
