@@ -279,9 +279,9 @@ namespace Cheques
             InfoTicket.IdCliente = int.Parse(Datos.Cells["IdCliente"].Text);
             InfoTicket.IdModulo = int.Parse(Datos.Cells["IdModulo"].Text);
             InfoTicket.IdCategoria = int.Parse(Datos.Cells["IdCategoria"].Text);
-            // Parses the cell's displayed text, which follows the "dd/MM/yyy HH:mm" grid format
-            // and the current culture, and not the underlying value.
-            InfoTicket.FechaHora = DateTime.Parse(Datos.Cells["FechaHora"].Text);
+            // Reads the cell's underlying value, and not its displayed text, which follows the
+            // "dd/MM/yyy HH:mm" grid format.
+            InfoTicket.FechaHora = Convert.ToDateTime(Datos.Cells["FechaHora"].Value);
             InfoTicket.Asunto = Datos.Cells["Asunto"].Text;
             InfoTicket.Detalle = Datos.Cells["Detalle"].Text;
             InfoTicket.Estado = (clsInfoTicket.Estados)int.Parse(Datos.Cells["IdEstado"].Text);
