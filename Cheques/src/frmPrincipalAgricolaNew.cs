@@ -337,7 +337,7 @@ namespace Cheques
                 // Groups with no Tag are treated as "NO", which means they are subject to the
                 // permission lookup. Setting the Tag also keeps the ToString call below from
                 // failing on null.
-                if (oGrupo.Tag == null) 
+                if (oGrupo.Tag == null || oGrupo.Tag.ToString() == "SI") 
                     oGrupo.Tag = "NO";
                 // Groups are hidden before they are tested, so the method can be called again, for
                 // example after a change of user. Without this, a group shown for an earlier user
@@ -377,7 +377,7 @@ namespace Cheques
             {
                 // A missing Tag becomes "NO" so that ToString below never runs on null. Such items
                 // then depend on the permission lookup.
-                if (oMenu.Tag == null)
+                if (oMenu.Tag == null || oMenu.Tag.ToString() == "SI")
                     oMenu.Tag = "NO";
                 // Items are reset to hidden for the same reason as groups. Every call decides
                 // visibility from scratch instead of only adding entries.
