@@ -149,6 +149,8 @@ namespace Cheques
                     // When the central customer service is configured, its contact, phone, email,
                     // conditions, discount and address replace the local values just loaded. Local
                     // data is shown only if the service has no entry for this cedula.
+                    try
+                    {
                     if (clsDatosGlobales.GConf.UrlWCFPuntosCliente != "")
                     {
                         //buscar información del cliente en el sistema de clientes
@@ -165,6 +167,11 @@ namespace Cheques
                             this.txtDescuento.Value = infoPuntosClientes.DescuentoMaximo;
                             txtDireccion.Text = infoPuntosClientes.Direccion;
                         }
+                    }
+                    }
+                    catch
+                    {
+                        //Se omiten los errores de conexion con el Master
                     }
 
                     // A code list supplied by the caller is used as is, and the stored exemption
@@ -271,13 +278,13 @@ namespace Cheques
             {
             }
 
-            // The local record is reloaded by cedula as a Cliente so that only the EnMaster flag
-            // changes on top of the values already saved.
+            // The local record is reloaded by cedula with its own type so that only the EnMaster
+            // flag changes on top of the values already saved.
             if (EnvioMaster)
             {
                 BLLCheques.clsProveedores proveedoresBLL = new BLLCheques.clsProveedores();
                 InfoCheques.clsInfoProveedores infoProveedor = new InfoCheques.clsInfoProveedores();
-                infoProveedor = proveedoresBLL.CargarProveedorXCedula(pInfoProveedor.Cedula, InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresa);
+                infoProveedor = proveedoresBLL.CargarProveedorXCedula(pInfoProveedor.Cedula, pInfoProveedor.Tipo, clsDatosGlobales.GIdEmpresa);
                 infoProveedor.EnMaster = true;
                 proveedoresBLL.ModificarProveedor(infoProveedor);
             }
