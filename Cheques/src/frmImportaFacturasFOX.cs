@@ -477,12 +477,16 @@ namespace Cheques
                     CargarGrid(dt);
                 }
             }
-            catch (Exception ex)
+            catch (System.IO.IOException)
             {
-                // Any failure during the load, not only a locked file, shows this "file is open"
-                // message.
+                // A file that cannot be read, for example because it is open, shows this message.
                 frmMensajes mensa = new frmMensajes("El archivo " + oFDExcel.SafeFileName + " se encuentra abierto, para continuar proceda a cerrar el documento.", "Archivo abierto", frmMensajes.eMensajesTipo.Informacion);
                 pnlProgreso.Visible = false;
+            }
+            catch (Exception ex)
+            {
+                pnlProgreso.Visible = false;
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex);
             }
         }
 
