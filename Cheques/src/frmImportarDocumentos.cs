@@ -1002,14 +1002,19 @@ namespace Cheques
                 }
 
             }
-            catch (Exception exc)
+            catch (System.IO.IOException)
             {
-                // Every exception here, including parse errors, is reported as the file being
-                // open.
+                // A file that cannot be read, for example because it is open, is reported as the
+                // file being open.
                 frmMensajes msg = new frmMensajes("El archivo " + oFDExcel.SafeFileName + " se encuentra abierto, para continuar proceda a cerrar el documento."
                                                     , "Archivo abierto", frmMensajes.eMensajesTipo.Informacion);                          
                 pnlProgreso.Visible = false;
 
+            }
+            catch (Exception exc)
+            {
+                pnlProgreso.Visible = false;
+                new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, exc);
             }
             
 
