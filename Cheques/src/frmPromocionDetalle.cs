@@ -359,7 +359,8 @@ namespace Cheques
                         }
                         this.Close();    
                     }
-                    catch (Exception) { frmMensajes ErrorExcel = new frmMensajes("El archivo " + openFileDialog.SafeFileName + " se encuentra abierto, para continuar proceda a cerrar el documento.", "Archivo abierto", frmMensajes.eMensajesTipo.Informacion); }
+                    catch (System.IO.IOException) { frmMensajes ErrorExcel = new frmMensajes("El archivo " + openFileDialog.SafeFileName + " se encuentra abierto, para continuar proceda a cerrar el documento.", "Archivo abierto", frmMensajes.eMensajesTipo.Informacion); }
+                    catch (Exception ex) { new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, ex); }
                 }
                 else 
                 {
