@@ -358,6 +358,51 @@ namespace Tests
         }
 
         /// <summary>
+        /// Presupuestos: a new budget printed, its amounts changed and printed again is saved once, with the new amounts,
+        /// and the second report shows them.
+        /// </summary>
+        [Fact]
+        public void UnPresupuestoNuevoImpresoDosVecesSeGuardaUnaVezConLosUltimosMontos()
+        {
+            const int vIdEmpresa = 9759;
+            Empresa(vIdEmpresa, "PresupuestoDetalle", "Presupuestos", "PreFuenteRecurso", "TiposPresupuesto", "Cuentas");
+            Cuenta(vIdEmpresa, "4", "INGRESOS", clsInfoCuentas.TiposCuenta.Ingreso, "", 1);
+            Cuenta(vIdEmpresa, "4-01", "VENTAS", clsInfoCuentas.TiposCuenta.Ingreso, "4", 2);
+            Cuenta(vIdEmpresa, "5", "GASTOS", clsInfoCuentas.TiposCuenta.Gasto, "", 1);
+            Cuenta(vIdEmpresa, "5-01", "SALARIOS", clsInfoCuentas.TiposCuenta.Gasto, "5", 2);
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(new clsInfoTiposPresupuesto("OPERATIVO", vIdEmpresa));
+            new clsPreFuenteRecurso().InsertarPreFuenteRecurso(new clsInfoPreFuenteRecurso(-1, vIdEmpresa, "Fondos propios", "PROPIOS"));
+            string vMonto = "monto$" + new clsTiposPresupuesto().CargarTipoPresupuesto(vIdEmpresa).Tables[0].Rows[0]["IdTipoPresupuesto"];
+
+            DataTable vImpreso = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmPresupuestos f = new frmPresupuestos())
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtDescripcion").Text = "PRESUPUESTO 2028";
+                    Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cboFuente").Value = Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cboFuente").Rows[0].Cells["IdFuente"].Value;
+                    Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(f, "cboClasificacion").Value = "1";
+                    Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "dtpFechaInicio").Value = new DateTime(2028, 1, 1);
+                    Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(f, "dtpFechaFin").Value = new DateTime(2028, 12, 31);
+                    foreach (int vValor in new[] { 1000, 2000 })
+                    {
+                        foreach (string[] vLinea in new[] { new[] { "dgDatosIngresos", "4-01" }, new[] { "dgDatosEgresos", "5-01" } })
+                            ((DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, vLinea[0]).DataSource).Select("CodigoCuenta = '" + vLinea[1] + "'")[0][vMonto] = vValor;
+                        Presionar(f, "barImprimir");
+                        frmReporteVisor vVisor = Application.OpenForms.OfType<frmReporteVisor>().Single();
+                        vImpreso = Campo<DataSet>(vVisor, "_Datos").Tables[0];
+                        vVisor.Close();
+                    }
+                }
+            });
+
+            Assert.Empty(vMensajes);
+            Assert.Equal(1, Consulta("SELECT * FROM Presupuestos WHERE IdEmpresa = " + vIdEmpresa).Rows.Count);
+            Assert.Equal(new[] { "4-01 2000", "5-01 2000" }, vImpreso.Select("Monto <> 0", "CodigoCuenta").Select(r => r["CodigoCuenta"] + " " + Convert.ToDouble(r["Monto"])));
+        }
+
+        /// <summary>
         /// Modificación de presupuesto (frmPresupuestoModificacion): an account code typed in a line brings the account's
         /// current balance in the budget, from which the line's final balance follows.
         /// </summary>
