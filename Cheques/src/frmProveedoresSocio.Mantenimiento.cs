@@ -190,7 +190,7 @@ namespace Cheques
                     }
                     break;
                 case (int)clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
-                    if (Cedula[0].Length < 1 || Cedula[1].Length < 3 || Cedula[2].Length < 6)
+                    if (Cedula.Length < 3 || Cedula[0].Length < 1 || Cedula[1].Length < 3 || Cedula[2].Length < 6)
                     {
                         frmMensajes Datos = new frmMensajes("Formato para el tipo de Cédula Jurídica incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
                         txtCedula.Focus();
