@@ -677,7 +677,7 @@ namespace Cheques
             switch (int.Parse(this.cboTipoIdentificacion.Value.ToString()))
             {
                 case (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica:
-                    if (_FormatoDigitos[0].Length < 2 || _FormatoDigitos[1].Length < 4 || _FormatoDigitos[2].Length < 4)
+                    if (_FormatoDigitos.Length < 3 || _FormatoDigitos[0].Length < 2 || _FormatoDigitos[1].Length < 4 || _FormatoDigitos[2].Length < 4)
                     {
                         frmMensajes frmMsg = new frmMensajes("Formato para el tipo de Cédula Física incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
                         this.txtCedula.Focus();
@@ -691,7 +691,7 @@ namespace Cheques
                     }
                     break;
                 case (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
-                    if (_FormatoDigitos[0].Length < 1 || _FormatoDigitos[1].Length < 3 || _FormatoDigitos[2].Length < 6)
+                    if (_FormatoDigitos.Length < 3 || _FormatoDigitos[0].Length < 1 || _FormatoDigitos[1].Length < 3 || _FormatoDigitos[2].Length < 6)
                     {
                         frmMensajes frmMsg = new frmMensajes("Formato para el tipo de Cédula Jurídica incorrecto, favor verificar.", "Cédula", frmMensajes.eMensajesTipo.Informacion);
                         this.txtCedula.Focus();
