@@ -125,11 +125,11 @@ namespace Cheques
             switch (int.Parse(cboTipoIdentificacion.Value.ToString()))
             {
                 case (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaFisica:
-                    // The parts are read by position, so this expects the text to have at least
-                    // three dash-separated groups. The mask set in
+                    // Text with fewer than three dash-separated groups gets the format message.
+                    // The mask set in
                     // cboTipoIdentificacion_ValueChanged_1 supplies the dashes. Checks run in
                     // order: minimum part lengths first, then the leading zero.
-                    if (!(partesIdentificacion[0].Length >= 2 && partesIdentificacion[1].Length >= 4) || partesIdentificacion[2].Length < 4)
+                    if (partesIdentificacion.Length < 3 || !(partesIdentificacion[0].Length >= 2 && partesIdentificacion[1].Length >= 4) || partesIdentificacion[2].Length < 4)
                     {
                         Cheques.frmMensajes mensajeIdentificacion = new Cheques.frmMensajes("Formato para el tipo de Cédula Física incorrecto, favor verificar.", "Cédula", Cheques.frmMensajes.eMensajesTipo.Informacion);
                         txtCedula.Focus();
@@ -148,7 +148,7 @@ namespace Cheques
                 case (int)InfoCheques.clsInfoProveedores.TiposIdentificacion.CedulaJuridica:
                     // A legal-entity ID needs parts of at least 1, 3 and 6 characters, e.g.
                     // "3-101-123456".
-                    if (!(partesIdentificacion[0].Length >= 1 && partesIdentificacion[1].Length >= 3) || partesIdentificacion[2].Length < 6)
+                    if (partesIdentificacion.Length < 3 || !(partesIdentificacion[0].Length >= 1 && partesIdentificacion[1].Length >= 3) || partesIdentificacion[2].Length < 6)
                     {
                         Cheques.frmMensajes mensajeIdentificacion = new Cheques.frmMensajes("Formato para el tipo de Cédula Jurídica incorrecto, favor verificar.", "Cédula", Cheques.frmMensajes.eMensajesTipo.Informacion);
                         txtCedula.Focus();
