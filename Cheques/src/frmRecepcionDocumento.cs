@@ -304,8 +304,8 @@ namespace Cheques
                 // The discount label is filled only when the XML carries TotalDescuentos, but the
                 // value comes from the DataSet row.
                 if (xmFacturaElectronica["ResumenFactura"]["TotalDescuentos"] != null) lblVDescuentos.Text = decimal.Parse(dResumen["TotalDescuentos"].ToString()).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
-                lblVTotal.Text = decimal.Parse(xmFacturaElectronica["ResumenFactura"]["TotalComprobante"].InnerText).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
-                if (xmFacturaElectronica["ResumenFactura"]["TotalOtrosCargos"] != null) lblVOtrosCargos.Text = decimal.Parse(xmFacturaElectronica["ResumenFactura"]["TotalOtrosCargos"].InnerText).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
+                lblVTotal.Text = decimal.Parse(xmFacturaElectronica["ResumenFactura"]["TotalComprobante"].InnerText, System.Globalization.NumberFormatInfo.InvariantInfo).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
+                if (xmFacturaElectronica["ResumenFactura"]["TotalOtrosCargos"] != null) lblVOtrosCargos.Text = decimal.Parse(xmFacturaElectronica["ResumenFactura"]["TotalOtrosCargos"].InnerText, System.Globalization.NumberFormatInfo.InvariantInfo).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
                 lblVGravado.Text = decimal.Parse(dResumen["Gravado"].ToString()).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
                 lblVExento.Text = decimal.Parse(dResumen["Exento"].ToString()).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
                 lblVImpuestos.Text = decimal.Parse(dResumen["Impuestos"].ToString()).ToString("N" + numDecimales.ToString(), System.Globalization.NumberFormatInfo.InvariantInfo);
