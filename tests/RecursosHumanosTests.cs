@@ -381,6 +381,47 @@ namespace Tests
         }
 
         /// <summary>
+        /// RECURSOS HUMANOS > Puestos: Nuevo pressed with a position with fixed items chosen leaves the items grid empty, so the
+        /// next position saved doesn't take the other one's items.
+        /// </summary>
+        [Fact]
+        public void ElPuestoNuevoEmpiezaSinLosRubrosDelPuestoEscogido()
+        {
+            const int vIdEmpresa = 9457;
+            string vUsuario = "rrhh" + vIdEmpresa;
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            GrillaTests.Limpiar(vIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "EMPRESA PUESTOS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "puestos@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-945700",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "PUESTOS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-945700", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vIdEmpresa) }, 1, vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "MENSUAL", 1);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            clsInfoCategoriaPuestos vCategoria = new clsInfoCategoriaPuestos(vIdEmpresa, "GENERAL", 350000);
+            new clsCategoriaPuestos().InsertarCategoriaPuestos(vCategoria);
+            clsInfoRubrosPlanilla vRubro = new clsInfoRubrosPlanilla(vIdEmpresa, "BONO", "BONO", clsInfoRubrosPlanilla.Tipos.Monto, -1,
+                clsInfoRubrosPlanilla.Categorias.Ingreso, false, true, "", 0, false, clsInfoRubrosPlanilla.TiposCalculos.Todo, clsInfoRubrosPlanilla.Estados.Activo);
+            new clsRubrosPlanilla().InsertarRubrosPlanilla(vRubro);
+            clsInfoPuestos vPuesto = new clsInfoPuestos("OPERARIO", vIdEmpresa, vCategoria.IdCategoriaPuesto, 350000, 1, -1);
+            new clsPuestos().InsertarPuesto(vPuesto);
+            new clsValoresXRubros().InsertarValoresXRubros(new clsInfoValoresXRubros(vIdEmpresa, vPuesto.IdPuesto, -1, vRubro.IdRubro, 15000,
+                vTipo.IdTipoPlanilla, new DateTime(2026, 1, 1), new DateTime(2026, 12, 31)));
+            int[] vLineas = new int[2];
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmPuestos p = s.Abrir<frmPuestos>("mnuPuestos");
+                UltraGrid vRubros = SesionGrilla.Campo<UltraGrid>(p, "dgDatosRubros"), vPuestos = SesionGrilla.Campo<UltraGrid>(p, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(vPuestos, vPuestos.Rows.Single().Cells["NombrePuesto"]));
+                s.Hacer(() => vLineas[0] = vRubros.Rows.Count);
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(p, "barNuevo").PerformClick());
+                s.Hacer(() => vLineas[1] = vRubros.Rows.Count);
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { 1, 0 }, vLineas);
+        }
+
+        /// <summary>
         /// RECURSOS HUMANOS > Horarios: a row's exit moved to the next day (its menu's Día Siguiente) and then another date
         /// picked asks before dropping the change; declined, the screen stays on the edited day.
         /// </summary>
