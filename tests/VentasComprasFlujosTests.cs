@@ -561,6 +561,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// A customer opened from its search and given another customer's code gets "El Código ya Existe." and keeps its own.
+        /// </summary>
+        [Fact]
+        public void UnClienteModificadoConElCodigoDeOtroRecibeElAvisoYConservaElSuyo()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            GrillaTests.Limpiar(vIdEmpresa);
+            Empresa(vIdEmpresa);
+            new clsCategoriaProveedor().InsertarCategoriaProveedor(new clsInfoCategoriaProveedor(vIdEmpresa, "C1", "Clientes de contado", 0));
+            object vIdCategoria = new clsCategoriaProveedor().CargarCategoriaProveedor(vIdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas).Tables[0].Rows[0]["IdCategoria"];
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                foreach (string vCodigo in new[] { "K1", "K2" })
+                    using (frmProveedores f = new frmProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, false, false))
+                    {
+                        f.Show();
+                        Campo<cboCombo>(f, "cboTipoIdentificacion").Value = 2;
+                        Campo<Control>(f, "txtCedula").Text = "310197611" + vCodigo[1];
+                        Campo<Control>(f, "txtNombreProveedor").Text = "Cliente " + vCodigo;
+                        Campo<Control>(f, "txtCodigo").Text = vCodigo;
+                        Campo<cboCombo>(f, "cboCategoria").Value = vIdCategoria;
+                        Pulsar(f, "barAgregar");
+                        if (vCodigo == "K1") continue;
+                        Pulsar(f, "barBuscar");
+                        Campo<Control>(f, "txtCodigo").Text = "K1";
+                        Pulsar(f, "barModificar");
+                    }
+            }, null, r => r["Codigo"].ToString() == "K2");
+            Assert.Contains("El Código ya Existe.", vMensajes);
+            Assert.Equal(new[] { "K1", "K2" }, new clsProveedores().BusquedaProveedores(clsInfoProveedores.TipoProveedor.ClienteVentas, vIdEmpresa,
+                clsInfoProveedores.Estados.Todos).Tables[0].Rows.Cast<DataRow>().Select(r => r["Codigo"].ToString()).OrderBy(c => c));
+        }
+
+        /// <summary>
         /// The company wizard stores the company type of the ID type chosen in it, and the companies screen shows it:
         /// a legal ID is a legal person, a physical ID a physical one.
         /// </summary>
