@@ -326,9 +326,7 @@ namespace Cheques
                 }
                 else
                 {
-                    // A "0" in the mask replaces the whole result built so far with "0", not just
-                    // adds it.
-                    lstrNewCedulaProveedor = lstrValor;
+                    lstrNewCedulaProveedor += lstrValor;
                 }
             }
             return lstrNewCedulaProveedor;
