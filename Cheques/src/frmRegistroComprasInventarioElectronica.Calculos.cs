@@ -246,11 +246,13 @@ namespace Cheques
         private void CalculaTotales(DataRow vRow)
         {
             // _Calculando guards against re-entry, because writing UtilidadNueva, PrecioNuevo and
-            // PrecioNuevoIV into the row can fire grid events that call this method again; it must
-            // be reset at the end or later totals are skipped.
+            // PrecioNuevoIV into the row can fire grid events that call this method again; it is
+            // reset in a finally block, so an exception does not leave later totals skipped.
             if (_Calculando)
                 return;
             _Calculando = true;
+            try
+            {
             double dblPrecioNuevo = 0;
             double dblUtilidadNueva = 0;
             double CostoFinal = 0;
@@ -283,7 +285,11 @@ namespace Cheques
             var dblPrecioIV = Math.Round(dblPrecioNuevo * (1 + (double.Parse(vRow["PorcIVNuevo"].ToString()) / 100)), 2);
             vRow["PrecioNuevoIV"] = dblPrecioIV;
             dgDatos.Refresh();
-            _Calculando = false;
+            }
+            finally
+            {
+                _Calculando = false;
+            }
         }
 
   
