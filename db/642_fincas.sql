@@ -916,8 +916,8 @@ END //
 -- ModificarFCLluvias
 CREATE OR REPLACE PROCEDURE Proc_FCLluvias_Actualizar(pIdLLuvia INT, pIdEmpresa INT, pFecha DATETIME, pCantAgua DOUBLE, pAprobado BOOLEAN, pUsuario VARCHAR(200), pIdRegion INT)
 BEGIN
-    UPDATE FCLluvias SET IdLLuvia = pIdLLuvia, Fecha = pFecha, CantAgua = pCantAgua, Aprobado = pAprobado, Usuario = pUsuario, IdRegion = pIdRegion
-    WHERE IdEmpresa = pIdEmpresa;
+    UPDATE FCLluvias SET Fecha = pFecha, CantAgua = pCantAgua, Aprobado = pAprobado, Usuario = pUsuario, IdRegion = pIdRegion
+    WHERE IdLLuvia = pIdLLuvia AND IdEmpresa = pIdEmpresa;
 END //
 
 -- AprobarFCLluvias
