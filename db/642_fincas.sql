@@ -933,7 +933,7 @@ BEGIN
     FROM FCLluvias t
     LEFT JOIN FCRegiones r ON r.IdRegion = t.IdRegion AND r.IdEmpresa = t.IdEmpresa
     WHERE (pIdLluvia = -1 OR t.IdLLuvia = pIdLluvia)
-      AND DATE(t.Fecha) = DATE(pFecha)
+      AND (pIdLluvia <> -1 OR DATE(t.Fecha) = DATE(pFecha))
       AND t.IdEmpresa = pIdEmpresa
       AND (pIdRegion = -1 OR t.IdRegion = pIdRegion)
     ORDER BY r.Descripcion;
