@@ -402,6 +402,29 @@ namespace Tests
                 GrillaTests.Limpiar(IdEmpresa);
             }
         }
+
+        [Fact]
+        public void LaLluviaModificadaDeUnaRegionDejaLaOtraYSeConsultaPorSuNumero()
+        {
+            // Como frmRegistroLluvias: modificar la lluvia de la región 1 deja la de la región 2; la aprobación la abre por su número.
+            const int IdEmpresa = 9507;
+            GrillaTests.Limpiar(IdEmpresa);
+            clsInfoFCLluvias vUna = new clsInfoFCLluvias(IdEmpresa, DateTime.Today, 10, false, "prueba", 1);
+            clsInfoFCLluvias vOtra = new clsInfoFCLluvias(IdEmpresa, DateTime.Today, 20, false, "prueba", 2);
+            try
+            {
+                new clsFCLluvias().InsertarFCLluvias(vUna);
+                new clsFCLluvias().InsertarFCLluvias(vOtra);
+                new clsFCLluvias().ModificarFCLluvias(new clsInfoFCLluvias(vUna.IdLLuvia, IdEmpresa, DateTime.Today, 15, false, "prueba", 1));
+
+                Assert.Equal(15, new clsFCLluvias().CargarFCLluvias(vUna.IdLLuvia, IdEmpresa).CantAgua);
+                Assert.Equal(20, new clsFCLluvias().CargarFCLluvias(DateTime.Today, IdEmpresa, 2).CantAgua);
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
     }
 
     /// <summary>
