@@ -954,7 +954,7 @@ clsDatosGlobales.GNumCaja);
             {
                 new frmMensajes("Primero debe seleccionar un Cliente.", "Devoluciones", frmMensajes.eMensajesTipo.Informacion);
                 txtCodigoArticulo.Tag = -1;
-                this.txtCodigoArticulo.Text = "";
+                if (!_ControlConsecutivo) this.txtCodigoArticulo.Text = "";
                 this.txtArticuloNuevo.Text = "";
                 txtCodCliente.Focus();
                 return;
@@ -1022,7 +1022,7 @@ clsDatosGlobales.GNumCaja);
             // Changing the currency clears both items and their prices, so no amount stays in the
             // old currency.
             txtCodigoArticulo.Tag = -1;
-            this.txtCodigoArticulo.Text = "";
+            if (!_ControlConsecutivo) this.txtCodigoArticulo.Text = "";
             this.txtArticulo.Text = "";
             this.txtPrecioArticuloUsado.Value = 0;
             _InfoArticuloNuevo = null;
