@@ -265,6 +265,44 @@ namespace Tests
         }
 
         [Fact]
+        public void ElResumenDeLiquidacionesDejaLosMontosDelUltimoColaborador()
+        {
+            const int vIdEmpresa = 9459;
+            NuevaEmpresa(vIdEmpresa);
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            Exception vError = null;
+            string vAguinaldo = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    frmResumenLiquidacion f = new frmResumenLiquidacion();
+                    f.Show();
+                    // Two employees as GeneraLiquidacionesEmpleados lists them (no totals row).
+                    DataTable vTabla = new DataTable("Liquidaciones");
+                    foreach (string c in new[] { "CodigoEmpleado", "NombreEmpleado" }) vTabla.Columns.Add(c, typeof(string));
+                    foreach (string c in new[] { "Aguinaldo", "Cesantia", "Vacaciones", "Preaviso", "ServiciosProf", "Otros", "Total" }) vTabla.Columns.Add(c, typeof(double));
+                    vTabla.Rows.Add("E1", "ANA", 1000, 0, 0, 0, 0, 0, 1000);
+                    vTabla.Rows.Add("E2", "LUIS", 250, 0, 0, 0, 0, 0, 250);
+                    UltraGrid g = SesionGrilla.Campo<UltraGrid>(f, "dgDatos");
+                    g.DataSource = vTabla;
+                    typeof(frmResumenLiquidacion).GetMethod("dgDatos_CellChange", ProgramaAbierto.Privado).Invoke(f, new object[] { g, null });
+                    vAguinaldo = g.Rows[1].Cells["Aguinaldo"].Value.ToString();
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            Assert.Equal("250", vAguinaldo);
+        }
+
+        [Fact]
         public void LasMarcasLeidasDelRelojSeGuardanYSeEmparejanEnEntradaYSalida()
         {
             clsInfoEmpleados vEmpleado = NuevoEmpleado(IdEmpresaMarcas, 1, 300000);
