@@ -304,12 +304,14 @@ namespace Cheques
       #region *** Eventos ***
       /// <summary>
       /// pCampo 1 fills the gross weight and any other value fills the tare. The dialog's Peso is
-      /// assigned after it closes, whatever button closed it.
+      /// assigned only when the weight was sent; closing it without a reading keeps the field.
       /// </summary>
       public void TraerPeso(int pCampo)
       {
         frmTraerPesoRomana f = new frmTraerPesoRomana();
+        f.Peso = null;
         f.ShowDialog();
+        if (f.Peso == null) return;
         if (pCampo == 1)
           txtBruto.Value = f.Peso;
         else
