@@ -460,5 +460,36 @@ namespace Tests
                 Limpiar(vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// CAÑA > Romana: closing the scale's weight window without sending a reading keeps the gross weight already entered.
+        /// </summary>
+        [Fact]
+        public void CerrarLaVentanaDelPesoSinLecturaConservaElPesoBruto()
+        {
+            const int vIdEmpresa = 9776;
+            Limpiar(vIdEmpresa);
+            try
+            {
+                Empresa(vIdEmpresa);
+                object vPeso = null;
+                List<string> vMensajes = EnPantalla(() =>
+                {
+                    using (frmRomana f = new frmRomana())
+                    {
+                        f.Show();
+                        Campo<txtNumerico>(f, "txtPesoBruto").Value = 32000;
+                        Invocar(f, "btnTraerPeso_Click", f, EventArgs.Empty);
+                        vPeso = Campo<txtNumerico>(f, "txtPesoBruto").Value;
+                    }
+                });
+                Assert.True(vMensajes.Any(m => m.StartsWith("frmTraerPesoRomana")), string.Join(" | ", vMensajes));
+                Assert.Equal(32000, Convert.ToDouble(vPeso));
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
     }
 }
