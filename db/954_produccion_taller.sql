@@ -153,20 +153,31 @@ BEGIN
     SELECT LAST_INSERT_ID() AS IdCosto;
 END //
 
--- Costs of a quote's line (pIdDteCotizacion -1: every line) with the name of what each one is.
+-- Costs of a quote's line (pIdDteCotizacion -1: every line), one result set per kind as frmTLL_CotizacionCostos fills
+-- its three grids: people with the employee's name, machines and materials with their code and description.
 CREATE OR REPLACE PROCEDURE Proc_TLL_CotizacionesCostos_Seleccionar(pIdEmpresa INT, pIdCotizacion BIGINT, pIdDteCotizacion INT)
 BEGIN
     SELECT c.IdCosto, c.IdEmpresa, c.IdCotizacion, c.IdDtaCotizacion, c.TipoCosto, c.IdXTipoCosto,
-           CASE c.TipoCosto
-               WHEN 0 THEN (SELECT CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) FROM Empleados e
-                            WHERE e.IdEmpresa = c.IdEmpresa AND e.IdEmpleado = c.IdXTipoCosto)
-               WHEN 1 THEN (SELECT m.Descripcion FROM TLL_Maquinas m WHERE m.IdEmpresa = c.IdEmpresa AND m.IdMaquina = c.IdXTipoCosto)
-               ELSE (SELECT a.Descripcion FROM Articulos a WHERE a.IdEmpresa = c.IdEmpresa AND a.IdArticulo = c.IdXTipoCosto)
-           END AS NombreEmpleado,
-           c.MontoCosto, c.Duracion
+           CONCAT_WS(' ', e.NombreEmpleado, e.Apellido1, e.Apellido2) AS NombreEmpleado, c.MontoCosto, c.Duracion
     FROM TLL_CotizacionesCostos c
+    LEFT JOIN Empleados e ON e.IdEmpresa = c.IdEmpresa AND e.IdEmpleado = c.IdXTipoCosto
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdCotizacion = pIdCotizacion AND (pIdDteCotizacion = -1 OR c.IdDtaCotizacion = pIdDteCotizacion)
-    ORDER BY c.IdDtaCotizacion, c.TipoCosto, c.IdCosto;
+      AND c.TipoCosto = 0
+    ORDER BY c.IdDtaCotizacion, c.IdCosto;
+    SELECT c.IdCosto, c.IdEmpresa, c.IdCotizacion, c.IdDtaCotizacion, c.TipoCosto, c.IdXTipoCosto,
+           m.Codigo, m.Descripcion, c.MontoCosto, c.Duracion
+    FROM TLL_CotizacionesCostos c
+    LEFT JOIN TLL_Maquinas m ON m.IdEmpresa = c.IdEmpresa AND m.IdMaquina = c.IdXTipoCosto
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdCotizacion = pIdCotizacion AND (pIdDteCotizacion = -1 OR c.IdDtaCotizacion = pIdDteCotizacion)
+      AND c.TipoCosto = 1
+    ORDER BY c.IdDtaCotizacion, c.IdCosto;
+    SELECT c.IdCosto, c.IdEmpresa, c.IdCotizacion, c.IdDtaCotizacion, c.TipoCosto, c.IdXTipoCosto,
+           a.Codigo, a.Descripcion, c.MontoCosto, c.Duracion
+    FROM TLL_CotizacionesCostos c
+    LEFT JOIN Articulos a ON a.IdEmpresa = c.IdEmpresa AND a.IdArticulo = c.IdXTipoCosto
+    WHERE c.IdEmpresa = pIdEmpresa AND c.IdCotizacion = pIdCotizacion AND (pIdDteCotizacion = -1 OR c.IdDtaCotizacion = pIdDteCotizacion)
+      AND c.TipoCosto = 2
+    ORDER BY c.IdDtaCotizacion, c.IdCosto;
 END //
 
 -- The printed quote of a request: header, request, customer and its lines (pIdCotizacion -1: every quote of it).
