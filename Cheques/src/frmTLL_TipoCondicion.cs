@@ -21,7 +21,8 @@ namespace Cheques
         string GUsuario = clsDatosGlobales.GUsuario;
         /// <summary>
         /// Both timestamps are taken once, when the form is built. Every save in this session sends
-        /// them, except that a row selection replaces the creation time and an insert is created now.
+        /// them, except that a row selection replaces the creation time, an insert is created now and an update is
+        /// modified now.
         /// </summary>
         DateTime _FechaModificacion = System.DateTime.Now;
         DateTime _FechaCreacion = System.DateTime.Now;
@@ -68,7 +69,7 @@ namespace Cheques
         {
             clsTLL_TipoCondicion _tipo = new clsTLL_TipoCondicion();
             // This needs a selected row. Only the first selected row is renamed.
-            _tipo.ModificarTLL_TipoCondicion(new clsInfoTLL_TipoCondicion((Int32)dgDatos.Selected.Rows[0].Cells["IdTipoCondicion"].Value, GIdEmpresa, txtDescripcionTipoCondicion.Text, GUsuario, _FechaCreacion, _FechaModificacion));
+            _tipo.ModificarTLL_TipoCondicion(new clsInfoTLL_TipoCondicion((Int32)dgDatos.Selected.Rows[0].Cells["IdTipoCondicion"].Value, GIdEmpresa, txtDescripcionTipoCondicion.Text, GUsuario, _FechaCreacion, System.DateTime.Now));
         }
 
         protected override void Eliminar()
