@@ -452,6 +452,7 @@ namespace Cheques
             clsInfoTLL_Solicitud infoSolicitud;
             clsTLL_Solicitud _objTLL_Solicitud = new clsTLL_Solicitud();
             infoSolicitud = _objTLL_Solicitud.CargarTLL_Solicitud(GIdEmpresa, long.Parse(dgDatos.Selected.Rows[0].Cells["IdSolicitud"].Text),"");
+            if (infoSolicitud == null) return;
             GenerarOT(infoSolicitud);
         }
 
