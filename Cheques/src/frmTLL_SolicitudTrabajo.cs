@@ -705,7 +705,7 @@ namespace Cheques
 
         private void lblNuevoProveedor_Click(object sender, EventArgs e)
         {
-            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor, false,false);
+            frmProveedores frm = new frmProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, false,false);
             frm.EsPantallaAgregar = true;
             frm.Tag = this;
             frm.ShowDialog();
