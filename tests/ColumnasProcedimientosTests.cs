@@ -389,6 +389,25 @@ namespace Tests
             Assert.Equal(new[] { "S-97:Desarmar motor:Línea 1", "S-97:Cambiar empaques:Línea 2" }, vListadas);
         }
 
+        /// <summary>El Resumen Diario de Registro Labores abre con el rango de fechas que recibe y muestra sus horas.</summary>
+        [Fact]
+        public void ElResumenDiarioDeLaboresAbreConSusFechas()
+        {
+            Empresa(IdEmpresa + 3);
+            object vDatos = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmTLL_RegistroLaboresResumenDia f = new frmTLL_RegistroLaboresResumenDia(DateTime.Today.AddDays(-7), DateTime.Today, false))
+                {
+                    f.Show();
+                    vDatos = Campo<UltraGrid>(f, "dgDatos").DataSource;
+                    f.Close();
+                }
+            });
+            Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+            Assert.IsType<DataTable>(vDatos);
+        }
+
         /// <summary>
         /// Revisión sistemática: cada procedimiento enmendado, llamado como lo llaman sus pantallas y su capa de
         /// negocio, devuelve en su primer resultado las columnas que ellas leen por nombre (la fila escogida de una búsqueda,
