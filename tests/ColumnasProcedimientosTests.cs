@@ -408,6 +408,32 @@ namespace Tests
             Assert.IsType<DataTable>(vDatos);
         }
 
+        /// <summary>Los costos guardados de una línea de cotización se reabren y, al editar una duración, el total suma lo guardado.</summary>
+        [Fact]
+        public void LosCostosGuardadosDeUnaLineaSeReabrenConSuTotal()
+        {
+            const int vIdEmpresa = IdEmpresa + 3;
+            Empresa(vIdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM TLL_CotizacionesCostos WHERE IdEmpresa = " + vIdEmpresa);
+            clsTLL_CotizacionesCostos vCostos = new clsTLL_CotizacionesCostos();
+            vCostos.InsertarTLL_CotizacionesCostos(new clsInfoTLL_CotizacionesCostos(vIdEmpresa, 97, 1, clsInfoTLL_CotizacionesCostos.TiposCostos.RH, "1", 18, 90));
+            vCostos.InsertarTLL_CotizacionesCostos(new clsInfoTLL_CotizacionesCostos(vIdEmpresa, 97, 1, clsInfoTLL_CotizacionesCostos.TiposCostos.Maquinas, "1", 12, 60));
+            double vTotal = -1;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmTLL_CotizacionCostos f = new frmTLL_CotizacionCostos(97, 1))
+                {
+                    f.Show();
+                    UltraGrid vGrid = Campo<UltraGrid>(f, "dgColaboradores");
+                    Llamar(f, "dgColaboradores_CellChange", vGrid, new CellEventArgs(vGrid.Rows[0].Cells["Duracion"]));
+                    Clic(f, "barAgregar");
+                    vTotal = f.CostoTotal;
+                }
+            });
+            Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+            Assert.Equal(30, vTotal);
+        }
+
         /// <summary>
         /// Revisión sistemática: cada procedimiento enmendado, llamado como lo llaman sus pantallas y su capa de
         /// negocio, devuelve en su primer resultado las columnas que ellas leen por nombre (la fila escogida de una búsqueda,
