@@ -135,16 +135,15 @@ namespace Cheques
                         }
                         // The name is split on every dot, so the part before the last dot becomes
                         // the name and the part after it becomes the extension. For example,
-                        // "informe.final.pdf" gives "final" and "pdf". A name with no dot has only
-                        // one part, so the index becomes -1 and throws, and the catch below
-                        // reports it.
+                        // "informe.final.pdf" gives "final" and "pdf". A name with no dot is kept
+                        // whole with an empty extension.
                         string[] _Nombre = _File.Name.Split('.');
                         pCelda.Row.Cells["IdOrden"].Value = _InfoOrdenTrabajo.IdOrden;
                         pCelda.Row.Cells["IdEmpresa"].Value = GIdEmpresa;
                         // -1 marks the attachment as one that has not been stored yet.
                         pCelda.Row.Cells["IdArchivo"].Value = -1;
-                        pCelda.Row.Cells["Nombre"].Value = _Nombre[_Nombre.Length - 2].ToString();
-                        pCelda.Row.Cells["Extension"].Value = _Nombre[_Nombre.Length - 1].ToString();
+                        pCelda.Row.Cells["Nombre"].Value = _Nombre.Length > 1 ? _Nombre[_Nombre.Length - 2].ToString() : _Nombre[0].ToString();
+                        pCelda.Row.Cells["Extension"].Value = _Nombre.Length > 1 ? _Nombre[_Nombre.Length - 1].ToString() : "";
                         byte[] _Documentos = clsUtilidades.ImagenABytes(file);
                         pCelda.Row.Cells["Archivo"].Value = _Documentos;
                     }
