@@ -136,11 +136,11 @@ namespace Cheques
                 {
                     System.IO.FileInfo TempFile = new System.IO.FileInfo(txtRutaArchivo.Text);
                     // The name is split on every dot. For "a.b.pdf", Extension is "pdf" and
-                    // NombreArchivo is "b". A name with no dot gives one piece, so Length - 2 is
-                    // out of range and the catch below shows the generic error.
+                    // NombreArchivo is "b". A name with no dot is kept whole with an empty
+                    // extension.
                     string[] NombreArchivoP = TempFile.Name.Split('.');
-                    Extension = NombreArchivoP[NombreArchivoP.Length - 1].ToString();
-                    NombreArchivo = NombreArchivoP[NombreArchivoP.Length - 2].ToString();
+                    Extension = NombreArchivoP.Length > 1 ? NombreArchivoP[NombreArchivoP.Length - 1].ToString() : "";
+                    NombreArchivo = NombreArchivoP.Length > 1 ? NombreArchivoP[NombreArchivoP.Length - 2].ToString() : NombreArchivoP[0].ToString();
                     Archivo = clsUtilidades.ImagenABytes(txtRutaArchivo.Text);
                 }
 
