@@ -163,6 +163,47 @@ namespace Tests
         }
 
         /// <summary>
+        /// MAQUINARIA > Tanque a Máquina con una máquina creada desde la pantalla (Nueva Máquina): su kilometraje queda
+        /// como el inicial del recibo, y el digitado como el actual.
+        /// </summary>
+        [Fact]
+        public void LaMaquinaNuevaDesdeElReciboDaSuKilometrajeComoInicial()
+        {
+            const int vIdEmpresa = 9772;
+            Limpiar(vIdEmpresa);
+            try
+            {
+                new clsTanques().InsertarTanques(new clsInfoTanques(vIdEmpresa, "Tanque Patio", 5000, 3000, "Patio", 0, 600));
+                clsInfoMaquinas vMaquina = new clsInfoMaquinas(-1, vIdEmpresa, "TR-9772", "Tractor 9772", "", 1000, clsInfoMaquinas.Estados.Activo,
+                    clsInfoMaquinas.Marcadores.Kilometraje, "", clsInfoMaquinas.Tipos.Propio, -1, "", -1, "", null, -1, "CRC", 0, 0, -1, 0);
+                new clsMaquinas().InsertarMaquinas(vMaquina, new List<clsInfoProcesosXMaquina>());
+                // La imagen que frmMaquinas.Nuevo carga junto al programa.
+                if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
+                    System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png"), System.IO.Path.Combine(Application.StartupPath, "empty.png"));
+                List<string> vMensajes = EnPantalla(() =>
+                {
+                    Empresa(vIdEmpresa);
+                    using (frmTanqueMaquina f = new frmTanqueMaquina())
+                    {
+                        f.Show();
+                        Campo<Control>(f, "txtNumRecibo").Text = "R-9772";
+                        Invocar(f, "lblNuevaMaquina_Click", f, EventArgs.Empty);
+                        Campo<txtNumerico>(f, "txtCantidad").Value = 40;
+                        Campo<txtNumerico>(f, "txtKilometraje").Value = 1030;
+                        Presionar(f, "barAgregar");
+                    }
+                }, d => { if (!(d is frmMaquinas)) return false; ((frmMaquinas)d).InfoMaquinas = vMaquina; ((frmMaquinas)d).Agrego = true; d.Close(); return true; });
+                Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
+                DataRow vMovimiento = Sql("SELECT KilometrajeInicial, Kilometraje FROM MovimientosDiesel WHERE IdEmpresa = " + vIdEmpresa).Rows.Cast<DataRow>().Single();
+                Assert.Equal(new long[] { 1000, 1030 }, new[] { Convert.ToInt64(vMovimiento["KilometrajeInicial"]), Convert.ToInt64(vMovimiento["Kilometraje"]) });
+            }
+            finally
+            {
+                Limpiar(vIdEmpresa);
+            }
+        }
+
+        /// <summary>
         /// MAQUINARIA > Compra Diesel: la compra guardada queda en la lista de la pantalla, que muestra las compras de
         /// todas las fechas.
         /// </summary>
