@@ -309,7 +309,7 @@ namespace Cheques {
 
         private void cboMoneda_ValueChanged(object sender, EventArgs e) {
             // This skips setup while the selected currency row has no code.
-            if (cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
+            if (cboMoneda.SelectedRow == null || cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio, clsInfoComprasVentas.Tipos.NotaCreditoCXC);
         }
 
