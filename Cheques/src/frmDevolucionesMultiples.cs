@@ -854,7 +854,7 @@ namespace Cheques
         private void cboMoneda_ValueChanged(object sender, EventArgs e)
         {
             if (esInicio) return;
-            if (cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
+            if (cboMoneda.SelectedRow == null || cboMoneda.SelectedRow.Cells["CodigoMoneda"].Value == null) return;
 
             clsUtilidades.ValidaTipoCambio(cboMoneda, dtpFecha, txtTipoCambio, lblTipoCambio, btnTipoCambio,
                 clsInfoComprasVentas.Tipos.Compras);
