@@ -36,6 +36,44 @@ namespace Tests
         }
 
         [Fact]
+        public void ModificarLaMaquinaDeUnUsuarioGuardaLaNueva()
+        {
+            clsUsuariosMaquina maquinas = new clsUsuariosMaquina();
+            maquinas.InsertarUsuariosMaquina(new clsInfoUsuariosMaquina("PC-VIEJA-H8", "supervisor"));
+            Exception error = null;
+            System.Threading.Thread hilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    // Como en la pantalla: se elige la fila, se cambia la máquina y se presiona Modificar.
+                    Cheques.frmUsuariosMaquina f = new Cheques.frmUsuariosMaquina();
+                    f.Show();
+                    var campos = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(Formularios.frmMantenimientosNew).GetField("dgDatos", campos).GetValue(f);
+                    grid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["NombreMaquina"].Value.ToString() == "PC-VIEJA-H8").Selected = true;
+                    ((System.Windows.Forms.Control)typeof(Cheques.frmUsuariosMaquina).GetField("txtMaquina", campos).GetValue(f)).Text = "PC-NUEVA-H8";
+                    typeof(Cheques.frmUsuariosMaquina).GetMethod("Modificar", campos).Invoke(f, null);
+                    f.Close();
+                }
+                catch (Exception ex) { error = ex; }
+            });
+            hilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            hilo.Start();
+            try
+            {
+                Assert.True(hilo.Join(120000));
+                Assert.Null(error);
+                Assert.True(maquinas.ExisteUsuarioMaquina("supervisor", "PC-NUEVA-H8"));
+                Assert.False(maquinas.ExisteUsuarioMaquina("supervisor", "PC-VIEJA-H8"));
+            }
+            finally
+            {
+                maquinas.EliminarUsuariosMaquina("PC-VIEJA-H8", "supervisor");
+                maquinas.EliminarUsuariosMaquina("PC-NUEVA-H8", "supervisor");
+            }
+        }
+
+        [Fact]
         public void RecordatorioMensualGeneraUnaInstanciaPorMesSinRepetir()
         {
             const int empresa = 9105;
