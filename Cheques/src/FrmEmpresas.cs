@@ -1318,7 +1318,7 @@ namespace Cheques
 
                 // Row will be null if the user right-clicks on the grid's empty area 
                 UltraGridRow row = mouseDownElement.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     // Select the row on right-click
                     row.Selected = true;
