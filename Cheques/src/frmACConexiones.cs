@@ -351,7 +351,7 @@ namespace Cheques
                 Point p = new Point(e.X, e.Y);
                 Infragistics.Win.UIElement ui = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(p);
                 UltraGridRow fila = ui.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (fila != null)
+                if (fila != null && fila.ListObject != null)
                 {
                     fila.Selected = true;
                     fila.Activate();
