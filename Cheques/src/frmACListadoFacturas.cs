@@ -740,7 +740,7 @@ namespace Cheques
                 Infragistics.Win.UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
 
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Selected = true;
                     row.Activate();
