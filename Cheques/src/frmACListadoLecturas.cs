@@ -93,7 +93,7 @@ namespace Cheques
                 // on a data row.
                 Infragistics.Win.UltraWinGrid.UltraGridRow aRow = aUi.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-                if (aRow != null)
+                if (aRow != null && aRow.ListObject != null)
                 {
                     //Seleccionar la fila
                     aRow.Selected = true;
