@@ -578,7 +578,7 @@ namespace Cheques
                 var fila = elemento.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as
                     Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-                if (fila != null)
+                if (fila != null && fila.ListObject != null)
                 {
                     fila.Selected = true;
                     fila.Activate();
