@@ -194,7 +194,7 @@ namespace Cheques
 				Infragistics.Win.UIElement objInfragistics = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
 				Infragistics.Win.UltraWinGrid.UltraGridRow row = objInfragistics.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-				if (row != null)
+				if (row != null && row.ListObject != null)
                 {
 					row.Selected = true;
 					row.Activate();
