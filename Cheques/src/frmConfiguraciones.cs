@@ -658,7 +658,7 @@ namespace Cheques
                 Point point = new Point(e.X, e.Y);
                 Infragistics.Win.UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Selected = true;
                     row.Activate();
