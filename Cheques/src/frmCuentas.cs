@@ -707,7 +707,7 @@ namespace Cheques
                 System.Drawing.Point p = new System.Drawing.Point(e.X, e.Y);
                 UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(p);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Activate();
                     row.Selected = true;
@@ -851,7 +851,7 @@ namespace Cheques
                 UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(p);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
                 dgCAByS.Selected.Rows.Clear();
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     if (row.Cells["CodCAByS"].Value != null)
                     {
