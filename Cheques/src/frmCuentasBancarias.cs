@@ -482,7 +482,7 @@ namespace Cheques
                 // empty areas give null, and nothing is shown.
                 Infragistics.Win.UIElement mElement = (Infragistics.Win.UIElement)((((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(loc)));
                 UltraGridRow dataRow = mElement.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (dataRow != null)
+                if (dataRow != null && dataRow.ListObject != null)
                 {
                     // Activa y Selecciona la fila a la que se le hizo click derecho
                     dataRow.Activate();
