@@ -586,7 +586,7 @@ namespace Cheques
 
                 Infragistics.Win.UIElement ee = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(pg);
                 Infragistics.Win.UltraWinGrid.UltraGridRow dr = ee.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
-                if (dr != null)
+                if (dr != null && dr.ListObject != null)
                 {
                     dr.Selected = true;
                     dr.Activate();
