@@ -193,7 +193,7 @@ namespace Cheques
 
                 // A right-click on a header or on empty space still clears the selection but shows
                 // no menu.
-                if (filaactiva != null)
+                if (filaactiva != null && filaactiva.ListObject != null)
                 {
                     filaactiva.Selected = true;
                     filaactiva.Activate();
