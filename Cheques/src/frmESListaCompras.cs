@@ -197,7 +197,7 @@ namespace Cheques
                 Infragistics.Win.UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(loc);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
 
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Activate();
                     row.Selected = true;
