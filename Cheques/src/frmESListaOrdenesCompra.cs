@@ -173,7 +173,7 @@ using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
                 Point clickPoint = new Point(e.X, e.Y);
                 Infragistics.Win.UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(clickPoint);
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Activate();
                     row.Selected = true;
