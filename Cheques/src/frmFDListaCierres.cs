@@ -106,7 +106,7 @@ namespace Cheques
                 UltraGridRow fila = elemento.GetContext(typeof(UltraGridRow)) as UltraGridRow;
                 // The row is null when the click lands on a header or empty area, and then no menu
                 // is shown.
-                if (fila != null)
+                if (fila != null && fila.ListObject != null)
                 {
                     fila.Selected = true;
                     fila.Activate();
