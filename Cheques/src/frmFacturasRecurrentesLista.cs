@@ -169,7 +169,7 @@ namespace Cheques
                 Infragistics.Win.UIElement insideUIEle = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
                 UltraGridRow row = insideUIEle.GetContext(typeof(UltraGridRow)) as UltraGridRow;
                 // A right-click on a header or on empty space finds no row, and no menu is shown.
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     // Activating and selecting the row under the cursor makes Selected.Rows[0] the
                     // clicked row. The menu handlers depend on this.
