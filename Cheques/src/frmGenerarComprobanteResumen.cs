@@ -265,7 +265,7 @@ namespace Cheques
                 // menu is shown.
                 Infragistics.Win.UltraWinGrid.UltraGridRow rowInd = elemento.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-                if (rowInd != null)
+                if (rowInd != null && rowInd.ListObject != null)
                 {
                     // Activating the row is what lets the reprint handler find it through
                     // ActiveRow.
