@@ -178,7 +178,7 @@ namespace Cheques
 
                 // Null when the click lands on a header or empty space; the menu is then not
                 // shown, so the assign option is only reachable with a row selected.
-                if (fila_seleccionada != null)
+                if (fila_seleccionada != null && fila_seleccionada.ListObject != null)
                 {
                     fila_seleccionada.Selected = true;
                     fila_seleccionada.Activate();
