@@ -217,7 +217,7 @@ namespace Cheques
                 // that is not a row.
                 Infragistics.Win.UltraWinGrid.UltraGridRow fila = elemento.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-                if (fila != null)
+                if (fila != null && fila.ListObject != null)
                 {
 
                     fila.Selected = true;
