@@ -616,7 +616,7 @@ namespace Cheques
                 Point point = new Point(e.X, e.Y);
                 Infragistics.Win.UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
                 UltraGridRow rowXY = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (rowXY != null)
+                if (rowXY != null && rowXY.ListObject != null)
                 {
                     rowXY.Selected = true;
                     rowXY.Activate();
