@@ -283,7 +283,7 @@ namespace Cheques
                 Infragistics.Win.UIElement element = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
                 UltraGridRow rowSplit = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
 
-                if (rowSplit != null)
+                if (rowSplit != null && rowSplit.ListObject != null)
                 {
                     // The filter row has no Estado value to parse, so no menu is shown for it.
                     if (rowSplit.IsFilterRow)
