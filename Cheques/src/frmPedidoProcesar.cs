@@ -536,7 +536,7 @@ namespace Cheques
                 Point p = new Point(e.X, e.Y);
                 Infragistics.Win.UIElement elemento = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(p);
                 UltraGridRow Renglon = elemento.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (!object.ReferenceEquals(Renglon, null))
+                if (!object.ReferenceEquals(Renglon, null) && Renglon.ListObject != null)
                 {
                     clsInfoComprasVentasDetalleFlujo.Estados Estado = (clsInfoComprasVentasDetalleFlujo.Estados)int.Parse(Renglon.Cells["Estado"].Text);
                     dgDatos.Selected.Rows.Clear();
