@@ -299,7 +299,7 @@ namespace Cheques
                 // space, and then no menu is shown.
                 Infragistics.Win.UltraWinGrid.UltraGridRow pFila = pElement.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-                if (pFila != null)
+                if (pFila != null && pFila.ListObject != null)
                 {
                     clsInfoComprasVentasDetalleFlujo.Estados vEstado = (clsInfoComprasVentasDetalleFlujo.Estados)int.Parse(pFila.Cells["Estado"].Text);
 
