@@ -1558,7 +1558,7 @@ namespace Cheques
 
                 aGridRow = aUIElement.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
 
-                if (aGridRow != null)
+                if (aGridRow != null && aGridRow.ListObject != null)
                 {
                     aGridRow.Selected = true;
                     aGridRow.Activate();
