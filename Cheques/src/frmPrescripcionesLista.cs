@@ -227,7 +227,7 @@ namespace Cheques
                     Infragistics.Win.UIElement il = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(p);
                     UltraGridRow row = (UltraGridRow)il.GetContext(typeof(UltraGridRow));
 
-                    if (row != null)
+                    if (row != null && row.ListObject != null)
                     {
                         row.Selected = true;
                         row.Activate();
