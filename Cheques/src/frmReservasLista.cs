@@ -315,7 +315,7 @@ namespace Cheques
                 UltraGridRow row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
                 // Devoluciones lines get no context menu. Right-clicking outside a row does
                 // nothing.
-                if (row != null && _TipoPantalla == TiposPantalla.Reservas)
+                if (row != null && row.ListObject != null && _TipoPantalla == TiposPantalla.Reservas)
                 {
                     row.Selected = true;
                     row.Activate();
