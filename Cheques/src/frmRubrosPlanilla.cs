@@ -1432,7 +1432,7 @@ namespace Cheques
                 // GetContext walks up from the clicked element, so a click on any cell or row
                 // selector of a row resolves to that row.
                 UltraGridRow Fila = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
-                if (Fila != null)
+                if (Fila != null && Fila.ListObject != null)
                 {
                     Fila.Activate();
                     Fila.Selected = true;
