@@ -184,7 +184,7 @@ namespace Cheques
                 Infragistics.Win.UIElement element = ((Infragistics.Win.UltraWinGrid.UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
                 // A click on empty space finds no row, so no menu opens.
                 Infragistics.Win.UltraWinGrid.UltraGridRow row = element.GetContext(typeof(Infragistics.Win.UltraWinGrid.UltraGridRow)) as Infragistics.Win.UltraWinGrid.UltraGridRow;
-                if (row != null)
+                if (row != null && row.ListObject != null)
                 {
                     row.Selected = true;
                     row.Activate();
