@@ -75,12 +75,16 @@ BEGIN
 END //
 
 -- Solicitudes de la orden, de la factura o del documento de producto terminado dados (-1 no filtra), con la
--- factura que las cobró (CantFactura: lo solicitado, una vez facturado).
+-- factura que las cobró (CantFactura: lo solicitado, una vez facturado). Estado, como lo compara frmSolicitudFacturacion:
+-- 0 solicitud (Agregar), 2 rechazada (frmListadoSolicitudesFacturacion), 1 facturada (GuardarFactura) o, si es de Tipo 2
+-- (tipoSolicitud.IngresoProductoTerminado), ingresada a producto terminado (Agregar).
 CREATE OR REPLACE PROCEDURE Proc_OrdenTrabajoProdFacturacion_Seleccionar(pIdOrdenTrabajo BIGINT, pIdEmpresa INT, pIdCompraVenta BIGINT,
     pIdCompraVentaProdTerminado BIGINT)
 BEGIN
     SELECT f.IdSolicitud, f.IdEmpresa, f.IdOrdenTrabajo, f.FechaHora, f.Usuario, f.Cantidad AS CantSolicitud, f.IdCompraVenta,
-        cv.NumeroFactura, cv.Fecha, IF(f.IdCompraVenta <> -1, f.Cantidad, 0) AS CantFactura, f.Estado, f.Tipo,
+        cv.NumeroFactura, cv.Fecha, IF(f.IdCompraVenta <> -1, f.Cantidad, 0) AS CantFactura,
+        CASE WHEN f.Estado = 0 THEN 'Solicitud Facturación' WHEN f.Estado = 2 THEN 'Rechazada'
+             WHEN f.Tipo = 2 THEN 'Ingreso Producto Terminado' ELSE 'Facturado' END AS Estado, f.Tipo,
         f.IdCompraVentaProdTerminado
     FROM OrdenTrabajoProdFacturacion f
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = f.IdEmpresa AND cv.IdCompraVenta = f.IdCompraVenta
