@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using BLLCheques;
 using InfoCheques;
 using Xunit;
@@ -232,6 +234,38 @@ namespace Tests
             {
                 foreach (string vTabla in new[] { "ACE_GastosProduccion", "ComprasVentas" })
                     Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
+
+        /// <summary>
+        /// Solicitud de facturación de una orden de trabajo (frmSolicitudFacturacion, desde la lista de órdenes): lo facturado, lo
+        /// solicitado y lo ingresado a producto terminado se muestran cada uno con su total.
+        /// </summary>
+        [Fact]
+        public void LaSolicitudDeFacturacionMuestraLoFacturadoSolicitadoEIngresado()
+        {
+            clsOrdenTrabajoProd vOrdenes = new clsOrdenTrabajoProd();
+            clsInfoOrdenTrabajoProd vOrden = new clsInfoOrdenTrabajoProd(-1, IdEmpresa, -1, -1, 1, "OT-9512", 0, "¢", "supervisor", "",
+                DateTime.Today, DateTime.Today, 10, 0, 0, 1, 0, "", -1, -1);
+            vOrdenes.InsertarOrdenTrabajoProd(vOrden);
+            // Como las dejan Agregar (solicitud: Estado 0; ingreso de producto terminado: 1, Tipo 2) y GuardarFactura (facturada: 1).
+            foreach (var s in new[] { Tuple.Create(3.0, -1L, 0, 1), Tuple.Create(4.0, 95121L, 1, 1), Tuple.Create(2.0, 95122L, 1, 2) })
+                new clsOrdenTrabajoProdFacturacion().InsertarOrdenTrabajoProdFacturacion(new clsInfoOrdenTrabajoProdFacturacion(-1, IdEmpresa,
+                    vOrden.IdOrdenTrabajo, "supervisor", DateTime.Today, s.Item1, s.Item2, s.Item3, s.Item4, -1));
+            try
+            {
+                Cheques.clsDatosGlobales.GIdEmpresa = IdEmpresa;
+                Cheques.clsDatosGlobales.GConf = new clsInfoListaConfiguraciones();
+                using (Cheques.frmSolicitudFacturacion f = new Cheques.frmSolicitudFacturacion(vOrden.IdOrdenTrabajo, "OT-9512", 10, false,
+                    Cheques.frmSolicitudFacturacion.tipoSolicitud.Facturacion, false))
+                    Assert.Equal(new[] { 4, 3, 2 }.Select(n => n.ToString("###,###,###.00")),
+                        new[] { "lblValorFacturado", "lblValorPendiente", "lblValorIngresoProdTerminado" }.Select(c =>
+                            ((Control)f.GetType().GetField(c, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f)).Text));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM OrdenTrabajoProdFacturacion WHERE IdEmpresa = " + IdEmpresa);
+                vOrdenes.EliminarOrdenTrabajoProd(vOrden.IdOrdenTrabajo, IdEmpresa);
             }
         }
     }
