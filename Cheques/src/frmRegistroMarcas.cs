@@ -90,6 +90,7 @@ namespace Cheques
 
         private void CargarGrid()
         {
+            if (cboPlanilla.SelectedRow == null) return;
             clsMarcas _objMarcas = new clsMarcas();
             // Lists the punches for the selected employee within the selected payroll's dates,
             // from FechaInicio to Fecha, in every state. The hidden columns must exist in the
