@@ -132,7 +132,7 @@ namespace Cheques
                                                   (Byte)BLLCheques.clsUsuarios.eForm.MANTENIMIENTOS, "mnuConfiguracionesEmpresa");
 
             // The sponsor logo tab depends on the global ticket logo printing setting.
-            tbcInformacion.Tabs["LogoPatrocinadores"].Visible = clsDatosGlobales.GConf.ImpresionLogosEnTiquetes;
+            tbcInformacion.Tabs["LogoPatrocinadores"].Visible = clsDatosGlobales.GConf != null && clsDatosGlobales.GConf.ImpresionLogosEnTiquetes;
 
             CargarCombos();
             CargarPlantillas();
