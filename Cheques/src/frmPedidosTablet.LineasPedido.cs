@@ -159,12 +159,12 @@ namespace Cheques
 
 		private void CargarGrid()
 		{
-			DataTable dataTable = new BLLCheques.clsComprasVentasDetalle().CargarComprasVentasDetalleDist(clsDatosGlobales.GIdEmpresa, this._IdPedido).Tables[0];
+			DataTable dtDetalle = new BLLCheques.clsComprasVentasDetalle().CargarComprasVentasDetalleDist(clsDatosGlobales.GIdEmpresa, this._IdPedido).Tables[0];
 			// Existencias and Impuestos exist only on the client. Columns.Add throws if the loaded
 			// table already has a column with either name.
-			dataTable.Columns.Add("Existencias", typeof(double));
-			dataTable.Columns.Add("Impuestos", typeof(double));
-			this.dgDatos.DataSource = dataTable;
+			dtDetalle.Columns.Add("Existencias", typeof(double));
+			dtDetalle.Columns.Add("Impuestos", typeof(double));
+			this.dgDatos.DataSource = dtDetalle;
 			this.dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.True;
 			this.dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
 			this.dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
@@ -241,37 +241,37 @@ namespace Cheques
 		{
 			if (this.VerificaControlesLinea())
 			{
-				double num = 0.0;
-				double num2 = 0.0;
-				bool flag = true;
-				bool flag2 = false;
+				double mCantidad = 0.0;
+				double mCantidadEqui = 0.0;
+				bool mLineaNueva = true;
+				bool mSumar = false;
 				// An empty box counts as zero. Non-numeric text makes double.Parse throw with the
 				// current culture.
-				if (this.txtCantidad.Text != "") num = double.Parse(this.txtCantidad.Text);
-				if (this.txtCantidadEqui.Text != "") num2 = double.Parse(this.txtCantidadEqui.Text);
+				if (this.txtCantidad.Text != "") mCantidad = double.Parse(this.txtCantidad.Text);
+				if (this.txtCantidadEqui.Text != "") mCantidadEqui = double.Parse(this.txtCantidadEqui.Text);
 				if (this._TipoPedido == frmPedidosTablet.TiposPedidos.ListaInventario)
 				{
 					// A stock list takes the quantity from current stock, since its quantity box
 					// is hidden for that type.
-					num = double.Parse(this.lblExistencias.Text);
+					mCantidad = double.Parse(this.lblExistencias.Text);
 				}
-				DataTable dataTable = (DataTable)this.dgDatos.DataSource;
-				DataRow dataRow = null;
-				if (dataTable.Rows.Count > 0)
+				DataTable dtLineas = (DataTable)this.dgDatos.DataSource;
+				DataRow drUltimaLinea = null;
+				if (dtLineas.Rows.Count > 0)
 				{
-					dataRow = dataTable.Rows[dataTable.Rows.Count - 1];
+					drUltimaLinea = dtLineas.Rows[dtLineas.Rows.Count - 1];
 					// A product entered again right after itself is added to the last line instead
 					// of opening a new one. Entering it twice with 4 then 6 gives one line with
 					// CantidadA 10. The same product after a different one still gets a new line,
 					// except in a physical count.
-					if (this._IdArticulo == long.Parse(dataRow["IdArticulo"].ToString()))
+					if (this._IdArticulo == long.Parse(drUltimaLinea["IdArticulo"].ToString()))
 					{
-						flag = false;
+						mLineaNueva = false;
 					}
 				}
 				// In a physical count, a product that already appears anywhere in the list asks
 				// before adding. Answering no discards the entry and clears the article fields.
-				if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario && dataTable.Select("IdArticulo = '" + this._IdArticulo + "'").Length > 0)
+				if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario && dtLineas.Select("IdArticulo = '" + this._IdArticulo + "'").Length > 0)
 				{
 					bool flag3 = new frmMensajes("El Código ya se encuentra en lista. ¿Desea sumarlo?", "Código Existe", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si;
 					if (!flag3)
@@ -280,58 +280,58 @@ namespace Cheques
 						this.txtCodArticulo.Focus();
 						return;
 					}
-					flag2 = true;
+					mSumar = true;
 				}
-				if (flag2 && this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario)
+				if (mSumar && this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario)
 				{
 					// Every existing row for the product gets the new quantities added, not only
 					// the first match.
-					foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+					foreach (UltraGridRow Row in this.dgDatos.Rows)
 					{
-						if (long.Parse(ultraGridRow.Cells["IdArticulo"].Value.ToString()) == this._IdArticulo)
+						if (long.Parse(Row.Cells["IdArticulo"].Value.ToString()) == this._IdArticulo)
 						{
-							ultraGridRow.Cells["CantidadA"].Value = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadA"].Text) + num;
-							ultraGridRow.Cells["CantidadB"].Value = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadB"].Text) + num2;
+							Row.Cells["CantidadA"].Value = clsUtilidades.ValorCelda(Row.Cells["CantidadA"].Text) + mCantidad;
+							Row.Cells["CantidadB"].Value = clsUtilidades.ValorCelda(Row.Cells["CantidadB"].Text) + mCantidadEqui;
 						}
 					}
 				}
 				else
 				{
-					if (flag)
+					if (mLineaNueva)
 					{
-						DataRow dataRow2 = dataTable.NewRow();
+						DataRow drLinea = dtLineas.NewRow();
 						// The line number is the row count plus one. After a deletion,
 						// Reenumeracion restores the 1..n sequence.
-						dataRow2["IdCompraVentaDetalle"] = this.dgDatos.Rows.Count + 1;
-						dataRow2["IdCompraVenta"] = this._IdPedido;
-						dataRow2["IdArticulo"] = this._IdArticulo;
-						dataRow2["Codigo"] = this._CodigoArticulo;
-						dataRow2["Descripcion"] = this.txtDescripcionArticulo.Text;
-						dataRow2["CantidadA"] = num;
+						drLinea["IdCompraVentaDetalle"] = this.dgDatos.Rows.Count + 1;
+						drLinea["IdCompraVenta"] = this._IdPedido;
+						drLinea["IdArticulo"] = this._IdArticulo;
+						drLinea["Codigo"] = this._CodigoArticulo;
+						drLinea["Descripcion"] = this.txtDescripcionArticulo.Text;
+						drLinea["CantidadA"] = mCantidad;
 						// CantidadB is filled only for a physical count, where it holds fractions.
-						dataRow2["CantidadB"] = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) ? num2 : 0.0);
-						dataRow2["CantidadC"] = 0;
-						dataRow2["CantidadD"] = 0;
-						dataRow2["CantidadE"] = 0;
+						drLinea["CantidadB"] = ((this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) ? mCantidadEqui : 0.0);
+						drLinea["CantidadC"] = 0;
+						drLinea["CantidadD"] = 0;
+						drLinea["CantidadE"] = 0;
 						// Cantidad starts equal to CantidadA; CalcularTotales replaces it with the
 						// sum of all five columns.
-						dataRow2["Cantidad"] = num;
-						dataRow2["MontoUnitario"] = double.Parse(this.lblPrecioVenta.Text);
-						dataRow2["Detalle"] = "";
-						dataRow2["Ver"] = "";
-						dataRow2["Presentacion"] = this.lblUndMedida.Text;
-						dataRow2["Ubicacion1"] = this.lblVUbicacion.Text;
-						dataRow2["Existencias"] = double.Parse(this.lblExistencias.Text);
+						drLinea["Cantidad"] = mCantidad;
+						drLinea["MontoUnitario"] = double.Parse(this.lblPrecioVenta.Text);
+						drLinea["Detalle"] = "";
+						drLinea["Ver"] = "";
+						drLinea["Presentacion"] = this.lblUndMedida.Text;
+						drLinea["Ubicacion1"] = this.lblVUbicacion.Text;
+						drLinea["Existencias"] = double.Parse(this.lblExistencias.Text);
 						// Impuestos stores the percent kept in lblPrecioVenta.Tag, and only while
 						// the include-taxes box is checked. Otherwise the line carries no tax in
 						// the totals.
-						dataRow2["Impuestos"] = (this.ckIncluirImpuestos.Checked ? double.Parse(this.lblPrecioVenta.Tag.ToString()) : 0.0);
-						dataTable.Rows.Add(dataRow2);
+						drLinea["Impuestos"] = (this.ckIncluirImpuestos.Checked ? double.Parse(this.lblPrecioVenta.Tag.ToString()) : 0.0);
+						dtLineas.Rows.Add(drLinea);
 					}
 					else
 					{
-						dataRow["CantidadA"] = double.Parse(dataRow["CantidadA"].ToString()) + num;
-						if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) dataRow["CantidadB"] = double.Parse(dataRow["CantidadB"].ToString()) + num2;
+						drUltimaLinea["CantidadA"] = double.Parse(drUltimaLinea["CantidadA"].ToString()) + mCantidad;
+						if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario) drUltimaLinea["CantidadB"] = double.Parse(drUltimaLinea["CantidadB"].ToString()) + mCantidadEqui;
 					}
 				}
 				// Pending grid edits are committed to the DataTable before scrolling, totals and
@@ -351,11 +351,11 @@ namespace Cheques
 		/// </summary>
 		private void Reenumeracion()
 		{
-			int num = 1;
-			foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+			int mNumeroLinea = 1;
+			foreach (UltraGridRow Row in this.dgDatos.Rows)
 			{
-				ultraGridRow.Cells["IdCompraVentaDetalle"].Value = num;
-				num++;
+				Row.Cells["IdCompraVentaDetalle"].Value = mNumeroLinea;
+				mNumeroLinea++;
 			}
 		}
 
@@ -406,11 +406,11 @@ namespace Cheques
 			// to orders and pre-orders.
 			if (this._Tipo != InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario)
 			{
-				foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+				foreach (UltraGridRow Row in this.dgDatos.Rows)
 				{
-					if (clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text) == 0.0)
+					if (clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) == 0.0)
 					{
-						frmMensajes frmMensajes3 = new frmMensajes("La Linea No. " + ultraGridRow.Cells["IdCompraVentaDetalle"].Text + " está en cero. Verifique por favor", "Linea en Cero", frmMensajes.eMensajesTipo.Informacion);
+						frmMensajes frmMensajes3 = new frmMensajes("La Linea No. " + Row.Cells["IdCompraVentaDetalle"].Text + " está en cero. Verifique por favor", "Linea en Cero", frmMensajes.eMensajesTipo.Informacion);
 						return false;
 					}
 				}
@@ -423,57 +423,57 @@ namespace Cheques
 		/// </summary>
 		private void CalcularTotales()
 		{
-			double num = 0.0;
-			double num2 = 0.0;
-			double num3 = 0.0;
-			double num4 = 0.0;
-			double num5 = 0.0;
-			double num6 = 0.0;
-			double num7 = 0.0;
-			double num8 = 0.0;
-			double num9 = 0.0;
-			double num10 = 0.0;
-			double num11 = 0.0;
-			double num12 = 0.0;
+			double mCantidadA = 0.0;
+			double mCantidadB = 0.0;
+			double mCantidadC = 0.0;
+			double mCantidadD = 0.0;
+			double mCantidadE = 0.0;
+			double mSubTotalA = 0.0;
+			double mSubTotalB = 0.0;
+			double mSubTotalC = 0.0;
+			double mSubTotalD = 0.0;
+			double mSubTotalE = 0.0;
+			double mMontoTotal = 0.0;
+			double mMontoUnitario = 0.0;
 			this._MontoFactura = 0.0;
-			foreach (UltraGridRow ultraGridRow in this.dgDatos.Rows)
+			foreach (UltraGridRow Row in this.dgDatos.Rows)
 			{
-				double num13 = clsUtilidades.ValorCelda(ultraGridRow.Cells["Impuestos"].Text);
-				num12 = clsUtilidades.ValorCelda(ultraGridRow.Cells["MontoUnitario"].Text);
-				num = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadA"].Text);
-				num2 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadB"].Text);
-				num3 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadC"].Text);
-				num4 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadD"].Text);
-				num5 = clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadE"].Text);
+				double mImpuesto = clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text);
+				mMontoUnitario = clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text);
+				mCantidadA = clsUtilidades.ValorCelda(Row.Cells["CantidadA"].Text);
+				mCantidadB = clsUtilidades.ValorCelda(Row.Cells["CantidadB"].Text);
+				mCantidadC = clsUtilidades.ValorCelda(Row.Cells["CantidadC"].Text);
+				mCantidadD = clsUtilidades.ValorCelda(Row.Cells["CantidadD"].Text);
+				mCantidadE = clsUtilidades.ValorCelda(Row.Cells["CantidadE"].Text);
 				// Cantidad is rebuilt here as A+B+C+D+E before the sums below read it. Moving this
 				// line after them would total stale values.
-				ultraGridRow.Cells["Cantidad"].Value = num + num2 + num3 + num4 + num5;
-				num6 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadA"].Text) * num12;
-				num7 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadB"].Text) * num12;
-				num8 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadC"].Text) * num12;
-				num9 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadD"].Text) * num12;
-				num10 += clsUtilidades.ValorCelda(ultraGridRow.Cells["CantidadE"].Text) * num12;
-				num11 += clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text) * num12;
-				double num14 = num12 * clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text);
+				Row.Cells["Cantidad"].Value = mCantidadA + mCantidadB + mCantidadC + mCantidadD + mCantidadE;
+				mSubTotalA += clsUtilidades.ValorCelda(Row.Cells["CantidadA"].Text) * mMontoUnitario;
+				mSubTotalB += clsUtilidades.ValorCelda(Row.Cells["CantidadB"].Text) * mMontoUnitario;
+				mSubTotalC += clsUtilidades.ValorCelda(Row.Cells["CantidadC"].Text) * mMontoUnitario;
+				mSubTotalD += clsUtilidades.ValorCelda(Row.Cells["CantidadD"].Text) * mMontoUnitario;
+				mSubTotalE += clsUtilidades.ValorCelda(Row.Cells["CantidadE"].Text) * mMontoUnitario;
+				mMontoTotal += clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * mMontoUnitario;
+				double mMontoLinea = mMontoUnitario * clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text);
 				// The tax percent is applied to the line total. Price 10, quantity 3 and tax 13
 				// give 30 + 3.9 = 33.9. The overall total includes tax, but subtotals A to E do
 				// not.
-				double num15 = num12 * clsUtilidades.ValorCelda(ultraGridRow.Cells["Cantidad"].Text) * (num13 / 100.0);
-				num14 += num15;
-				num11 += num15;
-				this._MontoFactura += num14;
+				double mImpuestoLinea = mMontoUnitario * clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * (mImpuesto / 100.0);
+				mMontoLinea += mImpuestoLinea;
+				mMontoTotal += mImpuestoLinea;
+				this._MontoFactura += mMontoLinea;
 			}
 			// _MontoTotalA holds column A only, before tax.
-			this._MontoTotalA = num6;
-			this._MontoTotal = num11;
+			this._MontoTotalA = mSubTotalA;
+			this._MontoTotal = mMontoTotal;
 			// The invariant format keeps ',' for thousands and '.' for decimals on any system
 			// culture, so 1234.5 shows as 1,234.50 after the currency symbol.
-			this.lblSubTotalA.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num6.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
-			this.lblSubTotalB.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num7.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
-			this.lblSubTotalC.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num8.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
-			this.lblSubTotalD.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num9.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
-			this.lblSubTotalE.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num10.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
-			this.lblTotal.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + num11.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalA.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + mSubTotalA.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalB.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + mSubTotalB.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalC.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + mSubTotalC.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalD.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + mSubTotalD.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblSubTotalE.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + mSubTotalE.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+			this.lblTotal.Text = clsDatosGlobales.GInfoEmpresa.MonedaLocal + mMontoTotal.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
 		}
 	}
 }
