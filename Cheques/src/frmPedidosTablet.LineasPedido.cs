@@ -106,8 +106,7 @@ namespace Cheques
 			{
 				// Any failure to read the power state is ignored, so the screen still opens and
 				// the bar keeps its last value.
-				PowerState powerState = PowerState.GetPowerState();
-				this.prgBateria.Value = (int)powerState.BatteryLifePercent;
+				this.prgBateria.Value = PowerState.GetPowerState().BatteryLifePercent;
 			}
 			catch
 			{
@@ -273,8 +272,7 @@ namespace Cheques
 				// before adding. Answering no discards the entry and clears the article fields.
 				if (this._Tipo == InfoCheques.clsInfoComprasVentas.Tipos.TomaInventario && dtLineas.Select("IdArticulo = '" + this._IdArticulo + "'").Length > 0)
 				{
-					bool flag3 = new frmMensajes("El Código ya se encuentra en lista. ¿Desea sumarlo?", "Código Existe", frmMensajes.eMensajesTipo.Pregunta).Presionado == frmMensajes.eMensajesBoton.Si;
-					if (!flag3)
+					if (new frmMensajes("El Código ya se encuentra en lista. ¿Desea sumarlo?", "Código Existe", frmMensajes.eMensajesTipo.Pregunta).Presionado != frmMensajes.eMensajesBoton.Si)
 					{
 						this.LimpiarArticulo();
 						this.txtCodArticulo.Focus();
@@ -369,14 +367,14 @@ namespace Cheques
 			// -1 marks that no customer has been chosen. Lines cannot be added without one.
 			if (this._IdCliente == -1L)
 			{
-				frmMensajes frmMensajes = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
+				new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
 				this.txtCodCliente.Focus();
 				return false;
 			}
 			// -1 marks that no article has been looked up yet.
 			if (this._IdArticulo == -1L)
 			{
-				frmMensajes frmMensajes2 = new frmMensajes("El código del Artículo es requerido.", "Código Artículo", frmMensajes.eMensajesTipo.Informacion);
+				new frmMensajes("El código del Artículo es requerido.", "Código Artículo", frmMensajes.eMensajesTipo.Informacion);
 				this.txtCodArticulo.Focus();
 				return false;
 			}
@@ -391,14 +389,14 @@ namespace Cheques
 		{
 			if (this._IdCliente == -1L)
 			{
-				frmMensajes frmMensajes = new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
+				new frmMensajes("El Cliente es requerido.", "Cliente", frmMensajes.eMensajesTipo.Informacion);
 				this.txtCodCliente.Focus();
 				return false;
 			}
 			// An order needs at least one line; this runs before the zero-quantity scan.
 			if (this.dgDatos.Rows.Count == 0)
 			{
-				frmMensajes frmMensajes2 = new frmMensajes("El Pedido debe tener al menos una linea.", "Pedido", frmMensajes.eMensajesTipo.Informacion);
+				new frmMensajes("El Pedido debe tener al menos una linea.", "Pedido", frmMensajes.eMensajesTipo.Informacion);
 				this.txtCodArticulo.Focus();
 				return false;
 			}
@@ -410,7 +408,7 @@ namespace Cheques
 				{
 					if (clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) == 0.0)
 					{
-						frmMensajes frmMensajes3 = new frmMensajes("La Linea No. " + Row.Cells["IdCompraVentaDetalle"].Text + " está en cero. Verifique por favor", "Linea en Cero", frmMensajes.eMensajesTipo.Informacion);
+						new frmMensajes("La Linea No. " + Row.Cells["IdCompraVentaDetalle"].Text + " está en cero. Verifique por favor", "Linea en Cero", frmMensajes.eMensajesTipo.Informacion);
 						return false;
 					}
 				}
