@@ -41,11 +41,11 @@ namespace Cheques
             bllComprasVentas = new BLLCheques.clsComprasVentas();
             string strMensaje;
             bool blnAgregarRetencion;
-            double _RetencionIVA;
+            double dblRetencionIVA;
 
             strMensaje = string.Empty;
             blnAgregarRetencion = false;
-            _RetencionIVA = 0;
+            dblRetencionIVA = 0;
 
             InfoCheques.clsInfoProveedores infProveedor;
 
@@ -75,7 +75,7 @@ namespace Cheques
                 infComprasVentasDetalle = new InfoCheques.clsInfoComprasVentasDetalle(int.Parse(Row.Cells["IdCompraVentaDetalle"].Value.ToString()),
                             _IdPedido, clsDatosGlobales.GIdEmpresa, long.Parse(Row.Cells["IdArticulo"].Text), clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text),
                             0, clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text), 0, clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text), 0, _Tipo,
-                            0, false, Row.Cells["Descripcion"].Text, _RetencionIVA, 0, 1, Row.Cells["Presentacion"].Text, Row.Cells["Detalle"].Text,
+                            0, false, Row.Cells["Descripcion"].Text, dblRetencionIVA, 0, 1, Row.Cells["Presentacion"].Text, Row.Cells["Detalle"].Text,
                             infComprasVentasDetalleDist, null, InfoCheques.clsInfoComprasVentasDetalle.Estados.Pendiente, true, 0, 0, "", 0, -1, 0,
                             clsUtilidades.ValorCelda(Row.Cells["Cantidad"].Text) * clsUtilidades.ValorCelda(Row.Cells["MontoUnitario"].Text) * clsUtilidades.ValorCelda(Row.Cells["Impuestos"].Text) / 100,
                             InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.SinDefinir, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
@@ -89,12 +89,12 @@ namespace Cheques
             if (pExporta)
             {
 
-                BLLCheques.clsProveedores bllProveedor2;
-                bllProveedor2 = new BLLCheques.clsProveedores();
+                BLLCheques.clsProveedores bllProveedorServidor;
+                bllProveedorServidor = new BLLCheques.clsProveedores();
                 // When exporting, infProveedor is replaced by the server record found by code. The
                 // header below then stores the server's IdProveedor instead of _IdCliente, and a
                 // code missing on the server stops the save before anything is written.
-                infProveedor = bllProveedor2.CargarProveedorXCodigoSERVIDOR(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresaServidor);
+                infProveedor = bllProveedorServidor.CargarProveedorXCodigoSERVIDOR(txtCodCliente.Text, clsInfoProveedores.TipoProveedor.ClienteVentas, clsDatosGlobales.GIdEmpresaServidor);
 
                 if (infProveedor == null)
                 {
@@ -117,9 +117,9 @@ namespace Cheques
                 }
             }
 
-            clsInfoComprasVentas.Estados _Estatus;
+            clsInfoComprasVentas.Estados Estatus;
             // Reserva documents are stored as Aprobado; every other type is stored as Activo.
-            _Estatus = (_Tipo == clsInfoComprasVentas.Tipos.Reserva ? clsInfoComprasVentas.Estados.Aprobada : clsInfoComprasVentas.Estados.Activa);
+            Estatus = (_Tipo == clsInfoComprasVentas.Tipos.Reserva ? clsInfoComprasVentas.Estados.Aprobada : clsInfoComprasVentas.Estados.Activa);
 
             InfoCheques.clsInfoComprasVentas2 infComprasVentas2;
             infComprasVentas2 = new InfoCheques.clsInfoComprasVentas2(-1, clsDatosGlobales.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0, 0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "",
@@ -129,7 +129,7 @@ namespace Cheques
             // The header is dated today, cash ("Contado"), in the local currency, and carries the
             // selected salesperson and the current user.
             infComprasVentas = new InfoCheques.clsInfoComprasVentas(DateTime.Today, lblNumPedido.Text, infProveedor.IdProveedor, 0, _MontoTotalA, 0,
-                        clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, _Tipo, _Estatus, clsDatosGlobales.GIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                        clsDatosGlobales.GInfoEmpresa.MonedaLocal, 0, 0, 1, _Tipo, Estatus, clsDatosGlobales.GIdEmpresa, "Contado", DateTime.Today, DateTime.Today,
                         _IdVendedor, -1, false, 0, txtNombreCliente.Text, clsDatosGlobales.GUsuario, strMensaje, "", "", "", 0, -1, "", _IdPedido, 0,
                         false, clsInfoProveedores.Regiones.Nacional, true, 0);
             
