@@ -435,7 +435,7 @@ namespace Cheques
 
         private double CalcularCantidadFacturada()
         {
-            double num = 0.0;
+            double dCantidad = 0.0;
             foreach (UltraGridRow row in this.dgFacturas.Rows)
             {
                 // Only rows linked to a sales/purchase document count as invoiced; the Id column
@@ -444,16 +444,16 @@ namespace Cheques
                 {
                     if (row.Cells["Estado"].Value.ToString() == "Facturado")
                     {
-                        num += double.Parse(row.Cells["CantFactura"].Value.ToString());
+                        dCantidad += double.Parse(row.Cells["CantFactura"].Value.ToString());
                     }
                 }
             }
-            return num;
+            return dCantidad;
         }
 
         private double CalcularCantidadIngresoProductoTerminado()
         {
-            double num = 0.0;
+            double dCantidad = 0.0;
             foreach (UltraGridRow row in this.dgFacturas.Rows)
             {
                 // Rows whose IdCompraVenta is -1 have no stock document yet and are left out of
@@ -462,26 +462,26 @@ namespace Cheques
                 {
                     if (row.Cells["Estado"].Value.ToString() == "Ingreso Producto Terminado")
                     {
-                        num += double.Parse(row.Cells["CantFactura"].Value.ToString());
+                        dCantidad += double.Parse(row.Cells["CantFactura"].Value.ToString());
                     }
                 }
             }
-            return num;
+            return dCantidad;
         }
 
         private double CalcularCantidadSolicitado()
         {
-            double num = 0.0;
+            double dCantidad = 0.0;
             foreach (UltraGridRow row in this.dgFacturas.Rows)
             {
                 // Pending requests are counted from CantSolicitud with no IdCompraVenta filter,
                 // unlike the invoiced and finished-goods totals, which use CantFactura.
                 if (row.Cells["Estado"].Value.ToString() == "Solicitud Facturación")
                 {
-                    num += double.Parse(row.Cells["CantSolicitud"].Value.ToString());
+                    dCantidad += double.Parse(row.Cells["CantSolicitud"].Value.ToString());
                 }
             }
-            return num;
+            return dCantidad;
         }
 
         private void CargarGrid()
@@ -536,23 +536,23 @@ namespace Cheques
             }
             if (this._TipoSolicitud == tipoSolicitud.IngresoProductoTerminado)
             {
-                clsOrdenTrabajoProd prod = new clsOrdenTrabajoProd();
-                clsInfoOrdenTrabajoProd prod2 = new clsInfoOrdenTrabajoProd();
-                clsMasterFile file = new clsMasterFile();
-                clsInfoMasterFile file2 = new clsInfoMasterFile();
-                ArrayList data = new ArrayList();
-                clsComprasVentas venta = new clsComprasVentas();
+                clsOrdenTrabajoProd bllOrdenTrabajo = new clsOrdenTrabajoProd();
+                clsInfoOrdenTrabajoProd infoOrdenTrabajo = new clsInfoOrdenTrabajoProd();
+                clsMasterFile bllMasterFile = new clsMasterFile();
+                clsInfoMasterFile infoMasterFile = new clsInfoMasterFile();
+                ArrayList lineasDetalle = new ArrayList();
+                clsComprasVentas bllComprasVentas = new clsComprasVentas();
                 clsComprasVentasDetalle detalle = new clsComprasVentasDetalle();
-                clsInfoArticulos articulos = new clsInfoArticulos(this.GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                clsArticulos articulos2 = new clsArticulos();
-                clsInfoInventarioLotes lotes = new clsInfoInventarioLotes();
-                clsInfoInventarioLotesMovs movs = new clsInfoInventarioLotesMovs();
-                double num = 0.0;
-                prod2 = prod.CargarOrdenTrabajoInfo(factura.IdEmpresa, factura.IdOrdenTrabajo, "", -1L);
-                file2 = file.CargarMasterFile(prod2.IdMaster, "", prod2.IdEmpresa, prod2.VersionIngenieria);
-                articulos = (file2 == null) ? null : articulos2.CargarArticuloSinFoto(this.GIdEmpresa, file2.IdArticulo);
-                // The null test on file2 runs before any of its fields are read.
-                if ((file2 == null) || ((file2.IdArticulo == -1L) || (articulos == null) || (articulos.Codigo == "")))
+                clsInfoArticulos infoArticulo = new clsInfoArticulos(this.GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
+                clsArticulos bllArticulos = new clsArticulos();
+                clsInfoInventarioLotes infoLote = new clsInfoInventarioLotes();
+                clsInfoInventarioLotesMovs infoLoteMovimiento = new clsInfoInventarioLotesMovs();
+                double dMontoTotal = 0.0;
+                infoOrdenTrabajo = bllOrdenTrabajo.CargarOrdenTrabajoInfo(factura.IdEmpresa, factura.IdOrdenTrabajo, "", -1L);
+                infoMasterFile = bllMasterFile.CargarMasterFile(infoOrdenTrabajo.IdMaster, "", infoOrdenTrabajo.IdEmpresa, infoOrdenTrabajo.VersionIngenieria);
+                infoArticulo = (infoMasterFile == null) ? null : bllArticulos.CargarArticuloSinFoto(this.GIdEmpresa, infoMasterFile.IdArticulo);
+                // The null test on infoMasterFile runs before any of its fields are read.
+                if ((infoMasterFile == null) || ((infoMasterFile.IdArticulo == -1L) || (infoArticulo == null) || (infoArticulo.Codigo == "")))
                 {
                     new frmMensajes("La OT no tiene un código de producto terminado asignado.", "Atención", frmMensajes.eMensajesTipo.Exclamacion);
                     // Returning here skips setting _Completado and closing, so the form stays open
@@ -562,49 +562,49 @@ namespace Cheques
                 else
                 {
                     _classFACT.InsertarOrdenTrabajoProdFacturacion(factura);
-                    lotes = new clsInfoInventarioLotes(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), file2.CostoTotal, -1L, "", 0.0, DateTime.Today);
-                    movs = new clsInfoInventarioLotesMovs(prod2.NumOrdenTrabajo, articulos.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingresos);
-                    clsInfoComprasVentasDetalle info4 = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, articulos.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, file2.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, articulos.Descripcion, 0.0, 0.0, articulos.Equivalente, articulos.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, file2.CostoTotal, 0.0, prod2.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
-                    data.Add(info4);
+                    infoLote = new clsInfoInventarioLotes(infoOrdenTrabajo.NumOrdenTrabajo, infoArticulo.IdArticulo, this.GIdEmpresa, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), infoMasterFile.CostoTotal, -1L, "", 0.0, DateTime.Today);
+                    infoLoteMovimiento = new clsInfoInventarioLotesMovs(infoOrdenTrabajo.NumOrdenTrabajo, infoArticulo.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingresos);
+                    clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, infoArticulo.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, infoMasterFile.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, infoArticulo.Descripcion, 0.0, 0.0, infoArticulo.Equivalente, infoArticulo.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, infoMasterFile.CostoTotal, 0.0, infoOrdenTrabajo.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
+                    lineasDetalle.Add(infoDetalle);
                     // The document total is quantity times the master file's total cost. Example:
                     // 12 pieces at a cost of 3.5 give 42.
-                    num += clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()) * file2.CostoTotal;
+                    dMontoTotal += clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()) * infoMasterFile.CostoTotal;
                     // When sale dates can be edited, the local date is used; otherwise the server
                     // date is used.
-                    DateTime date = (clsDatosGlobales.GConf.ModificaFechaVentas == true) ? DateTime.Today : clsUtilidades.FechaServidor().Date;
-                    clsInfoProveedores prov = new clsInfoProveedores();
-                    clsProveedores proveedores = new clsProveedores();
-                    prov = proveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa, clsDatosGlobales.GConf.CodProveedorDefecto);
+                    DateTime fecha = (clsDatosGlobales.GConf.ModificaFechaVentas == true) ? DateTime.Today : clsUtilidades.FechaServidor().Date;
+                    clsInfoProveedores infoProveedor = new clsInfoProveedores();
+                    clsProveedores bllProveedores = new clsProveedores();
+                    infoProveedor = bllProveedores.CargarProveedor(clsInfoProveedores.TipoProveedor.Todos, this.GIdEmpresa, clsDatosGlobales.GConf.CodProveedorDefecto);
                     // The document number is taken from the consecutive for production stock
                     // entries; the supplier name falls back to empty when the default supplier
                     // isn't found.
-                    clsInfoComprasVentas ventas = new clsInfoComprasVentas(date, venta.ConsecutivoFactura(this.GIdEmpresa, clsInfoComprasVentas.Tipos.Ingresos, 0), clsDatosGlobales.GConf.CodProveedorDefecto, 0.0, num, 0.0, prod2.CodigoMoneda, 0.0, num, file2.TipoCambio, clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.Activa, this.GIdEmpresa, "Ingreso Mercaderia", DateTime.Today, clsUtilidades.FechaServidor().Date, -1L, -1L, clsDatosGlobales.GConf.ConsecutivoSalidaMercad, 0.0, (prov != null) ? prov.NombreProveedor : "", clsDatosGlobales.GUsuario, "", "", "Ingreso por producción.", "", 0.0, -1L, "", -1L, -1, false, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
+                    clsInfoComprasVentas infoCompraVenta = new clsInfoComprasVentas(fecha, bllComprasVentas.ConsecutivoFactura(this.GIdEmpresa, clsInfoComprasVentas.Tipos.Ingresos, 0), clsDatosGlobales.GConf.CodProveedorDefecto, 0.0, dMontoTotal, 0.0, infoOrdenTrabajo.CodigoMoneda, 0.0, dMontoTotal, infoMasterFile.TipoCambio, clsInfoComprasVentas.Tipos.Ingresos, clsInfoComprasVentas.Estados.Activa, this.GIdEmpresa, "Ingreso Mercaderia", DateTime.Today, clsUtilidades.FechaServidor().Date, -1L, -1L, clsDatosGlobales.GConf.ConsecutivoSalidaMercad, 0.0, (infoProveedor != null) ? infoProveedor.NombreProveedor : "", clsDatosGlobales.GUsuario, "", "", "Ingreso por producción.", "", 0.0, -1L, "", -1L, -1, false, clsInfoProveedores.Regiones.Nacional, true, clsDatosGlobales.GNumCaja);
                     clsComprasVentas.TipoGeneracionAsiento noGenerarAsiento = clsComprasVentas.TipoGeneracionAsiento.noGenerarAsiento;
                     // The fixed 1990/01/01 dates and -1 ids fill the secondary document fields,
                     // which this entry does not use.
-                    clsInfoComprasVentas2 ventas2 = new clsInfoComprasVentas2(-1L, this.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0.0, 0.0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0.0, default(clsInfoComprasVentas2.CondicionesIVA), "", -1, -1L);
+                    clsInfoComprasVentas2 infoCompraVenta2 = new clsInfoComprasVentas2(-1L, this.GIdEmpresa, false, "", "", false, -1, DateTime.Parse("1990/01/01"), 0.0, 0.0, "", "", -1, false, "", 0, "", DateTime.Parse("1990/01/01"), "", false, 0.0, default(clsInfoComprasVentas2.CondicionesIVA), "", -1, -1L);
                     // The document is inserted without generating an accounting entry; the
                     // returned id links the request row and the lot below.
-                    long num2 = venta.InsertarComprasVentas(ventas, false, data, clsDatosGlobales.GUsuario, "", false, noGenerarAsiento, null, false, null, null, null, ventas2, false, null, new List<clsInfoComprasVentasAdicionales>(), null);
-                    factura.IdCompraVenta = num2;
+                    long idCompraVenta = bllComprasVentas.InsertarComprasVentas(infoCompraVenta, false, lineasDetalle, clsDatosGlobales.GUsuario, "", false, noGenerarAsiento, null, false, null, null, null, infoCompraVenta2, false, null, new List<clsInfoComprasVentasAdicionales>(), null);
+                    factura.IdCompraVenta = idCompraVenta;
                     factura.IdCompraVentaProdTerminado = -1L;
-                    ArrayList vector2 = new ArrayList();
-                    vector2.Add(factura);
+                    ArrayList solicitudes = new ArrayList();
+                    solicitudes.Add(factura);
                     // The request row is updated so it points to the new stock document; from then
                     // on it is counted by the invoiced and finished-goods totals.
-                    _classFACT.ModificarOrdenTrabajoProdFacturacion(vector2);
-                    clsInventarioLotes lotes2 = new clsInventarioLotes();
+                    _classFACT.ModificarOrdenTrabajoProdFacturacion(solicitudes);
+                    clsInventarioLotes bllInventarioLotes = new clsInventarioLotes();
                     // The lot's stock-document id is set after the lot is built, so it must come
                     // after InsertarComprasVentas.
-                    lotes.IdCompraVenta = num2;
+                    infoLote.IdCompraVenta = idCompraVenta;
                     // The lot is keyed by the work order number; if a lot with that key already
                     // exists for the item, no new lot is inserted, but the document is still
                     // printed.
-                    if (!lotes2.ExisteInventarioLote(lotes.IdArticulo, this.GIdEmpresa, "", lotes.Lote, -1L, false, false))
+                    if (!bllInventarioLotes.ExisteInventarioLote(infoLote.IdArticulo, this.GIdEmpresa, "", infoLote.Lote, -1L, false, false))
                     {
-                        lotes2.InsertarInventarioLotes(lotes);
+                        bllInventarioLotes.InsertarInventarioLotes(infoLote);
                     }
-                    clsUtilidades.ImprimirDocumentoFacturacion(this, num2, clsInfoComprasVentas.Tipos.Ingresos, true, false, clsDatosGlobales.GConf, false);
+                    clsUtilidades.ImprimirDocumentoFacturacion(this, idCompraVenta, clsInfoComprasVentas.Tipos.Ingresos, true, false, clsDatosGlobales.GConf, false);
                 }
             }
             // Callers read Completado after the form closes to see whether a request was saved.
@@ -627,25 +627,23 @@ namespace Cheques
         protected override void InicializarPantalla()
         {
             this.CargarGrid();
-            bool flag=false, flag2 = false, flag3 = false;
-            // The chained assignments hide the modify, delete, search, print and new buttons; all
-            // the flags end up false.
-            this.BotonModificarVisible = flag3 = false;
-            this.BotonEliminarVisible = flag3;
-            this.BotonBuscarVisible = flag2 = flag3;
-            this.BotonImprimirVisible = flag = flag2;
-            this.BotonNuevoVisible = flag;
+            // The modify, delete, search, print and new buttons are hidden.
+            this.BotonModificarVisible = false;
+            this.BotonEliminarVisible = false;
+            this.BotonBuscarVisible = false;
+            this.BotonImprimirVisible = false;
+            this.BotonNuevoVisible = false;
 
-            double num = this.CalcularCantidadFacturada();
-            double num2 = this.CalcularCantidadSolicitado();
-            double num3 = this.CalcularCantidadIngresoProductoTerminado();
+            double dFacturado = this.CalcularCantidadFacturada();
+            double dSolicitado = this.CalcularCantidadSolicitado();
+            double dIngresoProdTerminado = this.CalcularCantidadIngresoProductoTerminado();
             // The proposed quantity is total pieces minus invoiced, pending and finished-goods
             // quantities, floored at zero. Example: 100 pieces, 40 invoiced, 30 pending and 20
             // finished gives 10; if 50 were invoiced instead, the sum is 100 and the result is 0.
-            this.txtCantSolicitar.Value = ((this._CantPiezas - (num + num2 + num3)) < 0.0) ? 0.0 : (this._CantPiezas - (num + num2 + num3));
-            this.lblValorPendiente.Text = num2.ToString("###,###,###.00");
-            this.lblValorIngresoProdTerminado.Text = num3.ToString("###,###,###.00");
-            this.lblValorFacturado.Text = num.ToString("###,###,###.00");
+            this.txtCantSolicitar.Value = ((this._CantPiezas - (dFacturado + dSolicitado + dIngresoProdTerminado)) < 0.0) ? 0.0 : (this._CantPiezas - (dFacturado + dSolicitado + dIngresoProdTerminado));
+            this.lblValorPendiente.Text = dSolicitado.ToString("###,###,###.00");
+            this.lblValorIngresoProdTerminado.Text = dIngresoProdTerminado.ToString("###,###,###.00");
+            this.lblValorFacturado.Text = dFacturado.ToString("###,###,###.00");
             this.lblValorTotalPiezas.Text = this._CantPiezas.ToString("###,###,###.00");
             if (this._TipoSolicitud == tipoSolicitud.IngresoProductoTerminado)
             {
@@ -655,8 +653,8 @@ namespace Cheques
             // nothing can be saved.
             if (this._ModoConsulta)
             {
-                this.BotonAgregarVisible = flag = false;
-                this.txtCantSolicitar.Enabled = flag;
+                this.BotonAgregarVisible = false;
+                this.txtCantSolicitar.Enabled = false;
             }
         }
 
