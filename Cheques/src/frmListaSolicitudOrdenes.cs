@@ -428,12 +428,11 @@ namespace Cheques
 				// what ties each menu action to the row that was clicked.
 				this.dgDatos.Selected.Rows.Clear();
 				Point point = new Point(e.X, e.Y);
-				Infragistics.Win.UIElement uIElement = ((UltraGrid)sender).DisplayLayout.UIElement;
-				Infragistics.Win.UIElement uIElement2 = uIElement.ElementFromPoint(point);
+				Infragistics.Win.UIElement elementoClic = ((UltraGrid)sender).DisplayLayout.UIElement.ElementFromPoint(point);
 				// Clicks on a header, a row selector or empty grid space give no cell. In that
 				// case nothing is cached and no menu is shown, so the last row's values stay in
 				// the fields.
-				this.cellMenu = (uIElement2.GetContext(typeof(UltraGridCell)) as UltraGridCell);
+				this.cellMenu = (elementoClic.GetContext(typeof(UltraGridCell)) as UltraGridCell);
 				if (this.cellMenu != null)
 				{
 					this.cellMenu.Row.Selected = true;
@@ -466,8 +465,7 @@ namespace Cheques
 					// Rejected and voided rows keep only the view, report and attachment items.
 					if (this._TipoLista == frmListaSolicitudOrdenes.tipoLista.ListadoAprobacion)
 					{
-						clsInfoSolicitudDetalle.Estados estadoSolicitud = this._EstadoSolicitud;
-						switch (estadoSolicitud)
+						switch (this._EstadoSolicitud)
 						{
 						case clsInfoSolicitudDetalle.Estados.Solicitado:
 							this.mnu_Anular.Visible = false;
@@ -593,7 +591,7 @@ namespace Cheques
 			UltraGridRow activeRow = this.dgDatos.ActiveRow;
 			// IdSolicitud is parsed as int and then widened to long here. A value above
 			// int.MaxValue throws.
-			clsSolicitudDetalle.ModificarEstadoSolicitud((long)int.Parse(activeRow.Cells["IdSolicitud"].Value.ToString()), int.Parse(activeRow.Cells["IdDetalle"].Value.ToString()), this.GIdEmpresa, clsInfoSolicitudDetalle.Estados.Aprobado, -1L, activeRow.Cells["NombreArticulo"].Text);
+			clsSolicitudDetalle.ModificarEstadoSolicitud(int.Parse(activeRow.Cells["IdSolicitud"].Value.ToString()), int.Parse(activeRow.Cells["IdDetalle"].Value.ToString()), this.GIdEmpresa, clsInfoSolicitudDetalle.Estados.Aprobado, -1L, activeRow.Cells["NombreArticulo"].Text);
 			this.CargarGrid();
 		}
 
