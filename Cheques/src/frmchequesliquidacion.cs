@@ -62,8 +62,8 @@ namespace Cheques
 
         private void CargarGrid()
         {
-            clsLiquidaciones liquidaciones = new clsLiquidaciones();
-            this.dgDatos.DataSource = liquidaciones.CargarLiquidaciones(this.GIdEmpresa, clsInfoLiquidaciones.Estados.Registrado).Tables[0];
+            clsLiquidaciones bllLiquidaciones = new clsLiquidaciones();
+            this.dgDatos.DataSource = bllLiquidaciones.CargarLiquidaciones(this.GIdEmpresa, clsInfoLiquidaciones.Estados.Registrado).Tables[0];
             // Overrides the designer's RowSelect so a click can toggle the Imprimir checkbox
             // instead of only selecting the row.
             this.dgDatos.DisplayLayout.Override.CellClickAction = CellClickAction.Default;
@@ -105,17 +105,17 @@ namespace Cheques
         {
             try
             {
-                clsCheques cheques = new clsCheques();
-                clsChequesDetalle detalle = new clsChequesDetalle();
-                clsLiquidaciones liquidaciones = new clsLiquidaciones();
+                clsCheques bllCheques = new clsCheques();
+                clsChequesDetalle bllChequesDetalle = new clsChequesDetalle();
+                clsLiquidaciones bllLiquidaciones = new clsLiquidaciones();
                 ArrayList detalles = new ArrayList();
-                string cheques2 = string.Empty;
+                string sIdCheques = string.Empty;
                 if (this.VerificaControles())
                 {
                     // Parsed once. It then advances only after a cheque is inserted, so rows that
                     // are skipped use up no number. For example, a start of 1500 with three ticked
                     // rows, the second skipped, gives cheques 1500 and 1501.
-                    long num = long.Parse(this.txtNumCheque.Value.ToString());
+                    long numCheque = long.Parse(this.txtNumCheque.Value.ToString());
                     foreach (UltraGridRow row in this.dgDatos.Rows)
                     {
                         // Rows count as ticked when the cell text is "1". VerificaGrid uses the
@@ -131,23 +131,23 @@ namespace Cheques
                             // Rebuilt for every row so each cheque carries only its own accounting
                             // line.
                             detalles = new ArrayList();
-                            clsInfoMonedas monedas = new clsMonedas().CargarMonedas(clsDatosGlobales.GInfoEmpresa.MonedaLocal);
-                            clsInfoCheque cheque = new clsInfoCheque(num, -1L, int.Parse(this.cboBanco.Value.ToString()), DateTime.Parse(row.Cells["Fecha"].Text), clsUtilidades.ValorCelda(row.Cells["Monto"].Text), clsUtilidades.EnLetras(clsUtilidades.ValorCelda(row.Cells["Monto"].Text), monedas.NombreMoneda), this.txtCuentaBancaria.Text, clsInfoCheque.Tipos.Cheque, "Pago de Liquidación a Colaborador", clsDatosGlobales.GInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Activo, this.GIdEmpresa, row.Cells["NombreEmpleado"].Text, long.Parse(row.Cells["IdEmpleado"].Text), -1L, long.Parse(row.Cells["IdLiquidacion"].Text), clsDatosGlobales.GUsuario, 1.0, "", "", DateTime.Parse(row.Cells["Fecha"].Text), false);
+                            clsInfoMonedas infoMoneda = new clsMonedas().CargarMonedas(clsDatosGlobales.GInfoEmpresa.MonedaLocal);
+                            clsInfoCheque cheque = new clsInfoCheque(numCheque, -1L, int.Parse(this.cboBanco.Value.ToString()), DateTime.Parse(row.Cells["Fecha"].Text), clsUtilidades.ValorCelda(row.Cells["Monto"].Text), clsUtilidades.EnLetras(clsUtilidades.ValorCelda(row.Cells["Monto"].Text), infoMoneda.NombreMoneda), this.txtCuentaBancaria.Text, clsInfoCheque.Tipos.Cheque, "Pago de Liquidación a Colaborador", clsDatosGlobales.GInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Activo, this.GIdEmpresa, row.Cells["NombreEmpleado"].Text, long.Parse(row.Cells["IdEmpleado"].Text), -1L, long.Parse(row.Cells["IdLiquidacion"].Text), clsDatosGlobales.GUsuario, 1.0, "", "", DateTime.Parse(row.Cells["Fecha"].Text), false);
                             // Each cheque gets a single line on GConf.CtaCXPEmpleados. The full
                             // amount goes in the first amount slot and 0 in the second.
-                            clsInfoChequeDetalle detalle2 = new clsInfoChequeDetalle(-1L, clsDatosGlobales.GConf.CtaCXPEmpleados, "", clsUtilidades.ValorCelda(row.Cells["Monto"].Text), 0.0, this.GIdEmpresa, "");
-                            detalles.Add(detalle2);
-                            long num2 = cheques.InsertarCheque(cheque, detalles, null, null, null, null, null, null, null, null, null, null);
+                            clsInfoChequeDetalle infoDetalle = new clsInfoChequeDetalle(-1L, clsDatosGlobales.GConf.CtaCXPEmpleados, "", clsUtilidades.ValorCelda(row.Cells["Monto"].Text), 0.0, this.GIdEmpresa, "");
+                            detalles.Add(infoDetalle);
+                            long idCheque = bllCheques.InsertarCheque(cheque, detalles, null, null, null, null, null, null, null, null, null, null);
                             // Collects the ids returned by InsertarCheque for the report, e.g.
                             // "41,42,43," before trimming.
-                            cheques2 = cheques2 + num2.ToString() + ",";
-                            num += 1L;
+                            sIdCheques = sIdCheques + idCheque.ToString() + ",";
+                            numCheque += 1L;
                         }
                     }
                     // Drops the trailing comma. If no row produced a cheque, the report is still
                     // called with an empty string.
-                    cheques2 = (cheques2.Length > 0) ? cheques2.Substring(0, cheques2.Length - 1) : "";
-                    clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.ChequeLiquidacion, new string[] { cheques2 });
+                    sIdCheques = (sIdCheques.Length > 0) ? sIdCheques.Substring(0, sIdCheques.Length - 1) : "";
+                    clsUtilidades.SECEPrintEnPantalla(clsUtilidades.eReportes.ChequeLiquidacion, new string[] { sIdCheques });
                     // Reloads banks, the next number and the grid after the batch.
                     this.Nuevo();
                 }
