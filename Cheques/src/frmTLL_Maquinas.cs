@@ -161,11 +161,10 @@ namespace Cheques
             dt.Tables[0].Columns.Add("Fecha");
             // The year comes from UTC time, so near midnight on New Year's Eve it can differ from
             // the local year.
-            string Date = DateTime.UtcNow.ToString("yyyy");
-            int num = Int32.Parse(Date);
+            int anioActual = Int32.Parse(DateTime.UtcNow.ToString("yyyy"));
             // The list runs from 1950 up to eleven years past the current year. With a current
             // year of Y, the last entry is Y+11 and there are Y-1938 rows.
-            for (int i = 1950; i < (num+12); i++)
+            for (int i = 1950; i < (anioActual+12); i++)
             {
                 dt.Tables[0].Rows.Add(new object[] { i.ToString() });
             }
@@ -267,11 +266,11 @@ namespace Cheques
                 // Every row of the history grid becomes an ownership record. The texts of
                 // IdProveedor, FechaDesde and FechaHasta must parse as a number and as dates, or a
                 // FormatException stops the insert.
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rows in this.dgEquiposHistorico.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow fila in this.dgEquiposHistorico.Rows)
                 {
                     // The first argument is a literal 1 here, while Modificar passes _IdMaquina in
                     // the same position.
-                    _lstEquiposPropietarios.Add(new InfoCheques.clsInfoTLL_EquiposClientesPropietarios(1, GIdEmpresa, long.Parse(rows.Cells["IdProveedor"].Text.ToString()), DateTime.Parse(rows.Cells["FechaDesde"].Text.ToString()), DateTime.Parse(rows.Cells["FechaHasta"].Text.ToString())));
+                    _lstEquiposPropietarios.Add(new InfoCheques.clsInfoTLL_EquiposClientesPropietarios(1, GIdEmpresa, long.Parse(fila.Cells["IdProveedor"].Text), DateTime.Parse(fila.Cells["FechaDesde"].Text), DateTime.Parse(fila.Cells["FechaHasta"].Text)));
                 }
                 _objEquipoCliente.InsertarTLL_EquiposCliente(_InfoEquipoCliente, _lstEquiposPropietarios);
             }
@@ -311,7 +310,7 @@ namespace Cheques
                 }
                 catch (Exception)
                 {
-                    frmMensajes frmMensajes = new frmMensajes("La Máquina no se puede eliminar, ya que está asociada a una o más solicitudes.", "Error", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La Máquina no se puede eliminar, ya que está asociada a una o más solicitudes.", "Error", Cheques.frmMensajes.eMensajesTipo.Informacion);
                 }
             }
             else
@@ -336,9 +335,9 @@ namespace Cheques
                 // The owner delete runs before the new list is built and sent. If the later insert
                 // fails, the old owners are already gone.
                 this._objEquiposClientesPropietarios.EliminarTLL_EquiposClientesPropietarios(this._IdMaquina, GIdEmpresa);
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rows in this.dgEquiposHistorico.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow fila in this.dgEquiposHistorico.Rows)
                 {
-                    _lstEquiposPropietarios.Add(new InfoCheques.clsInfoTLL_EquiposClientesPropietarios(this._IdMaquina, GIdEmpresa, long.Parse(rows.Cells["IdProveedor"].Text.ToString()), DateTime.Parse(rows.Cells["FechaDesde"].Text.ToString()), DateTime.Parse(rows.Cells["FechaHasta"].Text.ToString())));
+                    _lstEquiposPropietarios.Add(new InfoCheques.clsInfoTLL_EquiposClientesPropietarios(this._IdMaquina, GIdEmpresa, long.Parse(fila.Cells["IdProveedor"].Text), DateTime.Parse(fila.Cells["FechaDesde"].Text), DateTime.Parse(fila.Cells["FechaHasta"].Text)));
                 }
                 _objEquipoCliente.ModificarTLL_EquiposCliente(_InfoEquipoCliente, _lstEquiposPropietarios);
             }
@@ -406,14 +405,14 @@ namespace Cheques
             {
                 if (clsUtilidades.ControlVacio(this.txtCodigo))
                 {
-                    frmMensajes frmMensajes = new frmMensajes("El código de la máquina es requerido.", "Codigo", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El código de la máquina es requerido.", "Codigo", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtCodigo.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtDescripcion))
                 {
-                    frmMensajes frmMensajes2 = new frmMensajes("La descripción de la máquina es requerida.", "Descripción", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La descripción de la máquina es requerida.", "Descripción", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtDescripcion.Focus();
                     return false;
@@ -422,7 +421,7 @@ namespace Cheques
                 // still passes.
                 if (this.cboTipoEquipo.Text == "")
                 {
-                    frmMensajes frmMensajes4 = new frmMensajes("El tipo de equipo es requerido.", "Tipo Equipo", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El tipo de equipo es requerido.", "Tipo Equipo", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.cboTipoEquipo.Focus();
                     return false;
@@ -436,70 +435,70 @@ namespace Cheques
             {
                 if (clsUtilidades.ControlVacio(this.txtCodigo))
                 {
-                    frmMensajes frmMensajes = new frmMensajes("El código de la máquina es requerido.", "Codigo", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El código de la máquina es requerido.", "Codigo", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtCodigo.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtDescripcion))
                 {
-                    frmMensajes frmMensajes2 = new frmMensajes("La descripción de la máquina es requerida.", "Descripción", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La descripción de la máquina es requerida.", "Descripción", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtDescripcion.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtPotenciaMotor))
                 {
-                    frmMensajes frmMensajes3 = new frmMensajes("La potencia del motor es requerida.", "Potencia", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La potencia del motor es requerida.", "Potencia", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtPotenciaMotor.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtMarca))
                 {
-                    frmMensajes frmMensajes5 = new frmMensajes("La marca de la máquina es requerida.", "Marca", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La marca de la máquina es requerida.", "Marca", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtMarca.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtCostoDepreciacion))
                 {
-                    frmMensajes frmMensajes6 = new frmMensajes("El costo de la máquina es requerido.", "Costo de Máquina", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El costo de la máquina es requerido.", "Costo de Máquina", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtCostoDepreciacion.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtModelo))
                 {
-                    frmMensajes frmMensajes7 = new frmMensajes("El modelo de la máquina es requerida.", "Modelo", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El modelo de la máquina es requerida.", "Modelo", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtModelo.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtCostoMantenimiento))
                 {
-                    frmMensajes frmMensajes8 = new frmMensajes("El costo de mantenimiento de la máquina es requerido.", "Costo Mantenimiento", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El costo de mantenimiento de la máquina es requerido.", "Costo Mantenimiento", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtCostoMantenimiento.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.cboFechaFabMaquina))
                 {
-                    frmMensajes frmMensajes9 = new frmMensajes("La fecha de fabricación es requerida.", "Fecha Fabricación", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La fecha de fabricación es requerida.", "Fecha Fabricación", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.cboFechaFabMaquina.Focus();
                     return false;
                 }
                 if (this.cboTipoEquipo.Text == "")
                 {
-                    frmMensajes frmMensajes10 = new frmMensajes("El tipo de equipo es requerido.", "Tipo Equipo", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El tipo de equipo es requerido.", "Tipo Equipo", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.cboTipoEquipo.Focus();
                     return false;
                 }
                 if (clsUtilidades.ControlVacio(this.txtCapacidad))
                 {
-                    frmMensajes frmMensajes11 = new frmMensajes("La capacidad de la máquina es requerida.", "Capacidad", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La capacidad de la máquina es requerida.", "Capacidad", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     this.tbcInformacion.SelectedTab = this.tbcInformacion.Tabs["Informacion"];
                     this.txtCapacidad.Focus();
                     return false;
@@ -516,27 +515,27 @@ namespace Cheques
         {
             if (this.dgEquiposHistorico.Rows.Count == 0)
             {
-                frmMensajes frmMensajes = new frmMensajes("Es requerido un Cliente por máquina.", "Requerido", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                new frmMensajes("Es requerido un Cliente por máquina.", "Requerido", Cheques.frmMensajes.eMensajesTipo.Informacion);
                 return false;
             }
 
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow rows in this.dgEquiposHistorico.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow fila in this.dgEquiposHistorico.Rows)
             {
                 // Only the name is checked, not IdProveedor. The two are set together only through
                 // the cell button.
-                if (clsUtilidades.ControlVacio(rows.Cells["NombreProveedor"]))
+                if (clsUtilidades.ControlVacio(fila.Cells["NombreProveedor"]))
                 {
-                    frmMensajes frmMensajes = new frmMensajes("El dueño de la máquina es requerido.", "Equipos Cliente", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("El dueño de la máquina es requerido.", "Equipos Cliente", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
-                if (clsUtilidades.ControlVacio(rows.Cells["FechaDesde"]))
+                if (clsUtilidades.ControlVacio(fila.Cells["FechaDesde"]))
                 {
-                    frmMensajes frmMensajes = new frmMensajes("La fecha de adquisición es requerida.", "Equipos Cliente", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La fecha de adquisición es requerida.", "Equipos Cliente", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
-                if (clsUtilidades.ControlVacio(rows.Cells["FechaHasta"]))
+                if (clsUtilidades.ControlVacio(fila.Cells["FechaHasta"]))
                 {
-                    frmMensajes frmMensajes = new frmMensajes("La fecha de salida es requerida.", "Equipos Cliente", Cheques.frmMensajes.eMensajesTipo.Informacion);
+                    new frmMensajes("La fecha de salida es requerida.", "Equipos Cliente", Cheques.frmMensajes.eMensajesTipo.Informacion);
                     return false;
                 }
             }
@@ -576,7 +575,7 @@ namespace Cheques
                 }
                 catch (Exception ex)
                 {
-                    frmMensajes frmMensaje = new frmMensajes("Error al cargar Datos. Por favor contacte al Administrador.", "Error", frmMensajes.eMensajesTipo.Error, ex);
+                    new frmMensajes("Error al cargar Datos. Por favor contacte al Administrador.", "Error", frmMensajes.eMensajesTipo.Error, ex);
                 }
             }
         }
