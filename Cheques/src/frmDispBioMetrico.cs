@@ -72,43 +72,29 @@ namespace Cheques
         /// </summary>
         private void cboTipoCom_ValueChanged(object sender, EventArgs e)
         {
-            bool flag;
             if (int.Parse(this.cboTipoCom.Value.ToString()) == 0)
             {
-                UltraLabel lblBaudRate = this.lblBaudRate;
-                UltraLabel lblPuertoSerial = this.lblPuertoSerial;
-                UltraLabel lblBaudRateOblig = this.lblBaudRateOblig;
-                UltraLabel lblPuertoSerialOblig = this.lblPuertoSerialOblig;
-                txtNumerico txtBaudRate = this.txtBaudRate;
-                this.txtPuertoSerial.Visible = flag = false;
-                txtBaudRate.Visible = flag;
-                lblPuertoSerialOblig.Visible = flag;
-                lblBaudRateOblig.Visible = flag;
-                lblPuertoSerial.Visible = flag;
-                lblBaudRate.Visible = flag;
-                txtTextEditor txtIP = this.txtIP;
-                UltraLabel lblIp = this.lblIp;
-                this.lblIpOblig.Visible = flag = true;
-                lblIp.Visible = flag;
-                txtIP.Visible = flag;
+                this.txtPuertoSerial.Visible = false;
+                this.txtBaudRate.Visible = false;
+                this.lblPuertoSerialOblig.Visible = false;
+                this.lblBaudRateOblig.Visible = false;
+                this.lblPuertoSerial.Visible = false;
+                this.lblBaudRate.Visible = false;
+                this.lblIpOblig.Visible = true;
+                this.lblIp.Visible = true;
+                this.txtIP.Visible = true;
             }
             else
             {
-                UltraLabel label3 = this.lblBaudRate;
-                UltraLabel label4 = this.lblPuertoSerial;
-                UltraLabel label5 = this.lblBaudRateOblig;
-                UltraLabel label6 = this.lblPuertoSerialOblig;
-                txtNumerico numerico4 = this.txtBaudRate;
-                this.txtPuertoSerial.Visible = flag = true;
-                numerico4.Visible = flag;
-                label6.Visible = flag;
-                label5.Visible = flag;
-                label4.Visible = flag;
-                label3.Visible = flag;
-                label3 = this.lblIp;
-                this.lblIpOblig.Visible = flag = false;
-                label3.Visible = flag;
-                this.txtIP.Visible = flag;
+                this.txtPuertoSerial.Visible = true;
+                this.txtBaudRate.Visible = true;
+                this.lblPuertoSerialOblig.Visible = true;
+                this.lblBaudRateOblig.Visible = true;
+                this.lblPuertoSerial.Visible = true;
+                this.lblBaudRate.Visible = true;
+                this.lblIpOblig.Visible = false;
+                this.lblIp.Visible = false;
+                this.txtIP.Visible = false;
             }
         }
 
