@@ -52,28 +52,28 @@ namespace Cheques
 
             if (this._TipoPantalla == InfoCheques.clsInfoTLL_Maquinas.TipoPantalla.Equipo)
             {
-                // The chained assignment sets both labels to false and stores false in visible, so
-                // every control below is hidden with the same value.
-                bool visible = LblRequerido7.Visible = LblRequerido9.Visible = false;
-                LblRequerido6.Visible = visible;
-                LblRequerido4.Visible = visible;
-                LblRequerido3.Visible = visible;
-                LblRequerido2.Visible = visible;
-                lblAniofabr.Visible = visible;
-                lblModelo.Visible = visible;
-                lblMarca.Visible = visible;
-                lblCapac.Visible = visible;
-                lblCostoMant.Visible = visible;
-                lblCostoDepr.Visible = visible;
-                lblPotenciaMotor.Visible = visible;
-                cboFechaFabMaquina.Visible = visible;
-                txtCapacidad.Visible = visible;
-                cboFechaFabMaquina.Visible = visible;
-                txtCostoMantenimiento.Visible = visible;
-                txtModelo.Visible = visible;
-                txtCostoDepreciacion.Visible = visible;
-                txtMarca.Visible = visible;
-                txtPotenciaMotor.Visible = visible;
+                // Every machine-only label and control is hidden.
+                LblRequerido9.Visible = false;
+                LblRequerido7.Visible = false;
+                LblRequerido6.Visible = false;
+                LblRequerido4.Visible = false;
+                LblRequerido3.Visible = false;
+                LblRequerido2.Visible = false;
+                lblAniofabr.Visible = false;
+                lblModelo.Visible = false;
+                lblMarca.Visible = false;
+                lblCapac.Visible = false;
+                lblCostoMant.Visible = false;
+                lblCostoDepr.Visible = false;
+                lblPotenciaMotor.Visible = false;
+                cboFechaFabMaquina.Visible = false;
+                txtCapacidad.Visible = false;
+                cboFechaFabMaquina.Visible = false;
+                txtCostoMantenimiento.Visible = false;
+                txtModelo.Visible = false;
+                txtCostoDepreciacion.Visible = false;
+                txtMarca.Visible = false;
+                txtPotenciaMotor.Visible = false;
 
                 // With the machine-only fields hidden, the type combo and its label are moved up
                 // to the second row and the tab area is shrunk to 200 pixels high.
