@@ -666,18 +666,17 @@ namespace Cheques
 
             DataTable dtDatos = dsDatos.Tables[0];
 
-            DataTable tmp = (DataTable)dgDatos.DataSource;
+            DataTable dtPedidosGrid = (DataTable)dgDatos.DataSource;
 
             // Each new order is copied field by field as text into the bound table. The DataTable
             // converts the text to each column's type when the value is set. Img starts empty, and
             // InitializeRow fills in the icon once the row reaches the grid.
             foreach (DataRow drDatos in dtDatos.Rows)
             {
-                DataRow[] dr = tmp.Select("IdCompraVenta = " + drDatos["IdCompraVenta"].ToString());
+                DataRow[] dr = dtPedidosGrid.Select("IdCompraVenta = " + drDatos["IdCompraVenta"].ToString());
                 if (dr.Length == 0)
                 {
-                    DataRow fila = null;
-                    fila = tmp.NewRow();
+                    DataRow fila = dtPedidosGrid.NewRow();
                     fila["Img"] = "";
                     fila["IdCompraVenta"] = drDatos["IdCompraVenta"].ToString();
                     fila["IdEmpresa"] = drDatos["IdEmpresa"].ToString();
@@ -696,7 +695,7 @@ namespace Cheques
                     // Accion gets the same caption as DefaultCellValue in CargarGrid, so rows
                     // added by polling match the loaded rows.
                     fila["Accion"] = _Alistar ? "Alistar" : _Chequeo ? "Chequear" : _Facturar ? "Facturar" : "";
-                    tmp.Rows.Add(fila);
+                    dtPedidosGrid.Rows.Add(fila);
 
                     // New rows are not run through the check-box filter, so a polled row shows
                     // even when its stage box is unchecked, until the next CargarGrid or check-box
