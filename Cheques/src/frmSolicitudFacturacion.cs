@@ -491,8 +491,8 @@ namespace Cheques
             this.dgFacturas.DisplayLayout.Override.AllowDelete = DefaultableBoolean.True;
             this.dgFacturas.DisplayLayout.Override.AllowUpdate = DefaultableBoolean.True;
             this.dgFacturas.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
-            clsOrdenTrabajoProdFacturacion _classFACT = new clsOrdenTrabajoProdFacturacion();
-            this.dgFacturas.DataSource = _classFACT.CargarOrdenTrabajoProdFacturacion(this._IdOrdenTrabajo, this.GIdEmpresa, -1L, -1L).Tables[0];
+            clsOrdenTrabajoProdFacturacion bllFacturacion = new clsOrdenTrabajoProdFacturacion();
+            this.dgFacturas.DataSource = bllFacturacion.CargarOrdenTrabajoProdFacturacion(this._IdOrdenTrabajo, this.GIdEmpresa, -1L, -1L).Tables[0];
             this.dgFacturas.DisplayLayout.Bands[0].Columns["IdOrdenTrabajo"].Hidden = true;
             this.dgFacturas.DisplayLayout.Bands[0].Columns["Usuario"].Hidden = true;
             this.dgFacturas.DisplayLayout.Bands[0].Columns["CantFactura"].Hidden = true;
@@ -526,13 +526,13 @@ namespace Cheques
 
         protected override void Agregar()
         {
-            clsOrdenTrabajoProdFacturacion _classFACT = new clsOrdenTrabajoProdFacturacion();
+            clsOrdenTrabajoProdFacturacion bllFacturacion = new clsOrdenTrabajoProdFacturacion();
             // Finished-goods request rows are inserted only after the item check below passes. The
             // flag argument is 1 only for finished-goods requests.
             clsInfoOrdenTrabajoProdFacturacion factura = new clsInfoOrdenTrabajoProdFacturacion(-1L, this.GIdEmpresa, this._IdOrdenTrabajo, clsDatosGlobales.GUsuario, DateTime.Today, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), -1L, (this._TipoSolicitud == tipoSolicitud.IngresoProductoTerminado) ? 1 : 0, (int) this._TipoSolicitud, -1L);
             if (this._TipoSolicitud != tipoSolicitud.IngresoProductoTerminado)
             {
-                _classFACT.InsertarOrdenTrabajoProdFacturacion(factura);
+                bllFacturacion.InsertarOrdenTrabajoProdFacturacion(factura);
             }
             if (this._TipoSolicitud == tipoSolicitud.IngresoProductoTerminado)
             {
@@ -561,7 +561,7 @@ namespace Cheques
                 }
                 else
                 {
-                    _classFACT.InsertarOrdenTrabajoProdFacturacion(factura);
+                    bllFacturacion.InsertarOrdenTrabajoProdFacturacion(factura);
                     infoLote = new clsInfoInventarioLotes(infoOrdenTrabajo.NumOrdenTrabajo, infoArticulo.IdArticulo, this.GIdEmpresa, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), infoMasterFile.CostoTotal, -1L, "", 0.0, DateTime.Today);
                     infoLoteMovimiento = new clsInfoInventarioLotesMovs(infoOrdenTrabajo.NumOrdenTrabajo, infoArticulo.IdArticulo, this.GIdEmpresa, -1L, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), DateTime.Today, clsDatosGlobales.GUsuario, (int) clsInfoComprasVentas.Tipos.Ingresos);
                     clsInfoComprasVentasDetalle infoDetalle = new clsInfoComprasVentasDetalle(1L, -1L, this.GIdEmpresa, infoArticulo.IdArticulo, clsUtilidades.ValorCelda(this.txtCantSolicitar.Value.ToString()), 0.0, infoMasterFile.CostoTotal, 0.0, 0.0, 0.0, clsInfoComprasVentas.Tipos.Ingresos, 0.0, false, infoArticulo.Descripcion, 0.0, 0.0, infoArticulo.Equivalente, infoArticulo.Presentacion, "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, infoMasterFile.CostoTotal, 0.0, infoOrdenTrabajo.NumOrdenTrabajo, 0.0, -1, 0.0, 0.0, clsInfoComprasVentasImpuestos.TiposProductos.Bien, clsInfoArticulos.TiposUsados.Nuevo, -1, "", false);
@@ -592,7 +592,7 @@ namespace Cheques
                     solicitudes.Add(factura);
                     // The request row is updated so it points to the new stock document; from then
                     // on it is counted by the invoiced and finished-goods totals.
-                    _classFACT.ModificarOrdenTrabajoProdFacturacion(solicitudes);
+                    bllFacturacion.ModificarOrdenTrabajoProdFacturacion(solicitudes);
                     clsInventarioLotes bllInventarioLotes = new clsInventarioLotes();
                     // The lot's stock-document id is set after the lot is built, so it must come
                     // after InsertarComprasVentas.
