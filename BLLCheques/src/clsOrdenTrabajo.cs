@@ -115,7 +115,7 @@ namespace BLLCheques
 
             // State value 3 is not among the codes listed by CargarEstados (0 to 2); moving from
             // it to activo reviews the schedule just as a new active order does.
-            if (InfoOrdenTrabajoAnt.Estado == (clsInfoOrdenTrabajo.Estados)3 && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.Activo)
+            if (InfoOrdenTrabajoAnt.Estado == clsInfoOrdenTrabajo.Estados.Programado && pInfoOrdenTrabajo.Estado == clsInfoOrdenTrabajo.Estados.Activo)
             {
                 clsInfoMantenimientoPreventivo InfoManPre = new clsInfoMantenimientoPreventivo(
                     pInfoOrdenTrabajo.IdTipoMantenimiento, pInfoOrdenTrabajo.IdEmpresa,
