@@ -645,13 +645,13 @@ namespace BLLCheques
                     (clsInfoCheque.Tipos) int.Parse(drDatos["FormaPago"].ToString()),drDatos["Banco"].ToString(),drDatos["CuentaBancaria"].ToString(),
                     drDatos["Transporte"].ToString(),(clsInfoProveedores.Estados)int.Parse(drDatos["Estado"].ToString()),
                     bool.Parse(drDatos["SIC"].ToString()),int.Parse(drDatos["PorcMayorista"].ToString()),drDatos["CodigoBarras"].ToString(),
-                    null,(clsInfoProveedores.Regiones)0,"","","","",int.Parse(drDatos["IdClaseProveedor"].ToString()),
+                    null,clsInfoProveedores.Regiones.Nacional,"","","","",int.Parse(drDatos["IdClaseProveedor"].ToString()),
                     DateTime.Parse(drDatos["FechaNacimiento"].ToString()),bool.Parse(drDatos["EsDistribuidor"].ToString()),double.Parse(drDatos["LimiteConsignacion"].ToString()),
                     double.Parse(drDatos["ConsigActual"].ToString()),false,
                     int.Parse(drDatos["IdDistrito"].ToString()),drDatos["CtaDolares"].ToString(), false, -1,
                     (clsInfoProveedores.TiposIdentificacion)int.Parse(drDatos["TipoIdentificacion"].ToString()),
                     bool.Parse(drDatos["Moroso"].ToString()),bool.Parse(drDatos["BloqueoCredito"].ToString()), "", false,
-                    (clsInfoProveedores.TiposExenciones)0, bool.Parse(drDatos["SinBloqueoDescuento"].ToString()),
+                    clsInfoProveedores.TiposExenciones.Sujeto, bool.Parse(drDatos["SinBloqueoDescuento"].ToString()),
                     bool.Parse(drDatos["Tiquete"].ToString()),DateTime.Parse(drDatos["FechaApertura"].ToString())));
             }
 
