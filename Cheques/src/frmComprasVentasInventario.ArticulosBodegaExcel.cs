@@ -49,7 +49,7 @@ namespace Cheques
                 // For document types 1, 8 and 9, an item not assigned to any warehouse (-1) is
                 // rejected, except for item type 2. The same check is repeated for a row chosen in
                 // the picker.
-                if (Dr["_IdBodega"].ToString() == "-1" && int.Parse(Dr["_TipoArticulo"].ToString()) != 2 && (_Tipo == (clsInfoComprasVentas.Tipos)1 || _Tipo == (clsInfoComprasVentas.Tipos)9 || _Tipo == (clsInfoComprasVentas.Tipos)8))
+                if (Dr["_IdBodega"].ToString() == "-1" && int.Parse(Dr["_TipoArticulo"].ToString()) != 2 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia))
                 {
                     new frmMensajes("El Código " + Dr["Codigo"].ToString() + " - " + Dr["Nombre"].ToString() + " no está asignado a " + (clsDatosGlobales.GConf.CambioBodegaXLote ? "ningún Lote" : "ninguna bodega."), "Producto sin " + (clsDatosGlobales.GConf.CambioBodegaXLote ? "Lote" : "Bodega"), frmMensajes.eMensajesTipo.Exclamacion);
                     pCelda.Value = "";
@@ -64,7 +64,7 @@ namespace Cheques
                 mFrm.ShowDialog();
                 if (mFrm.FilaSeleccionada != null)
                 {
-                    if (mFrm.FilaSeleccionada["_IdBodega"].ToString() == "-1" && int.Parse(mFrm.FilaSeleccionada["_TipoArticulo"].ToString()) != 2 && (_Tipo == (clsInfoComprasVentas.Tipos)1 || _Tipo == (clsInfoComprasVentas.Tipos)9 || _Tipo == (clsInfoComprasVentas.Tipos)8))
+                    if (mFrm.FilaSeleccionada["_IdBodega"].ToString() == "-1" && int.Parse(mFrm.FilaSeleccionada["_TipoArticulo"].ToString()) != 2 && (_Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas || _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia))
                     {
                         new frmMensajes("El Código " + mFrm.FilaSeleccionada["Codigo"].ToString() + " - " + mFrm.FilaSeleccionada["Nombre"].ToString() + " no está asignado a " + (clsDatosGlobales.GConf.CambioBodegaXLote ? "ningún Lote" : "ninguna bodega."), "Producto sin " + (clsDatosGlobales.GConf.CambioBodegaXLote ? "Lote" : "Bodega"), frmMensajes.eMensajesTipo.Exclamacion);
                         pCelda.Value = "";
@@ -105,7 +105,7 @@ namespace Cheques
             pCelda.Row.Cells["Descripcion"].Value = InfoArticulos.Descripcion;
             _ActualizandoDescripcion = false;
             double pImpuesto = ObtenerImpuesto(InfoArticulos);
-            double pCostoArticulo = (GInventarioLotes ? double.Parse(pDr["_Costo"].ToString()) : _Tipo == (clsInfoComprasVentas.Tipos)8 ? InfoArticulos.CostoBodega : InfoArticulos.Costo);//La compra se hace a Precio de Bodega
+            double pCostoArticulo = (GInventarioLotes ? double.Parse(pDr["_Costo"].ToString()) : _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? InfoArticulos.CostoBodega : InfoArticulos.Costo);//La compra se hace a Precio de Bodega
             // The quantity price applies only once the row's quantity reaches CantidadDescuento;
             // otherwise 0 is passed.
             pCelda.Row.Cells["MontoUnitario"].Value = ObtenerMontoUnitario(pCostoArticulo, InfoArticulos.PrecioVenta, InfoArticulos.PrecioPorMayor, pImpuesto, InfoArticulos.PrecioOferta, pDr["_CodigoMoneda"].ToString(), pDescuento, InfoArticulos.IdArticulo, double.Parse(pCelda.Row.Cells["Cantidad"].Value.ToString()) >= InfoArticulos.CantidadDescuento ? InfoArticulos.PrecioCantidad : 0, pCelda.Row);
@@ -360,7 +360,7 @@ namespace Cheques
                     if (!clsDatosGlobales.GConf.HabilitarPromociones) Descuento = AsignarDescuento(InfoArticulos, Fila); 
                     // Type 8 uses the warehouse cost, as the comment on the search path notes. The
                     // CostoArticulo cell below is still set from Costo.
-                    double pCostoArticulo = (_Tipo == (clsInfoComprasVentas.Tipos)8 ? InfoArticulos.CostoBodega : InfoArticulos.Costo);//La compra se hace a Precio de Bodega
+                    double pCostoArticulo = (_Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia ? InfoArticulos.CostoBodega : InfoArticulos.Costo);//La compra se hace a Precio de Bodega
                     Fila.Cells["EquivalenteArticulo"].Value = InfoArticulos.Equivalente;
                     Fila.Cells["MontoDigitado"].Value = 0;
                     Fila.Cells["Impuestos"].Value = ObtenerImpuesto(InfoArticulos);
@@ -427,8 +427,8 @@ namespace Cheques
                         // check. Other types check it only when ValidarMinimoVenta is on.
                         if(_Tipo != clsInfoComprasVentas.Tipos.Entradas 
                             && _Tipo != clsInfoComprasVentas.Tipos.TrasladoBodega
-                            && _Tipo != (clsInfoComprasVentas.Tipos)8
-                            && _Tipo != (clsInfoComprasVentas.Tipos)17)
+                            && _Tipo != clsInfoComprasVentas.Tipos.SalidaMercaderia
+                            && _Tipo != clsInfoComprasVentas.Tipos.TomaInventario)
                         {
                             if(clsDatosGlobales.GConf.ValidarMinimoVenta && !clsUtilidades.EsMultiplo(((double[])htCodigos[Key])[0],InfoArticulos.MinimoEmpVenta))
                             {
@@ -458,7 +458,7 @@ namespace Cheques
                 dgDatos.DisplayLayout.Override.AllowAddNew = (_VentasEncabezado || (!clsDatosGlobales.GConf.RecibirMasOrdenado && _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && _IdOrdenCompra != -1)) ? AllowAddNew.No : AllowAddNew.TemplateOnTop;
                 // These types, and entries under electronic invoicing, never allow adding rows by
                 // hand, and this line overrides the previous one.
-                if (_Tipo == (clsInfoComprasVentas.Tipos)0 || _Tipo == (clsInfoComprasVentas.Tipos)27 || _Tipo == (clsInfoComprasVentas.Tipos)18 || (_Tipo == clsInfoComprasVentas.Tipos.Entradas && clsDatosGlobales.GConf.FacturacionElectronica)) dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
+                if (_Tipo == clsInfoComprasVentas.Tipos.Compras || _Tipo == clsInfoComprasVentas.Tipos.ComprasConsignacion || _Tipo == clsInfoComprasVentas.Tipos.ComprasMayoristas || (_Tipo == clsInfoComprasVentas.Tipos.Entradas && clsDatosGlobales.GConf.FacturacionElectronica)) dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
                 _Cargando = false;
                 MantenerRowActivo = _Tipo == clsInfoComprasVentas.Tipos.Ventas || _Tipo == clsInfoComprasVentas.Tipos.RECIBIDO;
             }
