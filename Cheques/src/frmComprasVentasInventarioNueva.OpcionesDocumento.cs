@@ -115,7 +115,7 @@ namespace Cheques
                                 DR["Total"] = 0;
                                 DR["CostoArticulo"] = Articulo.Costo;
                                 DR["Detalle"] = "";
-                                DR["Estado"] = (clsInfoComprasVentasDetalle.Estados)1;
+                                DR["Estado"] = clsInfoComprasVentasDetalle.Estados.Preparado;
                                 DR["Ubicacion1"] = Articulo.Ubicacion1;
                                 DR["SM"] = Articulo.SM;
                                 DR["Existencias"] = Articulo.Existencias;
@@ -237,7 +237,7 @@ namespace Cheques
                             DR["Total"] = 0;
                             DR["CostoArticulo"] = Articulo.Costo;
                             DR["Detalle"] = "";
-                            DR["Estado"] = (clsInfoComprasVentasDetalle.Estados)1;
+                            DR["Estado"] = clsInfoComprasVentasDetalle.Estados.Preparado;
                             DR["Ubicacion1"] = Articulo.Ubicacion1;
                             DR["SM"] = Articulo.SM;
                             DR["Existencias"] = Articulo.Existencias;
