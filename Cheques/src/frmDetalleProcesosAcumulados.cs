@@ -217,8 +217,8 @@ namespace Cheques
                     // Rows whose Estado is 6 or 0 are measured up to the current time; every other
                     // status is measured up to the recorded FechaFin. Both dates come back from
                     // the cell text, so FechaFin must parse whenever the status is not 6 or 0.
-                    diffResult1 = (!(((InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados)dgRow1.Cells["Estado"].Value != (InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados)6) &&
-                                    ((InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados)dgRow1.Cells["Estado"].Value != (InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados)0))
+                    diffResult1 = (!(((InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados)dgRow1.Cells["Estado"].Value != InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar_parcial) &&
+                                    ((InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados)dgRow1.Cells["Estado"].Value != InfoCheques.clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar))
                         ? System.DateTime.Now
                         : System.DateTime.Parse(dgRow1.Cells["FechaFin"].Value.ToString())
                         ).Subtract(System.DateTime.Parse(dgRow1.Cells["FechaInicio"].Value.ToString()));
