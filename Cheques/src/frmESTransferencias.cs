@@ -308,9 +308,9 @@ namespace Cheques
             try
             {
                 Cheques.frmBusqueda frm = new Cheques.frmBusqueda("Proveedores", new BLLCheques.clsProveedores().BusquedaProveedores(
-                                                                                  (InfoCheques.clsInfoProveedores.TipoProveedor)0,
+                                                                                  InfoCheques.clsInfoProveedores.TipoProveedor.Proveedor,
                                                                                   GIdEmpresa,
-                                                                                  (InfoCheques.clsInfoProveedores.Estados)0));
+                                                                                  InfoCheques.clsInfoProveedores.Estados.Activo));
                 // The search opens with the cell at index 2 active.
                 frm.ActiveCellIndex = 2;
                 frm.ShowDialog();
@@ -349,7 +349,7 @@ namespace Cheques
                 frmB = new Cheques.frmBusqueda("Cuentas Bancarias", new BLLCheques.clsCuentasBancarias().BusquedaCuentasBancarias(
                                                                                                            GIdEmpresa,
                                                                                                            int.Parse(cboBanco.Value.ToString()),
-                                                                                                           (InfoCheques.clsInfoCuentasBancarias.Estados)0));
+                                                                                                           InfoCheques.clsInfoCuentasBancarias.Estados.Activo));
                 frmB.ShowDialog();
                 if (frmB.FilaSeleccionada != null)
                 {
