@@ -234,7 +234,7 @@ namespace Cheques
 
                 InfoCheques.clsInfoArticulos infoArticulos = new InfoCheques.clsInfoArticulos(GIdEmpresa, clsDatosGlobales.GInfoEmpresa.MonedaLocal);
                 // The type and state filters are passed as raw enum values -1 and 0.
-                infoArticulos = bllArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text.Trim(), (InfoCheques.clsInfoArticulos.Tipos)(-1), (InfoCheques.clsInfoArticulos.Estados)0);
+                infoArticulos = bllArticulo.CargarArticuloXCodigo(GIdEmpresa, txtCodigo.Text.Trim(), InfoCheques.clsInfoArticulos.Tipos.Todos, InfoCheques.clsInfoArticulos.Estados.Activo);
 
                 if (infoArticulos != null)
                 {
