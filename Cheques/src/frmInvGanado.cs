@@ -116,7 +116,7 @@ namespace Cheques
                                                                0, //Reservado
                                                                "", //Ubicacion1
                                                                "", //Ubicacion2
-                                                               (clsInfoArticulos.Tipos)1, //Tipo
+                                                               clsInfoArticulos.Tipos.ProductoTerminado, //Tipo
                                                                "", //CodigoBarras
                                                                (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()), //Genero
                                                                false, //VentasXInternet
@@ -150,7 +150,7 @@ namespace Cheques
                                                                0, //CostoBodega
                                                                "", //CodigoArancelario
                                                                false, //CalculoEspecial
-                                                               (InfoCheques.clsInfoArticulos.TiposUsados)0, //TipoUsado
+                                                               InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, //TipoUsado
                                                                -1, //IdTipoUsado
                                                                false, //IVADevuelto
                                                                "", //RegistroSanitario
@@ -297,7 +297,7 @@ namespace Cheques
                                                                0, //Reservado
                                                                "", //Ubicacion1
                                                                "", //Ubicacion2
-                                                               (clsInfoArticulos.Tipos)1, //Tipo
+                                                               clsInfoArticulos.Tipos.ProductoTerminado, //Tipo
                                                                "", //CodigoBarras
                                                                (clsInfoEmpleados.Generos)int.Parse(cboGenero.Value.ToString()), //Genero
                                                                false, //VentasXInternet
@@ -331,7 +331,7 @@ namespace Cheques
                                                                0, //CostoBodega
                                                                "", //CodigoArancelario
                                                                false, //CalculoEspecial
-                                                               (InfoCheques.clsInfoArticulos.TiposUsados)0, //TipoUsado
+                                                               InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, //TipoUsado
                                                                -1, //IdTipoUsado
                                                                false, //IVADevuelto
                                                                "", //RegistroSanitario
