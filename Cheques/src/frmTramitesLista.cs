@@ -89,7 +89,7 @@ namespace Cheques
             try
             {
                 clsProveedores ObjPrv = new clsProveedores();
-                DataSet ds = ObjPrv.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, (InfoCheques.clsInfoProveedores.Estados)0);
+                DataSet ds = ObjPrv.BusquedaProveedores(InfoCheques.clsInfoProveedores.TipoProveedor.ClienteVentas, GIdEmpresa, InfoCheques.clsInfoProveedores.Estados.Activo);
                 frmBusqueda objfrmBusquedaProveedor = new frmBusqueda("Clientes", ds);
                 objfrmBusquedaProveedor.ShowDialog();
 
