@@ -169,7 +169,7 @@ namespace Tests
                 Documento(vIdEmpresa, vIdCliente, "F-956101", DateTime.Today.AddDays(-40), clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, 800);
 
                 DataRow vCliente = new clsComprasVentas().AnalisisVencimientosZonaClientes(DateTime.Today.AddDays(-100), DateTime.Today, clsInfoComprasVentas.Tipos.Ventas,
-                    vIdEmpresa, "", "Crédito", "", -1, 1, (clsInfoComprasVentas.TiposVencimientos)0).Rows.Cast<DataRow>().Single();
+                    vIdEmpresa, "", "Crédito", "", -1, 1, clsInfoComprasVentas.TiposVencimientos.AntiguedadSaldos).Rows.Cast<DataRow>().Single();
                 Assert.Equal(0, Convert.ToDouble(vCliente["RangoNoVencido"]));
                 Assert.Equal(800, Convert.ToDouble(vCliente["31$60"]));
             }
