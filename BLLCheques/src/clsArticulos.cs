@@ -78,7 +78,7 @@ namespace BLLCheques
         public void LimpiarInventario(int pIdEmpresa, string pUsuarioFirma, string pJustificacion)
         {
             // Casting -1 to the enum with unchecked means "all types" for the DAL filter.
-            DataSet dsdatos = CargarArticulos(pIdEmpresa, unchecked((clsInfoArticulos.Tipos)(-1)), "");
+            DataSet dsdatos = CargarArticulos(pIdEmpresa, clsInfoArticulos.Tipos.Todos, "");
             clsInfoArticulos oInfoArticulos;
             clsInfoEmpresa oInfoEmpresa = new clsEmpresas().CargarEmpresa(pIdEmpresa, false);
             foreach (DataRow oDataRow in dsdatos.Tables[0].Rows)
@@ -1144,7 +1144,7 @@ namespace BLLCheques
         public DataSet CargarArticulos(int pIdEmpresa, clsInfoArticulos.Tipos pTipo, string pUbicacion1, int pEsTodaLista = 0, long pIdArticuloSinc = -1)
         {
             DALCheques.clsArticulos oDALArticulos = new DALCheques.clsArticulos();
-            return oDALArticulos.CargarArticulos(pIdEmpresa, -1, pTipo, pUbicacion1, -1, unchecked((clsInfoArticulos.Estados)(-1)), -2, true, pEsTodaLista, pIdArticuloSinc);
+            return oDALArticulos.CargarArticulos(pIdEmpresa, -1, pTipo, pUbicacion1, -1, clsInfoArticulos.Estados.Todos, -2, true, pEsTodaLista, pIdArticuloSinc);
         }
         public DataSet ConsultaArticulosActualizacion(int pIdEmpresa, string pCodigo, string pCodigoBarras, string pDescripcion, int pIdClasificacion)
         {
@@ -1160,7 +1160,7 @@ namespace BLLCheques
         public DataSet CargarArticulosSERVIDOR(int pIdEmpresa, clsInfoArticulos.Tipos pTipo, string pUbicacion1)
         {
             DALCheques.clsArticulos oDALArticulos = new DALCheques.clsArticulos();
-            return oDALArticulos.CargarArticulosSERVIDOR(pIdEmpresa, -1, pTipo, pUbicacion1, -1, unchecked((clsInfoArticulos.Estados)(-1)), false);
+            return oDALArticulos.CargarArticulosSERVIDOR(pIdEmpresa, -1, pTipo, pUbicacion1, -1, clsInfoArticulos.Estados.Todos, false);
         }
 
         public DataSet CargarArticulosSinTabletSERVIDOR(int pIdEmpresa)
@@ -1285,7 +1285,7 @@ namespace BLLCheques
         {
             // -2 as provider means no client/provider filter, as in the other loaders.
             clsInfoArticulos oArticulo = CargarArticulos(pIdEmpresa, pIdArticulo, -1,
-                                                    unchecked((clsInfoArticulos.Estados)(-1)), -2, true, pEsTodaLista);
+                                                    clsInfoArticulos.Estados.Todos, -2, true, pEsTodaLista);
 
             if (oArticulo == null)
                 return null;
@@ -1606,12 +1606,12 @@ namespace BLLCheques
 
         public clsInfoArticulos CargarArticuloSinFoto(int pIdEmpresa, long pIdArticulo)
         {
-            return CargarArticulos(pIdEmpresa, pIdArticulo, -1, unchecked((clsInfoArticulos.Estados)(-1)), -2, false);
+            return CargarArticulos(pIdEmpresa, pIdArticulo, -1, clsInfoArticulos.Estados.Todos, -2, false);
         }
 
         public clsInfoArticulos CargarArticuloSinFotoSERVIDOR(int pIdEmpresa, long pIdArticulo)
         {
-            return CargarArticulosSERVIDOR(pIdEmpresa, pIdArticulo, -1, unchecked((clsInfoArticulos.Estados)(-1)), false);
+            return CargarArticulosSERVIDOR(pIdEmpresa, pIdArticulo, -1, clsInfoArticulos.Estados.Todos, false);
         }
 
         /// <summary>
@@ -1620,15 +1620,15 @@ namespace BLLCheques
         public clsInfoArticulos CargarArticulos(int pIdEmpresa, long pIdArticulo, int pEsTodaLista = 0, long pIdArticuloSinc = -1)
         {
             // Uses -1 for the provider, while most other single-article overloads pass -2.
-            return CargarArticulos(pIdEmpresa, pIdArticulo, -1, unchecked((clsInfoArticulos.Estados)(-1)), -1, true, pEsTodaLista, pIdArticuloSinc);
+            return CargarArticulos(pIdEmpresa, pIdArticulo, -1, clsInfoArticulos.Estados.Todos, -1, true, pEsTodaLista, pIdArticuloSinc);
         }
         public clsInfoArticulos CargarArticulo(int pIdEmpresa, long pIdArticulo, int pIdTipoPrecio = -1)
         {
-            return CargarArticulos(pIdEmpresa, pIdArticulo, pIdTipoPrecio, unchecked((clsInfoArticulos.Estados)(-1)), -2, true);
+            return CargarArticulos(pIdEmpresa, pIdArticulo, pIdTipoPrecio, clsInfoArticulos.Estados.Todos, -2, true);
         }
         public clsInfoArticulos CargarArticulo(int pIdEmpresa, long pIdArticulo, int pIdTipoPrecio, long pIdProveedor)
         {
-            return CargarArticulos(pIdEmpresa, pIdArticulo, pIdTipoPrecio, unchecked((clsInfoArticulos.Estados)(-1)), pIdProveedor, true);
+            return CargarArticulos(pIdEmpresa, pIdArticulo, pIdTipoPrecio, clsInfoArticulos.Estados.Todos, pIdProveedor, true);
         }
         /// <summary>
         /// Carga un Artículo.
@@ -1645,7 +1645,7 @@ namespace BLLCheques
             oCultureInfo.NumberFormat.NumberGroupSeparator = ",";
 
             DALCheques.clsArticulos oDALArticulos = new DALCheques.clsArticulos();
-            DataSet dsDatos = oDALArticulos.CargarArticulos(pIdEmpresa, pIdArticulo, unchecked((clsInfoArticulos.Tipos)(-1)), "", pIdTipoPrecio, pEstado, pIdProveedor, pConImagen, pEsTodaLista, pIdArticuloSinc);
+            DataSet dsDatos = oDALArticulos.CargarArticulos(pIdEmpresa, pIdArticulo, clsInfoArticulos.Tipos.Todos, "", pIdTipoPrecio, pEstado, pIdProveedor, pConImagen, pEsTodaLista, pIdArticuloSinc);
             if (dsDatos.Tables[0].Rows.Count == 0)
                 return null;
             DataRow oDr = dsDatos.Tables[0].Rows[0];
@@ -1763,7 +1763,7 @@ namespace BLLCheques
         public clsInfoArticulos CargarArticulosSERVIDOR(int pIdEmpresa, long pIdArticulo, int pIdTipoPrecio, clsInfoArticulos.Estados pEstado, Boolean pConImagen)
         {
             DALCheques.clsArticulos oDALArticulos = new DALCheques.clsArticulos();
-            DataSet dsDatos = oDALArticulos.CargarArticulosSERVIDOR(pIdEmpresa, pIdArticulo, unchecked((clsInfoArticulos.Tipos)(-1)), "", pIdTipoPrecio, pEstado, pConImagen);
+            DataSet dsDatos = oDALArticulos.CargarArticulosSERVIDOR(pIdEmpresa, pIdArticulo, clsInfoArticulos.Tipos.Todos, "", pIdTipoPrecio, pEstado, pConImagen);
             if (dsDatos.Tables[0].Rows.Count == 0)
                 return null;
             DataRow oDr = dsDatos.Tables[0].Rows[0];
