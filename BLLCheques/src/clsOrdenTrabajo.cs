@@ -185,7 +185,7 @@ namespace BLLCheques
         /// </summary>
         public clsInfoOrdenTrabajo CargarOrdenTrabajo(int pIdEmpresa, long pIdOrden)
         {
-            DataSet DsOrdenTrabajo = CargarOrdenesTrabajo(pIdEmpresa, pIdOrden, (clsInfoOrdenTrabajo.Estados)(-1), -1, -1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
+            DataSet DsOrdenTrabajo = CargarOrdenesTrabajo(pIdEmpresa, pIdOrden, clsInfoOrdenTrabajo.Estados.Todos, -1, -1, DateTime.Parse("1990/01/01"), DateTime.Parse("2200/01/01"));
             if (DsOrdenTrabajo.Tables[0].Rows.Count == 0) return null;
             DataRow rowOT = DsOrdenTrabajo.Tables[0].Rows[0];
             return new clsInfoOrdenTrabajo(pIdOrden, pIdEmpresa, Int64.Parse(rowOT["IdMaquina"].ToString()), Int64.Parse(rowOT["IdTipoMantenimiento"].ToString()),
