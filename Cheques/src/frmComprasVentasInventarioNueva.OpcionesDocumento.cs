@@ -60,7 +60,7 @@ namespace Cheques
                             {
                                 System.Data.DataRow DR = DTConsulta.NewRow();
                                 clsInfoArticulos Articulo = BArticulos.CargarArticuloXCodigos(GIdEmpresa, Row.Cells[0].Value.ToString().Trim(),
-                                    -2, (clsInfoArticulos.Estados)(-1), int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
+                                    -2, clsInfoArticulos.Estados.Todos, int.Parse(cboTipoPrecio.Value.ToString()), _TipoBusquedaArticulos);
 
                                 // One unknown code aborts the whole import. The rows built so far
                                 // are dropped and the grid is left as it was. The progress panel
