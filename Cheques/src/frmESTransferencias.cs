@@ -83,7 +83,7 @@ namespace Cheques
                                                                                                GIdEmpresa, -1,
                                                                                                "","",
                                                                                                (InfoCheques.clsInfoESTransferencias.Tipos)int.Parse(cboTipo.Value.ToString()),
-                                                                                               (InfoCheques.clsInfoESTransferencias.Estados)(-1),
+                                                                                               InfoCheques.clsInfoESTransferencias.Estados.Todos,
                                                                                                -1,
                                                                                                _FechaInicio,
                                                                                                _FechaFin).Tables[0];
