@@ -183,7 +183,7 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
         /// <summary>The buttons shown: those set, else the one ellipsis button an editor made in code has.</summary>
-        internal IList<EditorButton> ShownButtons => Buttons.Count > 0 ? (IList<EditorButton>)Buttons : new[] { new EditorButton() };
+        internal IList<EditorButton> ShownButtons => Buttons.Count > 0 ? Buttons : new[] { new EditorButton() };
         internal void RaiseButton(object sender, EditorButton b)
         {
             var e = new ButtonPressedEventArgs(b);

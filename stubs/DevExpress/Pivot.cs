@@ -246,9 +246,9 @@ namespace DevExpress.XtraPivotGrid
             switch (f.SummaryType)
             {
                 case PivotSummaryType.Count: return values.Count;
-                case PivotSummaryType.Min: return nums.Count > 0 ? nums.Min() : (object)DBNull.Value;
-                case PivotSummaryType.Max: return nums.Count > 0 ? nums.Max() : (object)DBNull.Value;
-                case PivotSummaryType.Average: return nums.Count > 0 ? nums.Average() : (object)DBNull.Value;
+                case PivotSummaryType.Min: return nums.Count > 0 ? nums.Min() : DBNull.Value;
+                case PivotSummaryType.Max: return nums.Count > 0 ? nums.Max() : DBNull.Value;
+                case PivotSummaryType.Average: return nums.Count > 0 ? nums.Average() : DBNull.Value;
                 case PivotSummaryType.Custom:
                     var e = new PivotGridCustomSummaryEventArgs { DataField = f, Rows = rowsIn };
                     e.SummaryValue.Summary = nums.Sum(); e.SummaryValue.Count = values.Count;
