@@ -195,14 +195,12 @@ namespace Infragistics.Documents.Excel
                 {
                     IRow row = sheet.GetRow(r);
                     if (row == null || row.FirstCellNum < 0) continue;
-                    bool any = false;
                     for (int c = row.FirstCellNum; c < row.LastCellNum; c++)
                     {
                         ICell cell = row.GetCell(c);
                         object v = cell == null ? null : ValueOf(cell, eval);
                         if (v == null) continue;
                         ws.Rows[r].Cells[c].Value = v;
-                        any = true;
                     }
                 }
             }
@@ -214,7 +212,7 @@ namespace Infragistics.Documents.Excel
             CellType t = cell.CellType;
             if (t == CellType.Formula)
             {
-                try { var cv = eval.Evaluate(cell); if (cv == null) return null; t = cv.CellType; if (t == CellType.Numeric) return DateUtil.IsCellDateFormatted(cell) ? (object)DateUtil.GetJavaDate(cv.NumberValue) : cv.NumberValue; if (t == CellType.String) return cv.StringValue; if (t == CellType.Boolean) return cv.BooleanValue; return null; }
+                try { var cv = eval.Evaluate(cell); if (cv == null) return null; t = cv.CellType; if (t == CellType.Numeric) return DateUtil.IsCellDateFormatted(cell) ? DateUtil.GetJavaDate(cv.NumberValue) : cv.NumberValue; if (t == CellType.String) return cv.StringValue; if (t == CellType.Boolean) return cv.BooleanValue; return null; }
                 catch (Exception) { t = cell.CachedFormulaResultType; }
             }
             switch (t)
@@ -238,7 +236,7 @@ namespace Infragistics.Documents.Excel
 
         private void Save(Stream stream, bool xlsx)
         {
-            IWorkbook dst = xlsx ? (IWorkbook)new XSSFWorkbook() : new HSSFWorkbook();
+            IWorkbook dst = xlsx ? new XSSFWorkbook() : new HSSFWorkbook();
             ICellStyle dateStyle = dst.CreateCellStyle();
             dateStyle.DataFormat = dst.CreateDataFormat().GetFormat("dd/mm/yyyy");
             if (Worksheets.Count == 0) Worksheets.Add("Sheet1");
