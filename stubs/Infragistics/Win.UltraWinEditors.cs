@@ -216,7 +216,7 @@ namespace Infragistics.Win.UltraWinEditors
             string t = (inner.Text ?? "").Trim();
             decimal d;
             decimal? old = number;
-            if (t.Length == 0 || t == "-") number = Nullable ? (decimal?)null : 0m;
+            if (t.Length == 0 || t == "-") number = Nullable ? null : 0m;
             else if (decimal.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out d)) number = d;
             else return;
             OnTextChanged(EventArgs.Empty);
@@ -247,7 +247,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 decimal? v;
-                if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) v = Nullable ? (decimal?)null : 0m;
+                if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) v = Nullable ? null : 0m;
                 else v = Clamp(Convert.ToDecimal(value, CultureInfo.CurrentCulture));
                 bool changed = v != number;
                 number = v;
@@ -316,10 +316,10 @@ namespace Infragistics.Win.UltraWinEditors
         public DateTime DateTime { get { return Picker.Value; } set { Value = value; } }
         public override object Value
         {
-            get { return isNull ? null : (object)Picker.Value; }
+            get { return isNull ? null : Picker.Value; }
             set
             {
-                bool wasNull = isNull; DateTime old = Picker.Value; typed = "";
+                bool wasNull = isNull; typed = "";
                 if (value == null || value is DBNull || (value is string && ((string)value).Trim().Length == 0)) isNull = true;
                 else
                 {
@@ -371,7 +371,7 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public object Value { get { return CheckState == CheckState.Indeterminate ? null : (object)Checked; } set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value); } }
+        public object Value { get { return CheckState == CheckState.Indeterminate ? null : Checked; } set { if (value == null || value is DBNull) CheckState = CheckState.Indeterminate; else Checked = Convert.ToBoolean(value); } }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
         public bool WrapText { get; set; }
