@@ -19,7 +19,6 @@ namespace Infragistics.Win.UltraWinGrid
         private RowsCollection rows;
         private UltraGridRow activeRowField;
         private readonly Selected selected;
-        private int updating;
 
         public event InitializeLayoutEventHandler InitializeLayout;
         public event InitializeRowEventHandler InitializeRow;
