@@ -148,7 +148,7 @@ namespace Tests
                 Assert.Equal("Acta 12", vLeido.Acta);
 
                 // frmPresupuestos lee cada celda de la cuenta y el tipo con la clasificación -1 (todas).
-                DataRow vLinea = vDetalle.CargarPresupuestoDetalle(vIdPresupuesto, IdEmpresa, (clsInfoPresupuestos.Clasificaciones)(-1), 2,
+                DataRow vLinea = vDetalle.CargarPresupuestoDetalle(vIdPresupuesto, IdEmpresa, clsInfoPresupuestos.Clasificaciones.Todas, 2,
                     new DateTime(1900, 1, 1), new DateTime(2200, 1, 1), "4-01").Tables[0].Rows.Cast<DataRow>().Single();
                 Assert.Equal(900, Convert.ToDouble(vLinea["Monto"]), 2);
                 Assert.Contains(vPresupuestos.BusquedaPresupuestos(IdEmpresa).Tables[0].Rows.Cast<DataRow>(),

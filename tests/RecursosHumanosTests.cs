@@ -168,7 +168,7 @@ namespace Tests
             {
                 foreach (int i in new[] { 1, 2 })
                     new clsEmpleados().ModificcarEmpleadoTransaccion(vEmpleado, new clsInfoSaludOcupacional(vEmpleado.IdEmpleado, IdEmpresaAcciones,
-                        clsInfoSaludOcupacional.TiposSangre.OPos, (clsInfoSaludOcupacional.Rhs)(-1), "", ""), null, new List<clsInfoEmpleadoArchivos> {
+                        clsInfoSaludOcupacional.TiposSangre.OPos, clsInfoSaludOcupacional.Rhs.Todos, "", ""), null, new List<clsInfoEmpleadoArchivos> {
                         new clsInfoEmpleadoArchivos(-1, IdEmpresaAcciones, vEmpleado.IdEmpleado, new clsInfoArchivos(IdEmpresaAcciones, "contrato", "pdf", new byte[] { 1 })) });
                 Assert.Equal(new[] { "contrato" }, new clsEmpleadoArchivos().CargarEmpleadoArchivos(-1, IdEmpresaAcciones, vEmpleado.IdEmpleado).Tables[0].Rows
                     .Cast<DataRow>().Select(r => r["Nombre"].ToString()));
