@@ -20,7 +20,6 @@ namespace Tests
     [Collection("BaseDatos")]
     public class ComprasFlujoTests : IClassFixture<ServiciosWebFixture>, IDisposable
     {
-        private const BindingFlags Privado = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
         private const int IdEmpresa = 9780;
 
         public void Dispose()
@@ -143,7 +142,7 @@ namespace Tests
                     g.ActiveRow = g.Rows[0];
                     Llamar(f, "mnuAplicarInventario_Click", f, EventArgs.Empty);
                 }
-            }, t => t == "Cargar Toma Física" ? (Action<Form>)(p => { if (!vAplicada) p.BeginInvoke((Action)(() => Pulsar(p, "barAgregar"))); vAplicada = true; })
+            }, t => t == "Cargar Toma Física" ? (Action<Form>)(p => { if (!vAplicada) p.BeginInvoke(() => Pulsar(p, "barAgregar")); vAplicada = true; })
                 : t.StartsWith("¿Está seguro") ? "Si" : null,
                 r => r["Codigo"].ToString() == "A1" && r["Bodega"].ToString() == "B1");
             Assert.Equal(5, Existencia(vArticulos[0].IdArticulo, vBodegas[0]), 2);
@@ -196,11 +195,11 @@ namespace Tests
             {
                 if (!(p is frmCuentasXCobrarPagar) || vAbonado) { p.Close(); return; }
                 vAbonado = true;
-                p.BeginInvoke((Action)(() =>
+                p.BeginInvoke(() =>
                 {
                     Campo<UltraGrid>(p, "dgDatos").Rows[0].Cells["Abono"].Value = 1000.0;
                     Pulsar(p, "barAgregar");
-                }));
+                });
             }), r => r["CuentaBancaria"].ToString() == "100-9780");
             Assert.Equal(vSaldo - 1000, vSaldoFinal, 2);
             Assert.Equal(vSaldo - 1000, Convert.ToDouble(new clsComprasVentas().CargarCuentasCobrarPagar(-1, new DateTime(1990, 1, 1), new DateTime(2200, 1, 1),
