@@ -309,10 +309,9 @@ namespace Tests
                 clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "",
                 -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
             new DALCheques.clsComprasVentas().InsertarComprasVentas(vSalida);
-            clsInfoComprasVentasDetalle vLinea = null;
             foreach (long vArticulo in new[] { vTinta, vPapel })
             {
-                vLinea = new clsInfoComprasVentasDetalle(vSalida.IdCompraVenta, IdEmpresa, vArticulo, 4, 4, 250, 250, 0, 0,
+                clsInfoComprasVentasDetalle vLinea = new clsInfoComprasVentasDetalle(vSalida.IdCompraVenta, IdEmpresa, vArticulo, 4, 4, 250, 250, 0, 0,
                     clsInfoComprasVentas.Tipos.SalidaMercaderia, 0, false, "", 0, 0, 1, "Unid", "");
                 new DALCheques.clsComprasVentasDetalle().InsertarComprasVentasDetalle(vLinea);
                 if (vArticulo == vTinta)
