@@ -124,7 +124,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
+            if (Puente != null) Puente.Invoke(Application.ExitThread);
             bool vTermino = _Hilo.Join(30000);
             // The program's single-instance mutex is let go, as when the program ended, for the next test that starts it.
             GC.Collect();

@@ -112,7 +112,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
+            if (Puente != null) Puente.Invoke(Application.ExitThread);
             bool vTermino = _Hilo.Join(30000);
             foreach (string imagen in Imagenes) System.IO.File.Delete(System.IO.Path.Combine(Application.StartupPath, imagen));
             new clsUsuarios().EliminarUsuario(Usuario);

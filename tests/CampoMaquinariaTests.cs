@@ -332,7 +332,7 @@ namespace Tests
                     if (!(f is EldeNo.frmCargarRegistros)) return false;
                     if (!vDescargando) ((Button)f.Controls.Find("btnDescargarMarcas", true)[0]).PerformClick();
                     vDescargando = true;
-                    if (!vAceptado && ((EldeNo.frmCargarRegistros)f).Acepto) f.BeginInvoke((Action)f.Close);
+                    if (!vAceptado && ((EldeNo.frmCargarRegistros)f).Acepto) f.BeginInvoke(f.Close);
                     vAceptado = ((EldeNo.frmCargarRegistros)f).Acepto;
                     return true;
                 });
@@ -385,7 +385,7 @@ namespace Tests
                     Campo<cboCombo>(f, "cboLote").Value = 3;
                     Campo<cboCombo>(f, "cboTipoTrabajo").Value = 97731;
                     Campo<txtNumerico>(f, "txtHoras").Value = 4;
-                    f.BeginInvoke((Action)Campo<Infragistics.Win.Misc.UltraButton>(f, "btnAceptar").PerformClick);
+                    f.BeginInvoke(Campo<Infragistics.Win.Misc.UltraButton>(f, "btnAceptar").PerformClick);
                     return true;
                 });
                 Assert.True(vMensajes.Count == 0, string.Join(" | ", vMensajes));
@@ -414,13 +414,13 @@ namespace Tests
                 clsInfoZafra vZafraMenu = new clsInfoZafra(vPrograma.IdEmpresa, DateTime.Today.AddDays(-5), DateTime.Today.AddDays(90), clsInfoZafra.Estados.Activo, "Zafra", 0, 0);
                 new clsZafra().InsertarZafra(vZafraMenu);
                 string[] vAbiertas = null;
-                vPrograma.Puente.Invoke((Action)(() =>
+                vPrograma.Puente.Invoke(() =>
                 {
                     clsDatosGlobales.GInfoZafraActiva = vZafraMenu;
                     Invocar(vPrograma.Principal, "RevisaItemPresionado", "mnuAbrirCerrarLote");
                     vAbiertas = vPrograma.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
                     foreach (Form f in vPrograma.Principal.MdiChildren) f.Close();
-                }));
+                });
                 new clsZafra().EliminarZafra(vZafraMenu.IdZafra, vPrograma.IdEmpresa);
                 Assert.True(vAbiertas.Contains("frmAbrirCerrarLote"), string.Join(" | ", vPrograma.Mensajes));
             }
@@ -487,7 +487,7 @@ namespace Tests
                     foreach (string vCombo in new[] { "cboPeriodo", "cboFertilidadSuelo", "cboRegion", "cboTipoSuelo", "cboVariedad", "cboTipoRiego", "cboTipoCorta" })
                         Campo<cboCombo>(f, vCombo).SelectedRow = Campo<cboCombo>(f, vCombo).Rows[0];
                     vLoteGuardado = true;
-                    f.BeginInvoke((Action)Campo<btnButton>(f, "btnAceptar").PerformClick);
+                    f.BeginInvoke(Campo<btnButton>(f, "btnAceptar").PerformClick);
                     return true;
                 });
                 Assert.Equal(new[] { "Los datos fueron modificados con éxito", "Los datos fueron modificados con éxito",

@@ -445,13 +445,13 @@ namespace Tests
         private string[] Abrir(string pKey)
         {
             string[] abiertas = null;
-            _Programa.Puente.Invoke((Action)(() =>
+            _Programa.Puente.Invoke(() =>
             {
                 _Programa.Mensajes.Clear();
                 typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
                 abiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
                 foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
-            }));
+            });
             return abiertas;
         }
 
@@ -492,7 +492,7 @@ namespace Tests
         public void ElIngresoDePesaPasadoAFijoValeElPrecio()
         {
             object vTotal = null;
-            _Programa.Puente.Invoke((Action)(() =>
+            _Programa.Puente.Invoke(() =>
             {
                 _Programa.Mensajes.Clear();
                 typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { "mnuIngresosPesas" });
@@ -510,7 +510,7 @@ namespace Tests
                 {
                     foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
                 }
-            }));
+            });
             Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), string.Join(" | ", _Programa.Mensajes));
             Assert.Equal(5.0, vTotal);
         }

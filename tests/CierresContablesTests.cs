@@ -462,22 +462,22 @@ namespace Tests
             {
                 if (!vAtendidos.Add(f)) return true;
                 if (f is frmBusqueda)
-                    f.BeginInvoke((Action)(() =>
+                    f.BeginInvoke(() =>
                     {
                         Infragistics.Win.UltraWinGrid.UltraGrid vGrid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgBusqueda");
                         Invocar(f, "AsignaFilaSeleccionada", vGrid.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Single(r => r.Cells["Descripción"].Text == pSiguiente));
                         f.Close();
-                    }));
+                    });
                 else if (f is frmFirma)
-                    f.BeginInvoke((Action)(() =>
+                    f.BeginInvoke(() =>
                     {
                         Campo<Control>(f, "txtLogin").Text = "supervisor";
                         Campo<Control>(f, "txtClave").Text = "Cheques.2026";
                         Campo<Control>(f, "txtJustificacion").Text = "Cierre de diciembre";
                         Invocar(f, "btnIngresar_Click", f, EventArgs.Empty);
-                    }));
+                    });
                 else if (f.GetType().Name == pCierre)
-                    f.BeginInvoke((Action)(() =>
+                    f.BeginInvoke(() =>
                     {
                         try
                         {
@@ -489,7 +489,7 @@ namespace Tests
                         if (pCierre == "frmAlertasCierrePeriodo") { f.Close(); return; }
                         Invocar(f, "btnPeriodos_Click", f, EventArgs.Empty);
                         Invocar(f, "btnAceptar_Click", f, EventArgs.Empty);
-                    }));
+                    });
                 else vAtendidos.Remove(f);
                 return true;
             };

@@ -142,7 +142,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (Puente != null) Puente.Invoke((Action)Application.ExitThread);
+            if (Puente != null) Puente.Invoke(Application.ExitThread);
             bool vTermino = _Hilo.Join(30000);
             Quitar();
             Assert.True(vTermino, "el programa no terminó: " + string.Join(" | ", Mensajes));

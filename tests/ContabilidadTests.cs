@@ -212,13 +212,13 @@ namespace Tests
         private void Abrir(string pKey, string pPantalla)
         {
             string[] vAbiertas = null;
-            IAsyncResult vLlamada = _Programa.Puente.BeginInvoke((Action)(() =>
+            IAsyncResult vLlamada = _Programa.Puente.BeginInvoke(() =>
             {
                 _Programa.Mensajes.Clear();
                 typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
                 vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
                 foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
-            }));
+            });
             Assert.True(vLlamada.AsyncWaitHandle.WaitOne(90000), pKey + " no terminó de abrir");
             _Programa.Puente.EndInvoke(vLlamada);
             Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), pKey + ": " + string.Join(" | ", _Programa.Mensajes));

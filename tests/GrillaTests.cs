@@ -88,7 +88,7 @@ namespace Tests
         {
             Assert.False(Ventana.IsDisposed, "el programa terminó: " + string.Join(" | ", Mensajes));
             // with the program's culture (Program.Main's), which a call from this thread would otherwise bring its own in place of
-            IAsyncResult vLlamada = Ventana.BeginInvoke((Action)(() => { Thread.CurrentThread.CurrentCulture = _Cultura; pTrabajo(); Application.DoEvents(); }));
+            IAsyncResult vLlamada = Ventana.BeginInvoke(() => { Thread.CurrentThread.CurrentCulture = _Cultura; pTrabajo(); Application.DoEvents(); });
             Assert.True(vLlamada.AsyncWaitHandle.WaitOne(90000), "no terminó: " + string.Join(" | ", Mensajes));
             Ventana.EndInvoke(vLlamada);
         }
@@ -169,7 +169,7 @@ namespace Tests
             Hacer(() =>
             {
                 typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(Ventana, new object[] { pKey });
-                vPantalla = ((Form)Ventana).MdiChildren.OfType<T>().Last();
+                vPantalla = Ventana.MdiChildren.OfType<T>().Last();
             });
             return vPantalla;
         }
@@ -186,7 +186,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (!Ventana.IsDisposed) Ventana.BeginInvoke((Action)Application.ExitThread);
+            if (!Ventana.IsDisposed) Ventana.BeginInvoke(Application.ExitThread);
             bool vTermino = _Hilo.Join(30000);
             // one that goes on is stopped: left running, it takes the X events of the windows of the tests after it (a tree's
             // scroll there waits for its expose for good), and the test host waits for it at its end

@@ -101,11 +101,11 @@ namespace Tests
                     if (vAbiertas.Count > 0 || vVentana == null || vHecho) return;
                     vHecho = true;
                     // Outside the timer's tick, so that the tick closes what the job shows.
-                    vVentana.BeginInvoke((Action)(() =>
+                    vVentana.BeginInvoke(() =>
                     {
                         try { pTrabajo(vVentana); } catch (Exception ex) { vError = ex; }
                         Application.ExitThread();
-                    }));
+                    });
                 };
                 vRevision.Start();
                 try

@@ -102,7 +102,7 @@ namespace Tests
 
         public void Dispose()
         {
-            if (Puente != null && !Colgado) Puente.Invoke((Action)Application.ExitThread);
+            if (Puente != null && !Colgado) Puente.Invoke(Application.ExitThread);
             bool vTermino = _Hilo.Join(30000);
             new clsUsuariosEmpresas().EliminarUsuariosEmpresas("supervisor");
             new clsUsuarios().EliminarUsuario(_Usuario);
@@ -138,13 +138,13 @@ namespace Tests
         {
             Assert.False(_Programa.Colgado, "una pantalla anterior no terminó de abrir");
             string[] abiertas = null;
-            IAsyncResult llamada = _Programa.Puente.BeginInvoke((Action)(() =>
+            IAsyncResult llamada = _Programa.Puente.BeginInvoke(() =>
             {
                 _Programa.Mensajes.Clear();
                 typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
                 abiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
                 foreach (Form f in _Programa.Principal.MdiChildren) f.Close();
-            }));
+            });
             _Programa.Colgado = !llamada.AsyncWaitHandle.WaitOne(90000);
             Assert.False(_Programa.Colgado, pKey + " no terminó de abrir: " + string.Join(" | ", _Programa.Mensajes.Take(3)));
             _Programa.Puente.EndInvoke(llamada);

@@ -626,13 +626,13 @@ namespace Tests
                     new[] { "mnuEquivalenciasJornadas", "frmEquivalenciasJornadas" }, new[] { "mnuEquivalenciasRubros", "frmEquivalenciasRubros" } })
                 {
                     string[] vAbiertas = null;
-                    _Programa.Puente.Invoke((Action)(() =>
+                    _Programa.Puente.Invoke(() =>
                     {
                         _Programa.Mensajes.Clear();
                         typeof(frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { vPantalla[0] });
                         vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
                         foreach (System.Windows.Forms.Form f in _Programa.Principal.MdiChildren) f.Close();
-                    }));
+                    });
                     Assert.False(_Programa.Mensajes.Any(m => m.Contains("Exception")), vPantalla[0] + ": " + string.Join(" | ", _Programa.Mensajes));
                     Assert.True(vAbiertas.Contains(vPantalla[1]), vPantalla[0] + " [" + string.Join(",", vAbiertas) + "] " + string.Join(" | ", _Programa.Mensajes));
                 }

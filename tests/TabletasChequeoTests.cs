@@ -101,7 +101,7 @@ namespace Tests
                         Action<Form> vUsuario;
                         if (_Dialogos.TryGetValue(f.GetType().Name, out vUsuario))
                         {
-                            f.BeginInvoke((Action)(() => { try { vUsuario(f); } catch (Exception ex) { vError = vError ?? ex; f.Close(); } }));
+                            f.BeginInvoke(() => { try { vUsuario(f); } catch (Exception ex) { vError = vError ?? ex; f.Close(); } });
                             continue;
                         }
                         FieldInfo vMensaje = f.GetType().GetField("lblMensaje", ProgramaAbierto.Privado), vExcepcion = f.GetType().GetField("_Excepcion", ProgramaAbierto.Privado);
@@ -113,11 +113,11 @@ namespace Tests
                     Form vVentana = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == pVentana && f.Visible && f.IsHandleCreated);
                     if (vVentana == null || vHecho) return;
                     vHecho = true;
-                    vVentana.BeginInvoke((Action)(() =>
+                    vVentana.BeginInvoke(() =>
                     {
                         try { pTrabajo(vVentana); } catch (Exception ex) { vError = ex; }
                         Application.ExitThread();
-                    }));
+                    });
                 };
                 vRevision.Start();
                 try

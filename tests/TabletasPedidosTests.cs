@@ -106,12 +106,12 @@ namespace Tests
                         {
                             Campo<Control>(f, "txtLogin").Text = vIngresos++ == 0 || _Ingresos.Count == 0 ? Usuario : _Ingresos.Dequeue();
                             Campo<Control>(f, "txtClave").Text = "Empresa.2026";
-                            f.BeginInvoke((Action)(() => Clic(f, "btnIngresar")));
+                            f.BeginInvoke(() => Clic(f, "btnIngresar"));
                             continue;
                         }
                         if (_Dialogos.TryGetValue(f.GetType().Name, out vUsuario))
                         {
-                            f.BeginInvoke((Action)(() => { try { vUsuario(f); } catch (Exception ex) { vError = vError ?? ex; f.Close(); } }));
+                            f.BeginInvoke(() => { try { vUsuario(f); } catch (Exception ex) { vError = vError ?? ex; f.Close(); } });
                             continue;
                         }
                         FieldInfo vMensaje = f.GetType().GetField("lblMensaje", ProgramaAbierto.Privado), vExcepcion = f.GetType().GetField("_Excepcion", ProgramaAbierto.Privado);
@@ -121,7 +121,7 @@ namespace Tests
                         if (vSi != null && ((Control)vSi.GetValue(f)).Visible)
                         {
                             _Mensajes.Add("? " + vTexto);
-                            f.BeginInvoke((Action)(() => Clic(f, "btnSi")));
+                            f.BeginInvoke(() => Clic(f, "btnSi"));
                             continue;
                         }
                         _Mensajes.Add(vTexto);
@@ -131,11 +131,11 @@ namespace Tests
                     Form vVentana = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == pVentana && f.Visible && f.IsHandleCreated);
                     if (vVentana == null || vHecho || Application.OpenForms.OfType<frmSplash>().Any()) return;
                     vHecho = true;
-                    vVentana.BeginInvoke((Action)(() =>
+                    vVentana.BeginInvoke(() =>
                     {
                         try { pTrabajo(vVentana); } catch (Exception ex) { vError = ex; }
                         Application.ExitThread();
-                    }));
+                    });
                 };
                 vRevision.Start();
                 try
@@ -286,7 +286,7 @@ namespace Tests
                     {
                         Llamar(f, "RevisaItemPresionado", vMenu);
                         vEmpresas.Add(clsDatosGlobales.GIdEmpresa);
-                        foreach (Form vPantalla in ((Form)f).MdiChildren) vPantalla.Close();
+                        foreach (Form vPantalla in f.MdiChildren) vPantalla.Close();
                     }
                 });
             }
@@ -346,7 +346,7 @@ namespace Tests
             Iniciar("", "frmPrincipalNew", f =>
             {
                 Llamar(f, "RevisaItemPresionado", "mnuClientesVenta");
-                Form vClientes = ((Form)f).MdiChildren.Single(p => p is frmProveedores);
+                Form vClientes = f.MdiChildren.Single(p => p is frmProveedores);
                 Campo<Infragistics.Win.UltraWinGrid.UltraCombo>(vClientes, "cboTipoIdentificacion").Value = (int)clsInfoProveedores.TiposIdentificacion.CedulaFisica;
                 foreach (string vCedula in new[] { "01-0111-0111", "01-0999-0999" })
                 {

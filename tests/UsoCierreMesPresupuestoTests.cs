@@ -137,11 +137,11 @@ namespace Tests
                     if (!(v is frmPeriodoCierre)) return false;
                     // The next period from its search, then Aceptar, as clicks (outside the timer that answers the dialogs).
                     if (vCierres.Add(v))
-                        v.BeginInvoke((Action)(() =>
+                        v.BeginInvoke(() =>
                         {
                             typeof(frmPeriodoCierre).GetMethod("btnPeriodos_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
                             typeof(frmPeriodoCierre).GetMethod("btnAceptar_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
-                        }));
+                        });
                     return true;
                 };
                 // November, then December, whose entries (its opening entry) are approved first as Aprobación Asientos does.

@@ -103,7 +103,7 @@ namespace Tests
             Preparar();
             using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "TABLET", "frmMenuTableta"))
             {
-                s.Ventana.BeginInvoke((Action)(() => SesionGrilla.Clic(Campo<Control>(s.Ventana, "btnCerrar"), new System.Drawing.Point(5, 5))));
+                s.Ventana.BeginInvoke(() => SesionGrilla.Clic(Campo<Control>(s.Ventana, "btnCerrar"), new System.Drawing.Point(5, 5)));
                 Thread vPrograma = (Thread)typeof(SesionGrilla).GetField("_Hilo", ProgramaAbierto.Privado).GetValue(s);
                 Assert.True(vPrograma.Join(30000), "el programa sigue: " + string.Join(" | ", s.Mensajes));
             }
@@ -189,7 +189,7 @@ namespace Tests
                     {
                         UltraGrid g = Campo<UltraGrid>(l, "dgDatos");
                         g.ActiveRow = g.Rows.Single();
-                        l.BeginInvoke((Action)Campo<ToolStripMenuItem>(l, "mnuXMLHacienda").PerformClick);
+                        l.BeginInvoke(Campo<ToolStripMenuItem>(l, "mnuXMLHacienda").PerformClick);
                     }
                     else if (!Application.OpenForms.OfType<frmMensajes>().Any())
                         l.Close();

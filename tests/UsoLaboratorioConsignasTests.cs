@@ -159,7 +159,7 @@ namespace Tests
                 s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barAgregar").PerformClick());
                 Assert.Equal(0, g.Rows.Count);
                 s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barListaCierres").PerformClick());
-                frmListaCierreConsigna l = (frmListaCierreConsigna)((System.Windows.Forms.Form)s.Ventana).MdiChildren.OfType<frmListaCierreConsigna>().Single();
+                frmListaCierreConsigna l = s.Ventana.MdiChildren.OfType<frmListaCierreConsigna>().Single();
                 UltraGrid vCierres = SesionGrilla.Campo<UltraGrid>(l, "dgDatos");
                 Assert.Equal(new[] { "DISTRIBUIDORA EN CONSIGNA" }, vCierres.Rows.Select(r => r.Cells["NombreProveedor"].Text));
                 DataTable vInforme = null;

@@ -264,7 +264,7 @@ namespace Tests
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(c, "barAgregar").PerformClick());
                 Assert.Equal(0, g.Rows.Count);
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(c, "barListaCierres").PerformClick());
-                frmListaCierreConsigna l = ((Form)s.Ventana).MdiChildren.OfType<frmListaCierreConsigna>().Single();
+                frmListaCierreConsigna l = s.Ventana.MdiChildren.OfType<frmListaCierreConsigna>().Single();
                 UltraGrid vCierres = Campo<UltraGrid>(l, "dgDatos");
                 Assert.Equal(new[] { "ABONOS DEL VALLE" }, vCierres.Rows.Select(r => r.Cells["NombreProveedor"].Text));
                 DataTable vInforme = null;

@@ -98,12 +98,12 @@ namespace Tests
             s.Responder = f =>
             {
                 if (!(f is frmGestionPlanillas)) return vAntes != null && vAntes(f);
-                if (vAtendidas.Add(f)) f.BeginInvoke((Action)(() =>
+                if (vAtendidas.Add(f)) f.BeginInvoke(() =>
                 {
                     Campo<DevExpress.XtraBars.BarItem>(f, "barCalcularTodos").PerformClick();
                     pEnGestion(f);
                     f.Close();
-                }));
+                });
                 return true;
             };
             s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["Descripcion"], true));
@@ -159,35 +159,35 @@ namespace Tests
                     if (!vAtendidas.Add(f))
                     {
                         // the window closed by the user once the summary is read, from its own loop
-                        if (vEscrito && f is frmUtilidadesPlanilla) { vEscrito = false; f.BeginInvoke((Action)f.Close); }
+                        if (vEscrito && f is frmUtilidadesPlanilla) { vEscrito = false; f.BeginInvoke(f.Close); }
                         return true;
                     }
                     if (f is frmUtilidadesPlanilla)
-                        f.BeginInvoke((Action)(() =>
+                        f.BeginInvoke(() =>
                         {
                             Campo<UltraCombo>(f, "cboBancoGenerarArchivo").Value = vBanco;
                             SesionGrilla.Clic(Campo<Control>(f, "btnBuscarCuentaBancariaGenerarArchivo"), new System.Drawing.Point(5, 5));
-                        }));
+                        });
                     else if (f is frmBusqueda)
-                        f.BeginInvoke((Action)(() =>
+                        f.BeginInvoke(() =>
                         {
                             f.GetType().GetMethod("AsignaFilaSeleccionada", ProgramaAbierto.Privado).Invoke(f, new object[] { Campo<UltraGrid>(f, "dgBusqueda").Rows.Single() });
                             f.Close();
                             Form u = Application.OpenForms.OfType<frmUtilidadesPlanilla>().Single();
-                            u.BeginInvoke((Action)(() => SesionGrilla.Clic(Campo<Control>(u, "btnGenerarArchivo"), new System.Drawing.Point(5, 5))));
-                        }));
+                            u.BeginInvoke(() => SesionGrilla.Clic(Campo<Control>(u, "btnGenerarArchivo"), new System.Drawing.Point(5, 5)));
+                        });
                     else if (f is frmFecha || f is frmSelecciones)
-                        f.BeginInvoke((Action)(() => SesionGrilla.Clic(Campo<Control>(f, "btnAceptar"), new System.Drawing.Point(5, 5))));
+                        f.BeginInvoke(() => SesionGrilla.Clic(Campo<Control>(f, "btnAceptar"), new System.Drawing.Point(5, 5)));
                     else if (f.GetType().Name == "DialogForm")
-                        f.BeginInvoke((Action)(() =>
+                        f.BeginInvoke(() =>
                         {
                             // the file's name typed in the save dialog, and Guardar
                             FileDialog d = Campo<FileDialog>(Application.OpenForms.OfType<frmUtilidadesPlanilla>().Single(), "sfdArchivoBanco");
                             Campo<ComboBox>(d, "fileNameComboBox").Text = vArchivo;
                             Campo<Button>(d, "openSaveButton").PerformClick();
-                        }));
+                        });
                     else if (f.GetType().Name == "frmVerTexto")
-                        f.BeginInvoke((Action)(() => { vEscrito = true; f.Close(); }));
+                        f.BeginInvoke(() => { vEscrito = true; f.Close(); });
                     else
                         return false;
                     return true;
@@ -251,7 +251,7 @@ namespace Tests
                 {
                     if (f is frmInspeccion || f is frmRechazos) return true;
                     if (!(f is frmBusquedaTablet || f is frmBoletaEntregaTablet || f is frmDatosInspeccion || f is frmTecladoNumerico)) return Si(f);
-                    if (vAtendidas.Add(f)) f.BeginInvoke((Action)(() =>
+                    if (vAtendidas.Add(f)) f.BeginInvoke(() =>
                     {
                         if (f is frmBusquedaTablet)
                         {
@@ -275,7 +275,7 @@ namespace Tests
                             foreach (string vBoton in new[] { "btnBoleta", "btnInspector", "btnIniciar" }) Pulsar(f, vBoton);
                         else
                             Pulsar(f, "btnFinalizar");
-                    }));
+                    });
                     return true;
                 };
                 Form m = s.Ventana;
@@ -362,10 +362,10 @@ namespace Tests
                 s.Responder = f =>
                 {
                     if (f.GetType().Name != pPantalla) return Si(f);
-                    if (vPulsadas.Add(f)) f.BeginInvoke((Action)(() => SesionGrilla.Clic(Campo<Control>(f, "btnSalir"), new System.Drawing.Point(5, 5))));
+                    if (vPulsadas.Add(f)) f.BeginInvoke(() => SesionGrilla.Clic(Campo<Control>(f, "btnSalir"), new System.Drawing.Point(5, 5)));
                     return true;
                 };
-                s.Ventana.BeginInvoke((Action)(() =>
+                s.Ventana.BeginInvoke(() =>
                 {
                     Control vBoton = Campo<object>(s.Ventana, pOpcion) as Control;
                     if (vBoton == null)
@@ -378,7 +378,7 @@ namespace Tests
                     }
                     // on its text, where a link takes the press
                     SesionGrilla.Clic(vBoton, new System.Drawing.Point(10, 8));
-                }));
+                });
                 Thread vPrograma = (Thread)typeof(SesionGrilla).GetField("_Hilo", ProgramaAbierto.Privado).GetValue(s);
                 Assert.True(vPrograma.Join(30000), "el programa sigue: " + string.Join(" | ", s.Mensajes));
                 Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));

@@ -60,7 +60,7 @@ namespace Tests
                     if (!vOcupado && pPasos.Count > 0)
                     {
                         vOcupado = true;
-                        f.BeginInvoke((Action)(() => { try { if (f.Enabled && pPasos.Peek()(f)) pPasos.Dequeue(); } finally { vOcupado = false; } }));
+                        f.BeginInvoke(() => { try { if (f.Enabled && pPasos.Peek()(f)) pPasos.Dequeue(); } finally { vOcupado = false; } });
                     }
                     return true;
                 }

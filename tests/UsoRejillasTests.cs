@@ -384,7 +384,7 @@ namespace Tests
                             Campo<cboCombo>(v, vCombo).SelectedRow = Campo<cboCombo>(v, vCombo).Rows[0];
                         Campo<txtNumerico>(v, "txtNivelMecanizacion").Value = 2;
                         Campo<Infragistics.Win.UltraWinEditors.UltraDateTimeEditor>(v, "dtpFechaFinCosecha").Value = DateTime.Today.AddDays(-20);
-                        v.BeginInvoke((Action)Campo<btnButton>(v, "btnAceptar").PerformClick);
+                        v.BeginInvoke(Campo<btnButton>(v, "btnAceptar").PerformClick);
                     }
                     else return v is frmInfoLote;
                     return true;
@@ -403,7 +403,7 @@ namespace Tests
                     Campo<cboCombo>(v, "cboCliente").Value = vIdProveedor;
                     Campo<cboCombo>(v, "cboLote").Value = 7;
                     Campo<txtNumerico>(v, "txtHoras").Value = 4;
-                    v.BeginInvoke((Action)Campo<Infragistics.Win.Misc.UltraButton>(v, "btnAceptar").PerformClick);
+                    v.BeginInvoke(Campo<Infragistics.Win.Misc.UltraButton>(v, "btnAceptar").PerformClick);
                     return true;
                 };
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(t, "barRegistrarTrabajo").PerformClick());

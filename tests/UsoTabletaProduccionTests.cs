@@ -96,9 +96,9 @@ namespace Tests
                 if (f is frmMensajes && Campo<Control>(f, "btnSi").Visible)
                     f.GetType().GetMethod("btnSi_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
                 else if (f is frmSeccionMotivo && vAtendidas.Add(f))
-                    f.BeginInvoke((Action)(() => Tocar(Campo<DevExpress.XtraGrid.GridControl>(f, "dgDatos"), 0, "Descripcion")));
+                    f.BeginInvoke(() => Tocar(Campo<DevExpress.XtraGrid.GridControl>(f, "dgDatos"), 0, "Descripcion"));
                 else if (f is frmOpcionesFinalizar && vAtendidas.Add(f))
-                    f.BeginInvoke((Action)(() => Pulsar(f, "btnFinalizar")));
+                    f.BeginInvoke(() => Pulsar(f, "btnFinalizar"));
                 else
                     return f is frmSeccionMotivo || f is frmOpcionesFinalizar;
                 return true;

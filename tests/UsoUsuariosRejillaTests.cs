@@ -290,9 +290,9 @@ namespace Tests
                 s.Responder = f =>
                 {
                     if (f is frmOpcionesFinalizar && vAtendidas.Add(f))
-                        f.BeginInvoke((Action)(() => UsoTabletaProduccionTests.Pulsar(f, "btnCambioTurno")));
+                        f.BeginInvoke(() => UsoTabletaProduccionTests.Pulsar(f, "btnCambioTurno"));
                     else if (f is frmRegistroOperacionOT && vAtendidas.Add(f))
-                        f.BeginInvoke((Action)(() => { Campo<Control>(f, "txtEmpleado").Text = "102"; UsoTabletaProduccionTests.Pulsar(f, "btnIniciar"); if (f.Visible) f.Close(); }));
+                        f.BeginInvoke(() => { Campo<Control>(f, "txtEmpleado").Text = "102"; UsoTabletaProduccionTests.Pulsar(f, "btnIniciar"); if (f.Visible) f.Close(); });
                     else
                         return f is frmOpcionesFinalizar || f is frmRegistroOperacionOT || vTableta(f);
                     return true;

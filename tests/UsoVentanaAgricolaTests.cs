@@ -123,7 +123,7 @@ namespace Tests
                             Llamar(f, "btnIngresar_Click", f, EventArgs.Empty);
                         }
                         else if (_Dialogos.TryGetValue(f.GetType().Name, out vUsuario))
-                            f.BeginInvoke((Action)(() => { try { vUsuario(f); } catch (Exception ex) { vError = vError ?? ex; f.Close(); } }));
+                            f.BeginInvoke(() => { try { vUsuario(f); } catch (Exception ex) { vError = vError ?? ex; f.Close(); } });
                         else
                         {
                             FieldInfo vMensaje = f.GetType().GetField("lblMensaje", ProgramaAbierto.Privado), vExcepcion = f.GetType().GetField("_Excepcion", ProgramaAbierto.Privado);
@@ -136,11 +136,11 @@ namespace Tests
                     Form vVentana = Application.OpenForms.OfType<frmPrincipalAgricolaNew>().FirstOrDefault(f => f.Visible && f.IsHandleCreated);
                     if (vVentana == null || vHecho || Application.OpenForms.OfType<frmSplash>().Any(f => f.Visible)) return;
                     vHecho = true;
-                    vVentana.BeginInvoke((Action)(() =>
+                    vVentana.BeginInvoke(() =>
                     {
                         try { pTrabajo(vVentana); } catch (Exception ex) { vError = ex; }
                         Application.ExitThread();
-                    }));
+                    });
                 };
                 vRevision.Start();
                 try { typeof(frmPrincipalNew).Assembly.GetType("Cheques.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null); }

@@ -270,13 +270,13 @@ namespace Tests
             new BLLCheques.clsUsuariosEmpresas().InsertarUsuariosEmpresas(new InfoCheques.clsInfoUsuariosEmpresas("supervisor", vIdEmpresa));
 
             string[] vAbiertas = null;
-            _Programa.Puente.Invoke((System.Action)(() =>
+            _Programa.Puente.Invoke(() =>
             {
                 _Programa.Mensajes.Clear();
                 typeof(Cheques.frmPrincipalNew).GetMethod("RevisaItemPresionado", ProgramaAbierto.Privado).Invoke(_Programa.Principal, new object[] { pKey });
                 vAbiertas = _Programa.Principal.MdiChildren.Select(f => f.GetType().Name).ToArray();
                 foreach (System.Windows.Forms.Form f in _Programa.Principal.MdiChildren) f.Close();
-            }));
+            });
 
             Assert.DoesNotContain(_Programa.Mensajes, m => m.Contains("Exception"));
             Assert.Contains("frmCuentasXCobrarPagar", vAbiertas);
