@@ -342,7 +342,7 @@ namespace Tests
         /// <summary>
         /// A search given a table with a money and a date column (as the callers of frmBusqueda give one): Enter on a
         /// filter row whose date holds only part of a date (the mask keeps its prompts) or whose amount holds only the
-        /// mask's prompts adds no condition and lists every row, where the search used to stop on an error.
+        /// mask's prompts adds no condition and lists every row, with no error.
         /// </summary>
         [Fact]
         public void UnaFechaAMedioEscribirOUnMontoVacioEnElFiltroListanTodasLasFilas()
@@ -382,7 +382,7 @@ namespace Tests
 
         /// <summary>
         /// A word of the filter row holding an asterisk or brackets, as an article's name can ("1*2", "[PVC]"), lists
-        /// the row whose text holds it, where the search used to stop on an invalid LIKE pattern.
+        /// the row whose text holds it, with no error for an invalid LIKE pattern.
         /// </summary>
         [Fact]
         public void UnaPalabraConAsteriscoOCorchetesEnElFiltroListaSuFila()

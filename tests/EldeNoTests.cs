@@ -43,7 +43,7 @@ namespace Tests
             f.Show();
             Button btnDescargarMarcas = (Button)f.Controls.Find("btnDescargarMarcas", true)[0];
             btnDescargarMarcas.PerformClick();
-            // The download is still running: the second click used to throw from RunWorkerAsync.
+            // The download is still running: the second click must not throw from RunWorkerAsync.
             btnDescargarMarcas.PerformClick();
             DateTime limite = DateTime.Now.AddSeconds(30);
             while (!f.Acepto && DateTime.Now < limite)

@@ -13,8 +13,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs that broke where the code names an enum member its enum lacked and the added member took a code no
-    /// combo, switch or procedure reads: searches whose "none" filter is all, the journal entries of a company,
+    /// Jobs where the code names an enum member its enum lacked, whose code must be one that a combo, switch or
+    /// procedure reads: searches whose "none" filter is all, the journal entries of a company,
     /// an article's kardex after a stock update, a payroll approved from its management screen, an employee's
     /// hourly amount for a pay type of the combo.
     /// </summary>

@@ -12,8 +12,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs that broke where the code names a state, region, exemption or ageing type of sales and purchases under
-    /// another name than the one the combos, db/ and the other screens use: the invoice list as the menu opens it,
+    /// Jobs where the code names a state, region, exemption or ageing type of sales and purchases that must be the
+    /// member the combos, db/ and the other screens use: the invoice list as the menu opens it,
     /// the ageing analysis by document age, the authorization of an order held for its customer's overdraft.
     /// </summary>
     [Collection("BaseDatos")]

@@ -10,8 +10,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs that broke where the code named a state or type its enum lacked and the added member took a number of its
-    /// own that the other side never wrote or read: an order's lines and print, the purchase-order screen, an alert
+    /// Jobs where the code names a state or type its enum lacked, whose number must be the one that the other side
+    /// writes or reads: an order's lines and print, the purchase-order screen, an alert
     /// reaching who marked it, a received document among the pending ones, the maintenance management's filter, a
     /// BIO work order loaded by number and a fixed asset's exclusion.
     /// </summary>

@@ -13,8 +13,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs that broke where one screen wrote a state or type under one enum name and the next step read it under
-    /// another: the free products of a bonus at invoicing, an order moving through picking and checking and its checker
+    /// Jobs where one screen writes a state or type that the next step reads, so both must name the same enum
+    /// member: the free products of a bonus at invoicing, an order moving through picking and checking and its checker
     /// assignment, the journal entry of an employee's settlement, the supplier and cane-customer searches, a machine order's
     /// close and a service-station purchase.
     /// </summary>

@@ -14,8 +14,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs that broke where the code names an enum member under another name than the one the combo, the menu
-    /// or the stored data use: the company wizard (frmCrearEmpresaFE) with a legal and a physical id, and its
+    /// Jobs where the code names an enum member that must be the one the combo, the menu or the stored data
+    /// use: the company wizard (frmCrearEmpresaFE) with a legal and a physical id, and its
     /// user's login; a customer (frmProveedores) with a physical and a legal id; the sale screen's lines.
     /// </summary>
     [Collection("BaseDatos")]

@@ -12,8 +12,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs that broke where a document type name of the first commit had been pointed at another member than the
-    /// one the screens that write the document use: the mail of an invoice or of a sales order sent from its screen, the
+    /// Jobs where a document type name of the original code must be the member that the screens that write the
+    /// document use: the mail of an invoice or of a sales order sent from its screen, the
     /// purchase added to a purchase registration and the registration's closing, the closing of a stock count while a
     /// count document is active, the number a new purchase credit note takes, the sales returns of the documents list and
     /// the lists its buttons switch to from the proformas and wholesale sales lists.
