@@ -6,7 +6,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Buttons that stopped with an error (IdEmpresa 9635-9639).
+    /// Buttons that do their job without an error (IdEmpresa 9635-9639).
     /// </summary>
     [Collection("BaseDatos")]
     public class BotonesTests
