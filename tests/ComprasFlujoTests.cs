@@ -27,22 +27,22 @@ namespace Tests
             clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(clsDatosGlobales.GIdEmpresa);
         }
 
-        // The screen helpers of VentasComprasFlujosTests (screens run on an STA thread, messages and searches answered).
-        private static object Ayuda(string pMetodo, params object[] pArgumentos)
+        // Calls a private static method of VentasComprasFlujosTests by name (they run screens on an STA thread and answer their messages and searches).
+        private static object InvocarFlujo(string pMetodo, params object[] pArgumentos)
         {
             return typeof(VentasComprasFlujosTests).GetMethods(BindingFlags.Static | BindingFlags.NonPublic)
                 .Single(m => m.Name == pMetodo && !m.IsGenericMethod).Invoke(null, pArgumentos);
         }
         private static T Campo<T>(object pForma, string pNombre) { return SesionGrilla.Campo<T>(pForma, pNombre); }
-        private static void Llamar(object pForma, string pMetodo, params object[] pArgumentos) { Ayuda("Llamar", pForma, pMetodo, pArgumentos); }
+        private static void Llamar(object pForma, string pMetodo, params object[] pArgumentos) { InvocarFlujo("Llamar", pForma, pMetodo, pArgumentos); }
         private static void Pulsar(object pForma, string pBoton) { Campo<DevExpress.XtraBars.BarItem>(pForma, pBoton).PerformClick(); }
         private static List<string> EnPantalla(Action pAccion, Func<string, object> pRespuesta = null, Func<DataRow, bool> pFila = null)
         {
-            List<string> vMensajes = (List<string>)Ayuda("EnPantalla", pAccion, pRespuesta, pFila);
+            List<string> vMensajes = (List<string>)InvocarFlujo("EnPantalla", pAccion, pRespuesta, pFila);
             Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
             return vMensajes;
         }
-        private static double Existencia(long pIdArticulo, int pIdBodega) { return (double)Ayuda("Existencia", IdEmpresa, pIdArticulo, pIdBodega); }
+        private static double Existencia(long pIdArticulo, int pIdBodega) { return (double)InvocarFlujo("Existencia", IdEmpresa, pIdArticulo, pIdBodega); }
 
         /// <summary>
         /// A new company with inventory by warehouse, its supplier, warehouses B1 and B2 and articles A1 and A2 kept in
@@ -51,15 +51,15 @@ namespace Tests
         /// </summary>
         private static int[] CompraEnBodega1(clsInfoArticulos[] pArticulos)
         {
-            Ayuda("EmpresaNueva", IdEmpresa);
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
             clsDatosGlobales.GConf.InventarioXBodegas = true;
-            Ayuda("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
+            InvocarFlujo("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
             foreach (string vBodega in new[] { "B1", "B2" })
                 new clsBodegas().InsertarBodegas(new clsInfoBodegas(IdEmpresa, vBodega, "Bodega " + vBodega, -1, "01"));
             int[] vBodegas = new clsBodegas().CargarBodegas(IdEmpresa, false).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["IdBodega"])).OrderBy(b => b).ToArray();
             for (int i = 0; i < pArticulos.Length; i++)
             {
-                pArticulos[i] = (clsInfoArticulos)Ayuda("Articulo", IdEmpresa, "A" + (i + 1), 0.0);
+                pArticulos[i] = (clsInfoArticulos)InvocarFlujo("Articulo", IdEmpresa, "A" + (i + 1), 0.0);
                 foreach (int vBodega in vBodegas)
                     new clsInventarioBodega().InsertarInventarioBodega(new clsInfoInventarioBodega(vBodega, IdEmpresa, pArticulos[i].IdArticulo, 0));
             }
@@ -119,7 +119,7 @@ namespace Tests
             Assert.Equal(new[] { 7.0, 3.0 }, vBodegas.Select(b => Existencia(vArticulos[0].IdArticulo, b)));
 
             bool vAplicada = false;
-            clsDatosGlobales.GConf.CodClienteDefecto = (long)Ayuda("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C000", "CLIENTE DE CONTADO");
+            clsDatosGlobales.GConf.CodClienteDefecto = (long)InvocarFlujo("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C000", "CLIENTE DE CONTADO");
             EnPantalla(() =>
             {
                 using (frmTomaInventario f = new frmTomaInventario())
