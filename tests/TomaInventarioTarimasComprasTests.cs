@@ -138,10 +138,10 @@ namespace Tests
         public void ElCostoLogisticoSeRepartePorLasLineasDeLaCompraEnlazada()
         {
             const int empresa = 9615;
-            Func<string, object[], object> ayuda = (m, a) => typeof(VentasComprasFlujosTests).GetMethods(System.Reflection.BindingFlags.Static |
+            Func<string, object[], object> invocarFlujo = (m, a) => typeof(VentasComprasFlujosTests).GetMethods(System.Reflection.BindingFlags.Static |
                 System.Reflection.BindingFlags.NonPublic).Single(x => x.Name == m && !x.IsGenericMethod).Invoke(null, a);
-            ayuda("EmpresaNueva", new object[] { empresa });
-            long proveedor = (long)ayuda("Parte", new object[] { empresa, clsInfoProveedores.TipoProveedor.Proveedor, "P1", "FLETES DEL VALLE" });
+            invocarFlujo("EmpresaNueva", new object[] { empresa });
+            long proveedor = (long)invocarFlujo("Parte", new object[] { empresa, clsInfoProveedores.TipoProveedor.Proveedor, "P1", "FLETES DEL VALLE" });
             clsInfoRegistroCompra registro = new clsInfoRegistroCompra(-1, empresa, DateTime.Today, "DUA-9", clsInfoRegistroCompra.Estados.Activo,
                 clsInfoRegistroCompra.Tipos.Importacion, "supervisor", "", DateTime.Today);
             new clsRegistroCompra().InsertarRegistroCompra(registro);
@@ -165,7 +165,7 @@ namespace Tests
             Assert.Equal(1, Convert.ToInt32(new clsRegistroCompra().CargarRegistroCompra(registro.IdRegistro, empresa, DateTime.Today, DateTime.Today, "",
                 clsInfoRegistroCompra.Estados.Todos, clsInfoRegistroCompra.Tipos.Todos).Tables[0].Rows[0]["CantCompras"]));
 
-            var mensajes = (System.Collections.Generic.List<string>)ayuda("EnPantalla", new object[] { (Action)(() =>
+            var mensajes = (System.Collections.Generic.List<string>)invocarFlujo("EnPantalla", new object[] { (Action)(() =>
             {
                 using (Cheques.frmCompraCostosLogisticos f = new Cheques.frmCompraCostosLogisticos(registro.IdRegistro, -1))
                 {
