@@ -436,15 +436,15 @@ namespace Infragistics.Win.UltraWinGrid
                 if (bytes != null) { try { return Image.FromStream(new System.IO.MemoryStream(bytes)); } catch (Exception) { return null; } }
                 return v as Image;
             }
-            if (col is DataGridViewButtonColumn) return v == null ? "" : new UltraGridCellStub(c, v).Text;
+            if (col is DataGridViewButtonColumn) return v == null ? "" : new FormattedCellText(c, v).Text;
             if (c.ValueList is IValueList && v != null) return ((IValueList)c.ValueList).GetText(v);
             return v;
         }
 
-        private struct UltraGridCellStub
+        private struct FormattedCellText
         {
             private readonly UltraGridColumn c; private readonly object v;
-            public UltraGridCellStub(UltraGridColumn c, object v) { this.c = c; this.v = v; }
+            public FormattedCellText(UltraGridColumn c, object v) { this.c = c; this.v = v; }
             public string Text { get { string f = c.DisplayFormat; return f != null && v is IFormattable ? ((IFormattable)v).ToString(f, CultureInfo.CurrentCulture) : Convert.ToString(v); } }
         }
 
