@@ -119,9 +119,9 @@ namespace BLLCheques
                 DALCheques.clsConexionBD.IniciaTransaccion();
                 // The insert and commit share one transaction; any failure rolls it back and
                 // rethrows with the original exception as the inner exception.
-                long num = ventas.InsertarComprasVentas(pInfoComprasVentas, false, pArrDetalles, pUsuarioFirma, pJustificacionFirma, false, clsComprasVentas.TipoGeneracionAsiento.SinAsiento, null, false, null, null, null, pInfoComprasVentas2, false, null, null, -1L, lstVentasDetalleFlujo, lstImpuestos, null, new List<InfoCheques.clsInfoConsignaciones>(), false, false, 0.0);
+                long vIdCompraVenta = ventas.InsertarComprasVentas(pInfoComprasVentas, false, pArrDetalles, pUsuarioFirma, pJustificacionFirma, false, clsComprasVentas.TipoGeneracionAsiento.SinAsiento, null, false, null, null, null, pInfoComprasVentas2, false, null, null, -1L, lstVentasDetalleFlujo, lstImpuestos, null, new List<InfoCheques.clsInfoConsignaciones>(), false, false, 0.0);
                 DALCheques.clsConexionBD.CommitTransaccion();
-                return num;
+                return vIdCompraVenta;
             }
             catch (Exception exception)
             {
@@ -146,9 +146,9 @@ namespace BLLCheques
             try
             {
                 DALCheques.clsConexionBD.IniciaTransaccion();
-                bool flag = false;
-                string str = string.Empty;
-                bool flag2 = false;
+                bool vConsecutivo = false;
+                string vCantidadDecimales = string.Empty;
+                bool vFacturaContraPedido = false;
                 double pCantDiasBloqueo = 0.0;
                 DataSet set = this.CargarConfiguraciones(pIdEmpresa);
                 // Only these four configuration keys are read; when a key appears more than once,
@@ -157,15 +157,15 @@ namespace BLLCheques
                 {
                     if (row["Descripcion"].ToString() == "ConsecutivoPedidoVentas")
                     {
-                        flag = row["Valor"].ToString().ToUpper() == "S";
+                        vConsecutivo = row["Valor"].ToString().ToUpper() == "S";
                     }
                     else if (row["Descripcion"].ToString() == "CantidadDecimales")
                     {
-                        str = row["Valor"].ToString();
+                        vCantidadDecimales = row["Valor"].ToString();
                     }
                     else if (row["Descripcion"].ToString() == "FacturaContraPedido")
                     {
-                        flag2 = row["Valor"].ToString().ToUpper() == "S";
+                        vFacturaContraPedido = row["Valor"].ToString().ToUpper() == "S";
                     }
                     else if (row["Descripcion"].ToString() == "CantidadDiasBloqueoVencimiento")
                     {
@@ -177,18 +177,18 @@ namespace BLLCheques
                 // Two decimals is the default rounding precision, used when CantidadDecimales is
                 // missing, empty or not positive. A non-numeric value makes int.Parse throw, which
                 // rolls back the transaction.
-                int length = 2;
-                if ((!string.IsNullOrEmpty(str) && (int.Parse(str) > 0)))
+                int vDecimales = 2;
+                if ((!string.IsNullOrEmpty(vCantidadDecimales) && (int.Parse(vCantidadDecimales) > 0)))
                 {
-                    length = int.Parse(str);
+                    vDecimales = int.Parse(vCantidadDecimales);
                 }
                 InfoCheques.clsInfoProveedores pInfoClienteProveedor = new clsProveedores().CargarProveedorXId(pIdProveedor, pIdEmpresa);
-                bool flag3 = (pInfoClienteProveedor != null) && pInfoClienteProveedor.AplicaDescPrecio;
+                bool vAplicaDescPrecio = (pInfoClienteProveedor != null) && pInfoClienteProveedor.AplicaDescPrecio;
                 foreach (DictionaryEntry entry in pHstComprasVentas)
                 {
                     InfoCheques.clsInfoComprasVentas pInfoCompraVenta = (InfoCheques.clsInfoComprasVentas)entry.Value;
                     DataTable table = (DataTable)pHstDetallesPedidos[entry.Key];
-                    pInfoCompraVenta.ConConsecutivo = flag;
+                    pInfoCompraVenta.ConConsecutivo = vConsecutivo;
                     // The due date is the order date plus the customer's term days; with no
                     // customer found, it is the order date itself.
                     pInfoCompraVenta.FechaCancelacion = (pInfoClienteProveedor != null) ? pInfoCompraVenta.Fecha.AddDays((double)pInfoClienteProveedor.DiasPlazo) : pInfoCompraVenta.Fecha;
@@ -213,19 +213,19 @@ namespace BLLCheques
                             // passed as 0, so it is not applied twice. Example: price 1000,
                             // PorcGeneralDesc 10, 2 decimals gives 900.00 with 0% discount;
                             // otherwise price stays 1000 with 10% discount.
-                            articulosInfo.PrecioVenta = Math.Round((double)(flag3 ? (articulosInfo.PrecioVenta - ((articulosInfo.PrecioVenta * articulosInfo.PorcGeneralDesc) / 100.0)) : articulosInfo.PrecioVenta), length, MidpointRounding.AwayFromZero);
+                            articulosInfo.PrecioVenta = Math.Round((double)(vAplicaDescPrecio ? (articulosInfo.PrecioVenta - ((articulosInfo.PrecioVenta * articulosInfo.PorcGeneralDesc) / 100.0)) : articulosInfo.PrecioVenta), vDecimales, MidpointRounding.AwayFromZero);
                             // The tax amount passed here uses the price after the folded discount,
                             // so it matches the stored unit price. Cantidad is parsed as an int,
                             // so a fractional quantity in the row throws and rolls back the whole
                             // batch.
-                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(flag3 ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
+                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(vAplicaDescPrecio ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
                         }
                     }
                     this.CalcularMontos(pArrDetalles, pInfoCompraVenta);
                     pIdCompraVenta = ventas.InsertarComprasVentas(pInfoCompraVenta, false, pArrDetalles, pUsuarioFirma, pJustificacionFirma, false, clsComprasVentas.TipoGeneracionAsiento.SinAsiento, null, false, null, null, null, pInfoComprasVentas, false, null, null, -1L, lstVentasDetalleFlujo, lstImpuestos, null, new List<InfoCheques.clsInfoConsignaciones>(), false, false, 0.0);
                     // The credit check runs after the insert, so a failing order is still saved
                     // and then moved from Bloqueado to Negado rather than being refused.
-                    if (!this.VerificarCreditoPedidos(pIdEmpresa, pInfoClienteProveedor, pInfoCompraVenta, flag2, pCantDiasBloqueo))
+                    if (!this.VerificarCreditoPedidos(pIdEmpresa, pInfoClienteProveedor, pInfoCompraVenta, vFacturaContraPedido, pCantDiasBloqueo))
                     {
                         this.ActualizarEstadoGestionPedidosTrans(pIdCompraVenta, pIdEmpresa, InfoCheques.clsInfoComprasVentas.Estados.Bloqueado, InfoCheques.clsInfoComprasVentas.Estados.Negado, pUsuarioFirma);
                     }
