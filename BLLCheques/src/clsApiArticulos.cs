@@ -191,7 +191,7 @@ namespace BLLCheques
                     pInfoCompraVenta.ConConsecutivo = vConsecutivo;
                     // The due date is the order date plus the customer's term days; with no
                     // customer found, it is the order date itself.
-                    pInfoCompraVenta.FechaCancelacion = (pInfoClienteProveedor != null) ? pInfoCompraVenta.Fecha.AddDays((double)pInfoClienteProveedor.DiasPlazo) : pInfoCompraVenta.Fecha;
+                    pInfoCompraVenta.FechaCancelacion = (pInfoClienteProveedor != null) ? pInfoCompraVenta.Fecha.AddDays(pInfoClienteProveedor.DiasPlazo) : pInfoCompraVenta.Fecha;
                     if (pInfoClienteProveedor != null)
                     {
                         pInfoCompraVenta.IdEmpleado = pInfoClienteProveedor.IdEmpleado;
@@ -213,12 +213,12 @@ namespace BLLCheques
                             // passed as 0, so it is not applied twice. Example: price 1000,
                             // PorcGeneralDesc 10, 2 decimals gives 900.00 with 0% discount;
                             // otherwise price stays 1000 with 10% discount.
-                            articulosInfo.PrecioVenta = Math.Round((double)(vAplicaDescPrecio ? (articulosInfo.PrecioVenta - ((articulosInfo.PrecioVenta * articulosInfo.PorcGeneralDesc) / 100.0)) : articulosInfo.PrecioVenta), vDecimales, MidpointRounding.AwayFromZero);
+                            articulosInfo.PrecioVenta = Math.Round((vAplicaDescPrecio ? (articulosInfo.PrecioVenta - ((articulosInfo.PrecioVenta * articulosInfo.PorcGeneralDesc) / 100.0)) : articulosInfo.PrecioVenta), vDecimales, MidpointRounding.AwayFromZero);
                             // The tax amount passed here uses the price after the folded discount,
                             // so it matches the stored unit price. Cantidad is parsed as an int,
                             // so a fractional quantity in the row throws and rolls back the whole
                             // batch.
-                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (double)(vAplicaDescPrecio ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
+                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (vAplicaDescPrecio ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
                         }
                     }
                     this.CalcularMontos(pArrDetalles, pInfoCompraVenta);
