@@ -201,9 +201,9 @@ namespace BLLCheques
                     pInfoComprasVentas.FechaEntrega = pInfoCompraVenta.Fecha;
                     pInfoComprasVentas.IdCompraVenta = pInfoCompraVenta.IdCompraVenta;
                     ArrayList pArrDetalles = new ArrayList();
-                    foreach (DataRow row2 in table.Rows)
+                    foreach (DataRow rowDetalle in table.Rows)
                     {
-                        InfoCheques.clsInfoArticulos articulosInfo = articulos.CargarArticuloXCodigos(pIdEmpresa, row2["CodigoArt"].ToString(), InfoCheques.clsInfoArticulos.Tipos.Todos, pIdProveedor, InfoCheques.clsInfoArticulos.Estados.Todos, -1);
+                        InfoCheques.clsInfoArticulos articulosInfo = articulos.CargarArticuloXCodigos(pIdEmpresa, rowDetalle["CodigoArt"].ToString(), InfoCheques.clsInfoArticulos.Tipos.Todos, pIdProveedor, InfoCheques.clsInfoArticulos.Estados.Todos, -1);
                         // A code that does not resolve to an article is skipped without error, so
                         // an order may be saved with fewer lines than the request, or with none.
                         if (articulosInfo != null)
@@ -218,7 +218,7 @@ namespace BLLCheques
                             // so it matches the stored unit price. Cantidad is parsed as an int,
                             // so a fractional quantity in the row throws and rolls back the whole
                             // batch.
-                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(row2["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (vAplicaDescPrecio ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
+                            pArrDetalles.Add(new InfoCheques.clsInfoComprasVentasDetalle(-1L, -1L, pIdEmpresa, articulosInfo.IdArticulo, (double)int.Parse(rowDetalle["Cantidad"].ToString()), 0.0, articulosInfo.PrecioVenta, articulosInfo.PrecioVentaFraccion(), articulosInfo.Impuesto, (vAplicaDescPrecio ? 0.0 : articulosInfo.PorcGeneralDesc), pInfoCompraVenta.Tipo, 0.0, false, articulosInfo.Descripcion, 0.0, 0.0, articulosInfo.Equivalente, articulosInfo.Presentacion, "", null, null, 0, true, 0.0, 0.0, "", 0.0, -1, 0.0, ((articulosInfo.PrecioVenta * articulosInfo.Impuesto) / 100.0), InfoCheques.clsInfoComprasVentasImpuestos.TiposProductos.Bien, InfoCheques.clsInfoArticulos.TiposUsados.Nuevo, articulosInfo.IdPromocion, articulosInfo.CodigoCABYS, false));
                         }
                     }
                     this.CalcularMontos(pArrDetalles, pInfoCompraVenta);
