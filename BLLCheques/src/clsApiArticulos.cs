@@ -150,10 +150,10 @@ namespace BLLCheques
                 string vCantidadDecimales = string.Empty;
                 bool vFacturaContraPedido = false;
                 double pCantDiasBloqueo = 0.0;
-                DataSet set = this.CargarConfiguraciones(pIdEmpresa);
+                DataSet dsConfiguraciones = this.CargarConfiguraciones(pIdEmpresa);
                 // Only these four configuration keys are read; when a key appears more than once,
                 // the last row wins.
-                foreach (DataRow row in set.Tables[0].Rows)
+                foreach (DataRow row in dsConfiguraciones.Tables[0].Rows)
                 {
                     if (row["Descripcion"].ToString() == "ConsecutivoPedidoVentas")
                     {
@@ -187,7 +187,7 @@ namespace BLLCheques
                 foreach (DictionaryEntry entry in pHstComprasVentas)
                 {
                     InfoCheques.clsInfoComprasVentas pInfoCompraVenta = (InfoCheques.clsInfoComprasVentas)entry.Value;
-                    DataTable table = (DataTable)pHstDetallesPedidos[entry.Key];
+                    DataTable dtDetalles = (DataTable)pHstDetallesPedidos[entry.Key];
                     pInfoCompraVenta.ConConsecutivo = vConsecutivo;
                     // The due date is the order date plus the customer's term days; with no
                     // customer found, it is the order date itself.
@@ -201,7 +201,7 @@ namespace BLLCheques
                     pInfoComprasVentas.FechaEntrega = pInfoCompraVenta.Fecha;
                     pInfoComprasVentas.IdCompraVenta = pInfoCompraVenta.IdCompraVenta;
                     ArrayList pArrDetalles = new ArrayList();
-                    foreach (DataRow rowDetalle in table.Rows)
+                    foreach (DataRow rowDetalle in dtDetalles.Rows)
                     {
                         InfoCheques.clsInfoArticulos articulosInfo = articulos.CargarArticuloXCodigos(pIdEmpresa, rowDetalle["CodigoArt"].ToString(), InfoCheques.clsInfoArticulos.Tipos.Todos, pIdProveedor, InfoCheques.clsInfoArticulos.Estados.Todos, -1);
                         // A code that does not resolve to an article is skipped without error, so
