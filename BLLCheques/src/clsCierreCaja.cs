@@ -476,10 +476,10 @@ namespace BLLCheques
                         // transferred, fund) are zero.
                         if(!(Double.Parse(dtrArq["Cantidad"].ToString())==0 && Double.Parse(dtrArq["CantidadTraspaso"].ToString())==0) || !(Double.Parse(dtrArq["CantidadFondo"].ToString())==0))
                         {
-                            string text = "";
-                            if (Double.Parse(dtrArq["IdValorMoneda"].ToString()) == 0) text = dtrArq["Descripcion"].ToString() + dblTipoCambio.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
-                            else text = dtrArq["Descripcion"].ToString();
-                            dttArqueo.Rows.Add(dtrArq["IdValorMoneda"].ToString(), text,
+                            string strDescripcion = "";
+                            if (Double.Parse(dtrArq["IdValorMoneda"].ToString()) == 0) strDescripcion = dtrArq["Descripcion"].ToString() + dblTipoCambio.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
+                            else strDescripcion = dtrArq["Descripcion"].ToString();
+                            dttArqueo.Rows.Add(dtrArq["IdValorMoneda"].ToString(), strDescripcion,
                                 Double.Parse(dtrArq["Cantidad"].ToString()),
                                 Double.Parse(dtrArq["CantidadTraspaso"].ToString()),
                                 Double.Parse(dtrArq["CantidadFondo"].ToString()), 
