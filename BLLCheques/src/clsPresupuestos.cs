@@ -355,7 +355,7 @@ namespace BLLCheques
         /// <returns>String con las actas separadas por coma</returns>
         public string CargarActaPresupuesto(int pIdEmpresa, DateTime pFechaInicio, DateTime pFechaFin, string pCuentaBancaria)
         {
-            string str = "";
+            string strActas = "";
             DALCheques.clsPresupuestos oPre = new DALCheques.clsPresupuestos();
 
             DataSet ds = oPre.CargarActasActasPresupuesto(pIdEmpresa, pFechaInicio, pFechaFin, pCuentaBancaria);
@@ -365,10 +365,10 @@ namespace BLLCheques
             {
                 // The separator is added only between minutes. One minute gives just that text,
                 // and no rows give an empty string.
-                str += (str != "" ? ", " : "") + dr["Acta"].ToString();
+                strActas += (strActas != "" ? ", " : "") + dr["Acta"].ToString();
             }
 
-            return str;
+            return strActas;
         }
         /// <summary>
         /// Método que carga el saldo de una cuenta de un tipo de presupuesto y una fuente en particular
