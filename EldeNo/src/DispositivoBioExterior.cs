@@ -427,7 +427,7 @@ namespace EldeNo
                 string pwd = "";
                 Int32 idwPrivilege = 0;
                 bool idwEnable = false;
-                string HelthCenterEnroll = "";
+                string ProximityCard = "";
 
                 Int32 idwTemplateLength = 0;
                 string TmpData = "";
@@ -453,7 +453,7 @@ namespace EldeNo
 
                     while (drvReloj.GetAllUserInfo(this.MachineNumber, ref idwEnrollNumber, ref Name, ref pwd, ref idwPrivilege, ref idwEnable))
                     {
-                        drvReloj.GetStrCardNumber(out HelthCenterEnroll);
+                        drvReloj.GetStrCardNumber(out ProximityCard);
                         bool usuarioHuella = false;
                         DataRow rowSoloUsuario = null;
                         // Every user read from the device takes the next number from 30005 upward,
@@ -484,9 +484,9 @@ namespace EldeNo
                                 // The device reports no card as "0", which is stored as an empty
                                 // string so the same table can be sent back through CargarUsuarios
                                 // without setting card 0.
-                                if (!HelthCenterEnroll.Equals("0"))
+                                if (!ProximityCard.Equals("0"))
                                 {
-                                    row["ProximityCard"] = HelthCenterEnroll;
+                                    row["ProximityCard"] = ProximityCard;
                                 }
                                 else
                                 {
@@ -530,9 +530,9 @@ namespace EldeNo
                                 if (rowSoloUsuario == null)
                                 {
                                     rowSoloUsuario = userTable.NewRow();
-                                    if (!HelthCenterEnroll.Equals("0"))
+                                    if (!ProximityCard.Equals("0"))
                                     {
-                                        rowSoloUsuario["ProximityCard"] = HelthCenterEnroll;
+                                        rowSoloUsuario["ProximityCard"] = ProximityCard;
                                     }
                                     else
                                     {
@@ -619,7 +619,7 @@ namespace EldeNo
 
                 string TmpData = "";
                 Int32 tmplen = 0;
-                string HelthCenterEnroll = "";  
+                string ProximityCard = "";  
 
                 bool bHabilitado = this.HabilitarDispositivo(false);
                 if (!bHabilitado)
@@ -635,7 +635,7 @@ namespace EldeNo
 
                     while (drvReloj.GetAllUserInfo(this.MachineNumber, ref idwEnrollNumber, ref Name, ref pwd, ref idwPrivilege, ref idwEnable))
                     {
-                        drvReloj.GetStrCardNumber(out HelthCenterEnroll);
+                        drvReloj.GetStrCardNumber(out ProximityCard);
                         bool usuarioHuella = false;
                         DataRow rowSoloUsuario = null;
                         int tmpCodigo = varConsecutivo++;
@@ -657,9 +657,9 @@ namespace EldeNo
                             {
                                 usuarioHuella = true;
                                 DataRow row = userTable.NewRow();
-                                if (!HelthCenterEnroll.Equals("0"))
+                                if (!ProximityCard.Equals("0"))
                                 {
-                                    row["ProximityCard"] = HelthCenterEnroll;
+                                    row["ProximityCard"] = ProximityCard;
                                 }
                                 else
                                 {
@@ -702,9 +702,9 @@ namespace EldeNo
                                 if (rowSoloUsuario == null)
                                 {
                                     rowSoloUsuario = userTable.NewRow();
-                                    if (!HelthCenterEnroll.Equals("0"))
+                                    if (!ProximityCard.Equals("0"))
                                     {
-                                        rowSoloUsuario["ProximityCard"] = HelthCenterEnroll;
+                                        rowSoloUsuario["ProximityCard"] = ProximityCard;
                                     }
                                     else
                                     {
@@ -809,7 +809,7 @@ namespace EldeNo
                 string pwd = "";
                 Int32 idwPrivilege = 0;
                 bool idwEnable = false;
-                string HelthCenterEnroll = "";
+                string ProximityCard = "";
 
                 Int32 idwTemplateLength = 0;
                 string TmpData = "";
@@ -854,7 +854,7 @@ namespace EldeNo
                             }
                             if (Agregar)
                             {
-                                drvReloj.GetStrCardNumber(out HelthCenterEnroll);
+                                drvReloj.GetStrCardNumber(out ProximityCard);
                                 bool usuarioHuella = false;
                                 DataRow rowSoloUsuario = null;
 
@@ -868,9 +868,9 @@ namespace EldeNo
                                     {
                                         usuarioHuella = true;
                                         DataRow row = userTable.NewRow();
-                                        if (!HelthCenterEnroll.Equals("0"))
+                                        if (!ProximityCard.Equals("0"))
                                         {
-                                            row["ProximityCard"] = HelthCenterEnroll;
+                                            row["ProximityCard"] = ProximityCard;
                                         }
                                         else
                                         {
@@ -911,9 +911,9 @@ namespace EldeNo
                                         if (rowSoloUsuario == null)
                                         {
                                             rowSoloUsuario = userTable.NewRow();
-                                            if (!HelthCenterEnroll.Equals("0"))
+                                            if (!ProximityCard.Equals("0"))
                                             {
-                                                rowSoloUsuario["ProximityCard"] = HelthCenterEnroll;
+                                                rowSoloUsuario["ProximityCard"] = ProximityCard;
                                             }
                                             else
                                             {
@@ -998,7 +998,7 @@ namespace EldeNo
 
                 string TmpData = "";
                 Int32 tmplen = 0;
-                string HelthCenterEnroll = "";
+                string ProximityCard = "";
 
                 bool bHabilitado = this.HabilitarDispositivo(false);
                 if (!bHabilitado)
@@ -1034,7 +1034,7 @@ namespace EldeNo
                         }
                         if (Agregar)
                         {
-                            drvReloj.GetStrCardNumber(out HelthCenterEnroll);
+                            drvReloj.GetStrCardNumber(out ProximityCard);
                             bool usuarioHuella = false;
                             DataRow rowSoloUsuario = null;
 
@@ -1048,9 +1048,9 @@ namespace EldeNo
                                 {
                                     usuarioHuella = true;
                                     DataRow row = userTable.NewRow();
-                                    if (!HelthCenterEnroll.Equals("0"))
+                                    if (!ProximityCard.Equals("0"))
                                     {
-                                        row["ProximityCard"] = HelthCenterEnroll;
+                                        row["ProximityCard"] = ProximityCard;
                                     }
                                     else
                                     {
@@ -1095,9 +1095,9 @@ namespace EldeNo
                                     if (rowSoloUsuario == null)
                                     {
                                         rowSoloUsuario = userTable.NewRow();
-                                        if (!HelthCenterEnroll.Equals("0"))
+                                        if (!ProximityCard.Equals("0"))
                                         {
-                                            rowSoloUsuario["ProximityCard"] = HelthCenterEnroll;
+                                            rowSoloUsuario["ProximityCard"] = ProximityCard;
                                         }
                                         else
                                         {
