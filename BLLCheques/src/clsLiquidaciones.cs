@@ -50,7 +50,7 @@ namespace BLLCheques
             if (vInfoEmpleado.FechaIngreso > vFechaPrestaciones)
                 vFechaPrestaciones = vInfoEmpleado.FechaIngreso.AddDays(-1);            
 
-            double bueno = 0;
+            double montoAguinaldo = 0;
             double diferenciaMeses = 0;
             double acumulados = 0;
             if (vFechaPrestaciones < pFecha)
@@ -62,14 +62,14 @@ namespace BLLCheques
                 
                 // The year-end bonus is a twelfth of the earnings for the period. Example: 1200000
                 // / 12 = 100000.
-                bueno = acumulados / 12;
-                bueno = Math.Round(bueno, 2);
-                if (double.IsNaN(bueno) || double.IsInfinity(bueno))
-                    bueno = 0;
+                montoAguinaldo = acumulados / 12;
+                montoAguinaldo = Math.Round(montoAguinaldo, 2);
+                if (double.IsNaN(montoAguinaldo) || double.IsInfinity(montoAguinaldo))
+                    montoAguinaldo = 0;
             }
 
             clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Aguinaldo,
-                bueno, string.Empty, vFechaPrestaciones, acumulados, diferenciaMeses);           
+                montoAguinaldo, string.Empty, vFechaPrestaciones, acumulados, diferenciaMeses);           
 
             return vInfoLiquidacionesDetalle;
         }
@@ -86,7 +86,7 @@ namespace BLLCheques
             if (vInfoEmpleado.FechaIngreso > vFechaPrestaciones)
                 vFechaPrestaciones = vInfoEmpleado.FechaIngreso;
 
-            double bueno = 0;
+            double montoServicios = 0;
             double diferenciaMeses = 0;
             double acumulados = 0;
             if (vFechaPrestaciones < pFecha)
@@ -96,14 +96,14 @@ namespace BLLCheques
 
                 acumulados = ObtenerAcumuladoServicios(pIdEmpresa, pIdEmpleado, vFechaPrestaciones.AddDays(1), pFecha);
 
-                bueno = acumulados / 12;
-                bueno = Math.Round(bueno, 2);
-                if (double.IsNaN(bueno) || double.IsInfinity(bueno))
-                    bueno = 0;
+                montoServicios = acumulados / 12;
+                montoServicios = Math.Round(montoServicios, 2);
+                if (double.IsNaN(montoServicios) || double.IsInfinity(montoServicios))
+                    montoServicios = 0;
             }
 
             clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.ServiciosProf,
-                bueno, string.Empty, vFechaPrestaciones, acumulados, diferenciaMeses);
+                montoServicios, string.Empty, vFechaPrestaciones, acumulados, diferenciaMeses);
 
             return vInfoLiquidacionesDetalle;
         }
@@ -115,13 +115,13 @@ namespace BLLCheques
             if (vInfoEmpleado.FechaIngreso > vFechaPrestaciones)
                 vFechaPrestaciones = vInfoEmpleado.FechaIngreso;
 
-            double aux = 0;
+            double montoCesantia = 0;
             double diferenciaMeses = 0;
             double acumulado = 0;
-            double diasAcumulados = 0;
-            double diasTrabajados = 0;
-            double saber = 0;
-            double bueno = 0;
+            double diasMes = 0;
+            double salarioAcumulado = 0;
+            double salarioDiario = 0;
+            double diasCesantia = 0;
             if (vFechaPrestaciones < pFecha)
             {
                 // The months used for the bracket table are rounded up past 25 leftover days and
@@ -133,88 +133,88 @@ namespace BLLCheques
                 acumulado = DiferenciaMesesDiasExacto(pFecha, vFechaPrestaciones);
                 acumulado = acumulado > 6 ? 6 : acumulado;
 
-                diasTrabajados = ObtenerAcumuladoUltimosSeisMeses(pIdEmpresa, pIdEmpleado, vFechaPrestaciones.AddDays(1), pFecha);
+                salarioAcumulado = ObtenerAcumuladoUltimosSeisMeses(pIdEmpresa, pIdEmpleado, vFechaPrestaciones.AddDays(1), pFecha);
 
-                diasAcumulados = pDiasCalculoLiquidacion;
+                diasMes = pDiasCalculoLiquidacion;
                 
                 // Gives the daily rate as earnings over the period, divided by the months in it
                 // (at most 6), divided by the days per month. Example: 600000 / 6 / 30 = 3333.33
                 // per day. When the months come to zero the result is NaN or infinity, and the
                 // check after the rounding turns the amount into 0.
-                saber = diasTrabajados / acumulado / diasAcumulados;
+                salarioDiario = salarioAcumulado / acumulado / diasMes;
                 
-                aux = 0;
-                bueno = 0;
+                montoCesantia = 0;
+                diasCesantia = 0;
                 // Sets the days of pay for each service bracket. Under 3 months pays nothing,
-                // because bueno stays 0 and aux stays 0 after the multiplication. The upper bound
-                // of each bracket is exclusive, except the 18-month bracket, which uses <=.
+                // because diasCesantia stays 0 and montoCesantia stays 0 after the multiplication.
+                // The upper bound of each bracket is exclusive, except the 18-month bracket, which uses <=.
                 if (diferenciaMeses < 3)
-                    aux = 0;
+                    montoCesantia = 0;
                 else if (diferenciaMeses < 6)
-                    bueno = 7;
+                    diasCesantia = 7;
                 else if (diferenciaMeses < 12)
-                    bueno = 14;
+                    diasCesantia = 14;
                 else if (diferenciaMeses <= 18)
-                    bueno = 19.5;
+                    diasCesantia = 19.5;
                 else if (diferenciaMeses < 24)
-                    bueno = 39;
+                    diasCesantia = 39;
                 else if (diferenciaMeses < 30)
-                    bueno = 40;
+                    diasCesantia = 40;
                 else if (diferenciaMeses < 36)
-                    bueno = 60;
+                    diasCesantia = 60;
                 else if (diferenciaMeses < 42)
-                    bueno = 61.5;
+                    diasCesantia = 61.5;
                 else if (diferenciaMeses < 48)
-                    bueno = 82;
+                    diasCesantia = 82;
                 else if (diferenciaMeses < 54)
-                    bueno = 84;
+                    diasCesantia = 84;
                 else if (diferenciaMeses < 60)
-                    bueno = 105;
+                    diasCesantia = 105;
                 else if (diferenciaMeses < 66)
-                    bueno = 106.2;
+                    diasCesantia = 106.2;
                 else if (diferenciaMeses < 72)
-                    bueno = 127.44;
+                    diasCesantia = 127.44;
                 else if (diferenciaMeses < 78)
-                    bueno = 129;
+                    diasCesantia = 129;
                 else if (diferenciaMeses < 84)
-                    bueno = 150.5;
+                    diasCesantia = 150.5;
                 else if (diferenciaMeses < 90)
-                    bueno = 154;
+                    diasCesantia = 154;
                 else if (diferenciaMeses < 96)
-                    bueno = 176;
+                    diasCesantia = 176;
                 else if (diferenciaMeses < 102)
-                    bueno = 176;
+                    diasCesantia = 176;
                 else if (diferenciaMeses < 108)
-                    bueno = 198;
+                    diasCesantia = 198;
                 else if (diferenciaMeses < 114)
-                    bueno = 198;
+                    diasCesantia = 198;
                 else if (diferenciaMeses < 120)
-                    bueno = 220;
+                    diasCesantia = 220;
                 else if (diferenciaMeses < 126)
-                    bueno = 215;
+                    diasCesantia = 215;
                 else if (diferenciaMeses < 132)
-                    bueno = 236.5;
+                    diasCesantia = 236.5;
                 else if (diferenciaMeses < 138)
-                    bueno = 231;
+                    diasCesantia = 231;
                 else if (diferenciaMeses < 144)
-                    bueno = 252;
+                    diasCesantia = 252;
                 else if (diferenciaMeses < 150)
-                    bueno = 246;
+                    diasCesantia = 246;
                 else if (diferenciaMeses < 156)
-                    bueno = 266.5;
+                    diasCesantia = 266.5;
                 else
-                    bueno = 260;
+                    diasCesantia = 260;
 
                 // The amount is the daily rate times the bracket days. Example: 3333.33 × 19.5 =
                 // 65000. The detail line stores the bracket days in the last field and the
                 // earnings in the one before it.
-                aux = Math.Round(saber * bueno, 2);
-                if (double.IsNaN(aux) || double.IsInfinity(aux))
-                    aux = 0;
+                montoCesantia = Math.Round(salarioDiario * diasCesantia, 2);
+                if (double.IsNaN(montoCesantia) || double.IsInfinity(montoCesantia))
+                    montoCesantia = 0;
             }
 
             clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.Cesantia,
-                aux, string.Empty, vFechaPrestaciones, diasTrabajados, bueno);
+                montoCesantia, string.Empty, vFechaPrestaciones, salarioAcumulado, diasCesantia);
 
             return vInfoLiquidacionesDetalle;
         }
@@ -250,8 +250,8 @@ namespace BLLCheques
             double total = 0;
             double dias = 0;
             double saldo = 0;
-            double saber = 0;
-            double bueno = 0;
+            double salarioDiario = 0;
+            double diasMes = 0;
             double acumulado = 0;
             if (vFechaPrestaciones < pFecha)
             {
@@ -301,13 +301,13 @@ namespace BLLCheques
 
                 saldo = ObtenerAcumuladoUltimosSeisMeses(pIdEmpresa, pIdEmpleado, vFechaPrestaciones.AddDays(1), pFecha);
 
-                bueno = pDiasCalculoLiquidacion;
+                diasMes = pDiasCalculoLiquidacion;
                 
                 // Same daily rate as in cesantía. The total is the daily rate times the vacation
                 // days computed above.
-                saber = saldo / acumulado / bueno;
+                salarioDiario = saldo / acumulado / diasMes;
                 
-                total = saber * dias;
+                total = salarioDiario * dias;
                 total = Math.Round(total, 2);
                 if (double.IsNaN(total) || double.IsInfinity(total))
                     total = 0;
@@ -354,8 +354,8 @@ namespace BLLCheques
                 double total = 0;
                 double dias = 0;
                 double saldo = 0;
-                double saber = 0;
-                double bueno = 0;
+                double salarioDiario = 0;
+                double diasMes = 0;
                 double acumulado = 0;
                 if (vFechaPrestaciones < pFecha)
                 {
@@ -394,11 +394,11 @@ namespace BLLCheques
 
                     saldo = ObtenerAcumuladoUltimosSeisMeses(pIdEmpresa, pIdEmpleado, vFechaPrestaciones.AddDays(1), pFecha);
 
-                    bueno = pDiasCalculoLiquidacion;
+                    diasMes = pDiasCalculoLiquidacion;
 
-                    saber = saldo / acumulado / bueno;
+                    salarioDiario = saldo / acumulado / diasMes;
 
-                    total = saber * dias;
+                    total = salarioDiario * dias;
                     total = Math.Round(total, 2);
                     if (double.IsNaN(total) || double.IsInfinity(total))
                         total = 0;
@@ -484,34 +484,34 @@ namespace BLLCheques
 
             // Unlike the other items, the earnings start on the hire date itself rather than the
             // day after.
-            double saber = ObtenerAcumuladoUltimosSeisMeses(pIdEmpresa, pIdEmpleado, vFechaPrestaciones, pFecha);
+            double salarioAcumulado = ObtenerAcumuladoUltimosSeisMeses(pIdEmpresa, pIdEmpleado, vFechaPrestaciones, pFecha);
 
-            double bueno = pDiasCalculoLiquidacion;
+            double diasMes = pDiasCalculoLiquidacion;
 
             // When there are zero months the rate is infinite or NaN, which the check after the
             // rounding turns into 0.
-            double dia = saber / meses / bueno;
+            double dia = salarioAcumulado / meses / diasMes;
 
             double salen = 0;
-            double aux = 0;
+            double diasPreAviso = 0;
             // Notice pay is 0 days under 3 months, 7 days under 6 months, 15 days under 12 months,
             // and 30 days after that. The value of salen set in the last branch is overwritten by
             // the rounding that follows.
             if (diferenciaMeses < 3)
-                aux = 0;
+                diasPreAviso = 0;
             else if (diferenciaMeses < 6)
-                aux = 7;
+                diasPreAviso = 7;
             else if (diferenciaMeses < 12)
-                aux = 15;
+                diasPreAviso = 15;
             else
-                salen = aux = 30;
+                salen = diasPreAviso = 30;
 
-            salen = Math.Round(aux * dia, 2);
+            salen = Math.Round(diasPreAviso * dia, 2);
             if (double.IsNaN(salen) || double.IsInfinity(salen))
                 salen = 0;
 
             clsInfoLiquidacionesDetalle vInfoLiquidacionesDetalle = new clsInfoLiquidacionesDetalle(-1, pIdEmpresa, clsInfoLiquidacionesDetalle.RubrosLiquidacion.PreAviso,
-                salen, string.Empty, vFechaPrestaciones, saber, aux);
+                salen, string.Empty, vFechaPrestaciones, salarioAcumulado, diasPreAviso);
 
             return vInfoLiquidacionesDetalle;
         }
