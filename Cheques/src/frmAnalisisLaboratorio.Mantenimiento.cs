@@ -7,8 +7,8 @@ namespace Cheques
     {
         /// <summary>
         /// Works out the values marked (*) on each tab (Brix-e, Sacarosa, Pureza ...) from the
-        /// readings typed in. The laboratory formulas did not come with the first commit and
-        /// nothing else in it states them, so the derived boxes are left as typed or loaded.
+        /// readings typed in. No laboratory formula is stated anywhere in the program, so the derived
+        /// boxes are left as typed or loaded.
         /// </summary>
         private void CalcularDatos()
         {

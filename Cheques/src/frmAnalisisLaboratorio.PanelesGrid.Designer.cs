@@ -3,7 +3,7 @@ namespace Cheques
     public partial class frmAnalisisLaboratorio : Formularios.frmMantenimientosSGridNew
     {
         /// <summary>
-        /// Last part of InitializeComponent (it did not come with the other parts): lays out the
+        /// Last part of InitializeComponent: lays out the
         /// two panels of the Informacion tab, the analysis tabs and the readings grid, wires the
         /// events the other parts handle, and ends the initialization the first part began.
         /// </summary>
