@@ -5,7 +5,7 @@ namespace Cheques
     using System.Drawing;
     using System.Windows.Forms;
 
-    // Layout part of frmCAPTipoTrabajo (none came with the form), in the pattern of frmCAPTipoLabor:
+    // Layout part of frmCAPTipoTrabajo, in the pattern of frmCAPTipoLabor:
     // the three boxes the form's code reads, with their labels, on the base form's information tab.
     public partial class frmCAPTipoTrabajo
     {
