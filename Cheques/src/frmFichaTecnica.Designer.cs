@@ -5,8 +5,7 @@ namespace Cheques
         #region Windows Form Designer generated code
 
         /// <summary>
-        /// The designer part of the technical sheet (it did not come with the other parts), written
-        /// from them: the Informacion tab holds the article and its production line classification,
+        /// The designer part of the technical sheet: the Informacion tab holds the article and its production line classification,
         /// then one tab each for notes, colours, sizes, processes, images and attachments.
         /// </summary>
         private void InitializeComponent()
