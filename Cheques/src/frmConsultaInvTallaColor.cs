@@ -1,4 +1,3 @@
-using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
@@ -33,8 +32,7 @@ namespace Cheques
 
         private void CargarGrid()
         {
-            DataSet vDatos = new BLLCheques.clsCompraVentaTallaColor().CargarCompraVentaTallaColorXArticulo(clsDatosGlobales.GIdEmpresa, _IdArticulo, -1, -1);
-            dgDatos.DataSource = vDatos.Tables[0];
+            dgDatos.DataSource = new BLLCheques.clsCompraVentaTallaColor().CargarCompraVentaTallaColorXArticulo(clsDatosGlobales.GIdEmpresa, _IdArticulo, -1, -1).Tables[0];
             dgDatos.DisplayLayout.Override.AllowUpdate = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Override.AllowDelete = Infragistics.Win.DefaultableBoolean.False;
             dgDatos.DisplayLayout.Override.AllowAddNew = AllowAddNew.No;
