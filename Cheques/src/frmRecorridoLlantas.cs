@@ -26,8 +26,7 @@ namespace Cheques
 
         private void frmRecorridoLlantas_Load(object sender, EventArgs e)
         {
-            BLLCheques.clsLLMovimientos lBLL = new BLLCheques.clsLLMovimientos();
-            dgRecorrido.DataSource = lBLL.CargarLLMovimientos(clsDatosGlobales.GIdEmpresa, -1, _IdMaquina).Tables[0];
+            dgRecorrido.DataSource = new BLLCheques.clsLLMovimientos().CargarLLMovimientos(clsDatosGlobales.GIdEmpresa, -1, _IdMaquina).Tables[0];
         }
     }
 }
