@@ -81,9 +81,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsACRecibos _BLL = new BLLCheques.clsACRecibos();
+            BLLCheques.clsACRecibos objBLL = new BLLCheques.clsACRecibos();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarACRecibos(dgDatos.Selected.Rows[Fila].Cells["NumRecibo"].Value.ToString(), GIdEmpresa);
+                objBLL.EliminarACRecibos(dgDatos.Selected.Rows[Fila].Cells["NumRecibo"].Value.ToString(), GIdEmpresa);
         }
 
         private void btnBuscarAbonado_Click(object sender, EventArgs e)

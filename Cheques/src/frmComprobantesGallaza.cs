@@ -95,9 +95,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsComprobanteTecle _BLL = new BLLCheques.clsComprobanteTecle();
+            BLLCheques.clsComprobanteTecle objBLL = new BLLCheques.clsComprobanteTecle();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarComprobanteTecle(Convert.ToInt64(dgDatos.Selected.Rows[Fila].Cells["IdComprobanteTecle"].Value), GIdEmpresa);
+                objBLL.EliminarComprobanteTecle(Convert.ToInt64(dgDatos.Selected.Rows[Fila].Cells["IdComprobanteTecle"].Value), GIdEmpresa);
         }
 
         private void dtpFecha_ValueChanged(object sender, EventArgs e)

@@ -71,9 +71,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsLaboratorioAnalisis _BLL = new BLLCheques.clsLaboratorioAnalisis();
+            BLLCheques.clsLaboratorioAnalisis objBLL = new BLLCheques.clsLaboratorioAnalisis();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarLaboratorioAnalisis(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdAnalisis"].Value.ToString()), GIdEmpresa);
+                objBLL.EliminarLaboratorioAnalisis(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdAnalisis"].Value.ToString()), GIdEmpresa);
         }
 
         protected override bool VerificaControles()

@@ -44,9 +44,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsProyectoAgricola _BLL = new BLLCheques.clsProyectoAgricola();
+            BLLCheques.clsProyectoAgricola objBLL = new BLLCheques.clsProyectoAgricola();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarProyectoAgricola(dgDatos.Selected.Rows[Fila].Cells["IdProyecto"].Value.ToString(), GIdEmpresa);
+                objBLL.EliminarProyectoAgricola(dgDatos.Selected.Rows[Fila].Cells["IdProyecto"].Value.ToString(), GIdEmpresa);
         }
 
         private void InitializeComponent()

@@ -44,9 +44,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsMovimientosDiesel _BLL = new BLLCheques.clsMovimientosDiesel();
+            BLLCheques.clsMovimientosDiesel objBLL = new BLLCheques.clsMovimientosDiesel();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarMovimientosDiesel(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdMovimiento"].Value.ToString()), GIdEmpresa);
+                objBLL.EliminarMovimientosDiesel(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdMovimiento"].Value.ToString()), GIdEmpresa);
         }
 
         private void InitializeComponent()

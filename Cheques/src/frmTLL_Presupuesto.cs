@@ -100,9 +100,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsTLL_Presupuesto _BLL = new BLLCheques.clsTLL_Presupuesto();
+            BLLCheques.clsTLL_Presupuesto objBLL = new BLLCheques.clsTLL_Presupuesto();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarTLL_Presupuesto(Convert.ToDateTime(dgDatos.Selected.Rows[Fila].Cells["Mes"].Value), Convert.ToDateTime(dgDatos.Selected.Rows[Fila].Cells["Año"].Value), GIdEmpresa, dgDatos.Selected.Rows[Fila].Cells["CodigoCuenta"].Value.ToString());
+                objBLL.EliminarTLL_Presupuesto(Convert.ToDateTime(dgDatos.Selected.Rows[Fila].Cells["Mes"].Value), Convert.ToDateTime(dgDatos.Selected.Rows[Fila].Cells["Año"].Value), GIdEmpresa, dgDatos.Selected.Rows[Fila].Cells["CodigoCuenta"].Value.ToString());
         }
 
         private void btnBuscarCuenta_Click(object sender, EventArgs e)
