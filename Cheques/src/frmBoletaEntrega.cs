@@ -32,7 +32,6 @@ namespace Cheques
             this.BotonBuscarVisible = false;
             this.BotonAgregarVisible = false;
             this.BotonModificarVisible = false;
-            this.BotonEliminarVisible = true;
             this.BotonEliminarVisible = !PantallaConsulta;
             Nuevo();
         }
@@ -50,9 +49,9 @@ namespace Cheques
 
         protected override void Eliminar()
         {
-            BLLCheques.clsBoletaEntrega _BLL = new BLLCheques.clsBoletaEntrega();
+            BLLCheques.clsBoletaEntrega objBLL = new BLLCheques.clsBoletaEntrega();
             for (int Fila = 0; Fila < dgDatos.Selected.Rows.Count; Fila++)
-                _BLL.EliminarBoletaEntrega(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdBoleta"].Value.ToString()), GIdEmpresa);
+                objBLL.EliminarBoletaEntrega(clsUtilidades.ValorCeldaLong(dgDatos.Selected.Rows[Fila].Cells["IdBoleta"].Value.ToString()), GIdEmpresa);
         }
 
         private void InitializeComponent()
