@@ -36,10 +36,9 @@ namespace Cheques
         {
             this.BotonImprimirVisible = false;
             this.BotonBuscarVisible = false;
-            this.BotonAgregarVisible = false;
+            this.BotonAgregarVisible = true;
             this.BotonModificarVisible = false;
             this.BotonEliminarVisible = false;
-            this.BotonAgregarVisible = true;
             Nuevo();
         }
 
