@@ -27,8 +27,8 @@ namespace Cheques
             // An error a screen's code leaves uncaught (a Load, a pick) is told and the program goes on, as the framework's
             // own error window lets it on Windows; Mono's default ends the application (Application.Exit). Once this thread
             // shows no window (Salir has closed them) it is told to no one.
-            Func<bool> vVentanas = () => Application.OpenForms.Cast<Form>().Any(f => f.Visible && !f.InvokeRequired);
-            Application.ThreadException += (s, e) => { if (vVentanas()) new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, e.Exception); };
+            Func<bool> vHayVentanas = () => Application.OpenForms.Cast<Form>().Any(f => f.Visible && !f.InvokeRequired);
+            Application.ThreadException += (s, e) => { if (vHayVentanas()) new frmMensajes("Se ha presentado un error inesperado. Por favor Contacte al Administrador del Sistema.", "Error", frmMensajes.eMensajesTipo.Error, e.Exception); };
 
             // Application.Exit under Mono ends only the innermost message loop (a dialog's, as the tablet's screens are shown)
             // and posts its quit to the start window it has closed, where it is lost: once this thread shows no window, a loop
@@ -38,7 +38,7 @@ namespace Cheques
             EventHandler vSalir = null;
             vSalir = (s, e) =>
             {
-                if (Thread.CurrentThread != vHilo || vVentanas()) return;
+                if (Thread.CurrentThread != vHilo || vHayVentanas()) return;
                 Application.Idle -= vSalir;
                 ApplicationContext vFin = new ApplicationContext();
                 Form vOculta = new Form();
