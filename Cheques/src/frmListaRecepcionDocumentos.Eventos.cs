@@ -431,7 +431,7 @@ namespace Cheques
         private void mnuRegistrarCompraInventario_Click(object sender, EventArgs e)
         {
             // Inventory purchases are blocked while a stock count is active for the company.
-            if (!clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, (clsInfoComprasVentas.Tipos)((int)clsInfoComprasVentas.Tipos.Compras)))
+            if (!clsUtilidades.VerificaTomaInventarioActivo(clsDatosGlobales.GIdEmpresa, clsInfoComprasVentas.Tipos.Compras))
                 RegistraCompraGasto(InfoCheques.clsInfoComprasVentas.Tipos.Compras, true, false);
         }
 
