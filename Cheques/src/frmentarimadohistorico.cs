@@ -78,7 +78,7 @@ namespace Cheques
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Convert.ToString(ex.Message));
+                MessageBox.Show(ex.Message);
             }
         }
 
