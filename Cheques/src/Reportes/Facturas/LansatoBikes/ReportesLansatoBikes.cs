@@ -1,4 +1,4 @@
-// Report classes that the screens open and whose report designs (.rpt) did not come with the project.
+// Report classes that the screens open; their report designs (.rpt) are not in the project.
 // Each one names its design by ResourceName; the data, parameters and subreports are the ones the
 // screens give it.
 using CrystalDecisions.CrystalReports.Engine;
