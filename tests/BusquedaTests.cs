@@ -381,6 +381,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// The shared search (SELLERA's frmBusqueda): a click on the cell button of a row marked not selectable tells so
+        /// and picks no row, as Enter does.
+        /// </summary>
+        [Fact]
+        public void UnClicEnLaCeldaDeUnaFilaNoSeleccionableNoLaDevuelve()
+        {
+            DataSet vDatos = new DataSet();
+            DataTable vTabla = vDatos.Tables.Add();
+            vTabla.Columns.Add("Nombre", typeof(string));
+            vTabla.Columns.Add("_Seleccionable", typeof(int));
+            vTabla.Rows.Add("CATEGORIA BLOQUEADA", 1);
+            List<string> vAvisos = new List<string>();
+            SELLERA.frmBusqueda vBusqueda = null;
+            _Programa.Dialogo = pDialogo =>
+            {
+                if (pDialogo is SELLERA.frmMensajes) { vAvisos.Add(pDialogo.Text); pDialogo.Close(); return false; }
+                if (!(pDialogo is SELLERA.frmBusqueda) || vBusqueda != null) return false;
+                vBusqueda = (SELLERA.frmBusqueda)pDialogo;
+                Infragistics.Win.UltraWinGrid.UltraGrid vLista = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(pDialogo, "dgBusqueda");
+                // after this check, so that the check closes the notice the click shows
+                pDialogo.BeginInvoke((Action)(() =>
+                {
+                    typeof(SELLERA.frmBusqueda).GetMethod("dgBusqueda_ClickCellButton", Privado).Invoke(pDialogo, new object[] { vLista, new Infragistics.Win.UltraWinGrid.CellEventArgs(vLista.Rows[0].Cells["Nombre"]) });
+                    pDialogo.Close();
+                }));
+                return false;
+            };
+            _Programa.Ejecutar(() => new SELLERA.frmBusqueda("Categoría", vDatos).ShowDialog());
+            _Programa.Dialogo = null;
+            Assert.Null(vBusqueda.FilaSeleccionada);
+            Assert.Equal(new[] { "No Seleccionable" }, vAvisos);
+        }
+
+        /// <summary>
         /// A word of the filter row holding an asterisk or brackets, as an article's name can ("1*2", "[PVC]"), lists
         /// the row whose text holds it, with no error for an invalid LIKE pattern.
         /// </summary>

@@ -364,7 +364,16 @@ namespace SELLERA
 
         private void dgBusqueda_ClickCellButton(object sender, CellEventArgs e)
         {
-            // A cell button returns its row directly, with no _Seleccionable check as on Enter.
+            // A cell button returns its row, under the same _Seleccionable rule as Enter.
+            if (dgBusqueda.DisplayLayout.Bands[0].Columns.IndexOf("_Seleccionable") != -1 && !_TodasSeleccionables)
+            {
+                if (int.Parse(e.Cell.Row.Cells["_Seleccionable"].Value.ToString()) > 0)
+                {
+                    new frmMensajes("La Celda no se puede seleccionar.", "No Seleccionable", frmMensajes.eMensajesTipo.Informacion);
+                    return;
+                }
+            }
+
             AsignaFilaSeleccionada(e.Cell.Row);
             this.Close();
         }
