@@ -131,12 +131,12 @@ namespace BLLCheques
                 SmtpClient smtp = new SmtpClient();
                 smtp.UseDefaultCredentials = false;
                 bool vUsarConfigGeneral = false;
-                // The support type sends through fixed credentials, a fixed host and port 587 with
-                // SSL off. Every other type takes its credentials, host, port and SSL setting from
-                // the loaded configuration.
+                // The support type sends through the account of the CorreoSoporte settings, a fixed host
+                // and port 587 with SSL off. Every other type takes its credentials, host, port and SSL
+                // setting from the loaded configuration.
                 if (_InfoCorreoElectronico.TipoCorreoEnvio == InfoCheques.clsInfoCorreoElectronico.TiposCorreoEnvio.Soporte)
                 {
-                    smtp.Credentials = new System.Net.NetworkCredential("fe-notifica@correo.example", "<SMTP_PASSWORD>");
+                    smtp.Credentials = new System.Net.NetworkCredential(System.Configuration.ConfigurationManager.AppSettings["CorreoSoporteUsuario"], System.Configuration.ConfigurationManager.AppSettings["CorreoSoporteClave"]);
                     vUsarConfigGeneral = true;
                 }
                 else
