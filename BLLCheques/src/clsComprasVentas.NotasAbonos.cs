@@ -91,12 +91,12 @@ namespace BLLCheques
                 cuentaCXC = llAsientos.CuentaCXCNacional(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto);
 
             AsientosDetalles.Add(new clsInfoAsientosDetalles(-1, pInfoCompraVenta.IdEmpresa,
-                cuentaCXC, 0, double.Parse(drLastRow["Saldo"].ToString()), "", pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales"));
+                cuentaCXC, 0, Math.Round(double.Parse(drLastRow["Saldo"].ToString()) * pInfoCompraVenta.TipoCambio,2), "", pInfoCompraVenta.Region == clsInfoProveedores.Regiones.Internacional ? "Cuentas por Cobrar Extranjero" : "Cuentas por Cobrar Nacionales"));
 
             // Income is the amount already paid, which is the invoice total minus the remaining
             // balance.
             AsientosDetalles.Add(new clsInfoAsientosDetalles(-1, pInfoCompraVenta.IdEmpresa,
-                llAsientos.CuentaIngresosCancelacionApartados(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto), 0, pInfoCompraVenta.Monto - double.Parse(drLastRow["Saldo"].ToString()), "", "Ingresos por Cancelación de Apartados"));
+                llAsientos.CuentaIngresosCancelacionApartados(pInfoCompraVenta.IdEmpresa, pInfoCompraVenta.IdCentroCosto), 0, Math.Round((pInfoCompraVenta.Monto - double.Parse(drLastRow["Saldo"].ToString())) * pInfoCompraVenta.TipoCambio,2), "", "Ingresos por Cancelación de Apartados"));
 
             string nombreProveedor = "";
 
