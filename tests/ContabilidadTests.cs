@@ -129,6 +129,27 @@ namespace Tests
         }
 
         [Fact]
+        public void RegenerarLosImpuestosDeUnaNotaDeVentaSinLineasCuentaElImpuestoUnaVez()
+        {
+            // A sales credit note saved without lines: 1000 taxed with 130 of tax and 500 exempt.
+            clsInfoComprasVentas vNota = new clsInfoComprasVentas(DateTime.Today, "NC9480", 9480, 13, 1630, 130, "CRC", 1000, 500, 1,
+                clsInfoComprasVentas.Tipos.NOTA_CREDITO_VENTA, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", DateTime.Today, DateTime.Today,
+                -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vNota);
+            try
+            {
+                new clsComprasVentas().RegenerarComprasVentasDocsImpuestos(IdEmpresa, clsInfoComprasVentas.Tipos.NOTA_CREDITO_VENTA, vNota.IdCompraVenta, -1);
+                Assert.Equal(130, new clsComprasVentasImpuestos().CargarComprasVentasImpuestos(vNota.IdCompraVenta, IdEmpresa).Tables[0].Rows.Cast<DataRow>()
+                    .Sum(r => Convert.ToDouble(r["MontoImpuestos"])), 2);
+            }
+            finally
+            {
+                new clsComprasVentasImpuestos().EliminarComprasVentasImpuestos(vNota.IdCompraVenta, IdEmpresa);
+                new DALCheques.clsComprasVentas().EliminarComprasVentas(vNota.IdCompraVenta, IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void UnPresupuestoSeGuardaConSusLineasSeLeeSeBuscaYSeElimina()
         {
             clsPresupuestos vPresupuestos = new clsPresupuestos();

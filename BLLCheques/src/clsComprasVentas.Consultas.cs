@@ -301,14 +301,13 @@ namespace BLLCheques
                             clsInfoComprasVentasImpuestos.TiposProductos.Bien); 
                             arrayListDetallesFactura.Add(infoDetalleFinal);
                         }
-                        // The exempt line uses a 0 percent rate, but the tax amount passed to it
-                        // is the header's Impuestos value.
+                        // The exempt line uses a 0 percent rate and carries no tax amount.
                         if (infoComprasVentas.Exento > 0)
                         {
                             clsInfoComprasVentasDetalle infoDetalleFinal = new clsInfoComprasVentasDetalle(1, infoComprasVentas.IdCompraVenta,
                             pIdEmpresa, pIdArticuloGeneralGastos, 1, 0, (infoComprasVentas.Exento), (infoComprasVentas.Exento),
                             0, 0, infoComprasVentas.Tipo, 0, false, "Gasto General", infoComprasVentas.Exento, 0, 1, "UND",
-                            "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, infoComprasVentas.Impuestos,
+                            "", null, null, clsInfoComprasVentasDetalle.Estados.Pendiente, true, 1, 0, "", 0, -1, 0, 0,
                             clsInfoComprasVentasImpuestos.TiposProductos.Bien);
 
                             arrayListDetallesFactura.Add(infoDetalleFinal);
