@@ -107,6 +107,31 @@ namespace Tests
         }
 
         [Fact]
+        public void LosAbonosDeUnaFacturaSeBuscanPorLaFacturaYNoPorLaCaja()
+        {
+            BorrarDocumentos();
+            clsInfoProveedores vCliente = NuevoCliente("Cliente Abonado", false);
+            clsInfoComprasVentas vFactura = new clsInfoComprasVentas(DateTime.Today, "F-" + vCliente.IdProveedor, vCliente.IdProveedor, 0, 1000, 0,
+                "CRC", 0, 1000, 1, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Crédito",
+                DateTime.Today, DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false,
+                clsInfoProveedores.Regiones.Nacional, false, 1);
+            new DALCheques.clsComprasVentas().InsertarComprasVentas(vFactura);
+            try
+            {
+                // Abono aplicado con la factura 943077 (sin caja): se halla por esa factura.
+                new clsComprasVentas().ModificarCuentaCobrarPagar(vFactura.IdCompraVenta, IdEmpresa, DateTime.Today, 1, 400, 1000, -1, -1, -1, "", "FT",
+                    -1, -1, 943077, 0, DateTime.Today);
+                DataRow vAbono = new clsComprasVentas().CargarAbonosFactura(IdEmpresa, 943077).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(400, Convert.ToDouble(vAbono["MontoAbono"]), 2);
+            }
+            finally
+            {
+                BorrarDocumentos();
+                new clsProveedores().EliminarProveedor(vCliente.IdProveedor, IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void LaExistenciaDeLaBodegaSigueLasEntradasYSalidasDelArticulo()
         {
             const int IdBodega = 94301;

@@ -278,7 +278,7 @@ namespace BLLCheques
         public DataSet CargarAbonosFactura(int pIdEmpresa, long pIdFactura)
         {
             DALCheques.clsComprasVentas bdComprasVentas = new DALCheques.clsComprasVentas();
-            return bdComprasVentas.CargarAbonosCaja(pIdEmpresa, pIdFactura);
+            return bdComprasVentas.CargarAbonosFactura(pIdEmpresa, pIdFactura);
         }
 
         public DataSet CargarComprasVentasPosteriorAlLote(int pIdEmpresa, long pIdArticulo, string pLote, DateTime pFecha)
