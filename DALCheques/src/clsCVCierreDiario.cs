@@ -31,9 +31,8 @@ namespace DALCheques
 
         public void ModificarCVCierreDiario(InfoCheques.clsInfoCVCierreDiario pInfoCVCierreDiario)
         {
-            // This sends eighteen values, without the MontoGravado1 that the insert passes, so
-            // that field is not sent when a closing is updated.
-            object[] parametros = { pInfoCVCierreDiario.IdCierre, pInfoCVCierreDiario.IdEmpresa, pInfoCVCierreDiario.Fecha, pInfoCVCierreDiario.MontoFormaPagoVenta, pInfoCVCierreDiario.MontoVentaExenta, pInfoCVCierreDiario.MontoGravada, pInfoCVCierreDiario.MontoImpuestoVenta, pInfoCVCierreDiario.MontoImpuestoServicio, pInfoCVCierreDiario.MontoRegalia, pInfoCVCierreDiario.MontoRetiro, pInfoCVCierreDiario.MontoTarjeta, pInfoCVCierreDiario.MontoFaltante, pInfoCVCierreDiario.MontoSobrante, pInfoCVCierreDiario.MontoGasto, pInfoCVCierreDiario.MontoCredito, pInfoCVCierreDiario.MontoAbono, pInfoCVCierreDiario.NumCierre, pInfoCVCierreDiario.MontoAbonoCXP};
+            // Sends the insert's nineteen values, MontoGravado1 last, in Proc_CVCierreDiario_Actualizar's order.
+            object[] parametros = { pInfoCVCierreDiario.IdCierre, pInfoCVCierreDiario.IdEmpresa, pInfoCVCierreDiario.Fecha, pInfoCVCierreDiario.MontoFormaPagoVenta, pInfoCVCierreDiario.MontoVentaExenta, pInfoCVCierreDiario.MontoGravada, pInfoCVCierreDiario.MontoImpuestoVenta, pInfoCVCierreDiario.MontoImpuestoServicio, pInfoCVCierreDiario.MontoRegalia, pInfoCVCierreDiario.MontoRetiro, pInfoCVCierreDiario.MontoTarjeta, pInfoCVCierreDiario.MontoFaltante, pInfoCVCierreDiario.MontoSobrante, pInfoCVCierreDiario.MontoGasto, pInfoCVCierreDiario.MontoCredito, pInfoCVCierreDiario.MontoAbono, pInfoCVCierreDiario.NumCierre, pInfoCVCierreDiario.MontoAbonoCXP, pInfoCVCierreDiario.MontoGravado1};
 
             clsConexionBD.ExecuteNonQuery("Proc_CVCierreDiario_Actualizar", parametros);
         }
