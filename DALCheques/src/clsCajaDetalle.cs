@@ -34,9 +34,8 @@ namespace DALCheques
 
         public void ModificarCajaDetalle(clsInfoCajaDetalle pInfoCajaDetalle)
         {
-            // IdDetalle is not passed, so the procedure identifies the line by the other values it
-            // receives.
-            clsConexionBD.ExecuteNonQuery("Proc_CajaDetalle_Modificar", pInfoCajaDetalle.IdCaja, pInfoCajaDetalle.CodigoCuenta, pInfoCajaDetalle.FechaDocumento,
+            // IdDetalle goes first, as on delete, so the procedure updates that one line.
+            clsConexionBD.ExecuteNonQuery("Proc_CajaDetalle_Modificar", pInfoCajaDetalle.IdDetalle, pInfoCajaDetalle.IdCaja, pInfoCajaDetalle.CodigoCuenta, pInfoCajaDetalle.FechaDocumento,
             pInfoCajaDetalle.NumeroDocumento, pInfoCajaDetalle.MontoDebe, pInfoCajaDetalle.MontoHaber, pInfoCajaDetalle.IdEmpresa, pInfoCajaDetalle.IdCentroCosto);
         }
 
