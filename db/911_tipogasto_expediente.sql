@@ -65,7 +65,7 @@ BEGIN
     UPDATE ExpedienteTipoNodo SET NombreTipoNodo = pNombreTipoNodo WHERE IdTipoNodo = pIdTipoNodo AND IdEmpresa = pIdEmpresa;
 END //
 
-CREATE OR REPLACE PROCEDURE Proc_ExpedienteTipoNodo_Eliminar(pIdTipoNodo DOUBLE, pIdEmpresa INT)
+CREATE OR REPLACE PROCEDURE Proc_ExpedienteTipoNodo_Eliminar(pIdTipoNodo BIGINT, pIdEmpresa INT)
 BEGIN
     DELETE FROM ExpedienteTipoNodo WHERE IdTipoNodo = pIdTipoNodo AND IdEmpresa = pIdEmpresa;
 END //

@@ -54,6 +54,18 @@ namespace Tests
         }
 
         [Fact]
+        public void UnTipoDeNodoConCodigoGrandeSeBorraPorSuCodigo()
+        {
+            clsExpedienteTipoNodo vNodos = new clsExpedienteTipoNodo();
+            clsInfoExpedienteTipoNodo vNodo = new clsInfoExpedienteTipoNodo(IdEmpresa, "Actas");
+            vNodos.InsertarExpedienteTipoNodo(vNodo);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "UPDATE ExpedienteTipoNodo SET IdTipoNodo = 16777217 WHERE IdTipoNodo = " + vNodo.IdTipoNodo);
+            vNodos.EliminarExpedienteTipoNodo(16777217, IdEmpresa);
+            Assert.Empty(vNodos.CargarExpedienteTipoNodo(IdEmpresa).Tables[0].Rows);
+        }
+
+        [Fact]
         public void UnTipoDeCambioDeCierreQuedaFijoCuandoLaMonedaTieneUnoPosterior()
         {
             clsDiferencialCambiario vDiferenciales = new clsDiferencialCambiario();

@@ -34,11 +34,9 @@ namespace DALCheques
         /// <summary>
         /// Eliminar la información del ExpedienteTipoNodo seleccionado
         /// </summary>
-        public void EliminarExpedienteTipoNodo(float pIdTipoNodo, int pIdEmpresa)
+        public void EliminarExpedienteTipoNodo(long pIdTipoNodo, int pIdEmpresa)
         {
-            // The id arrives here as a float and is passed to the procedure as a float. Large long
-            // ids cannot all be represented exactly as a float, so such an id may not equal the
-            // stored one.
+            // The id is passed as a long, the width of IdTipoNodo, so it matches the stored one exactly.
             clsConexionBD.ExecuteNonQuery("Proc_ExpedienteTipoNodo_Eliminar", pIdTipoNodo, pIdEmpresa);
         }
         /// <summary>
