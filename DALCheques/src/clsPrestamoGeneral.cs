@@ -150,12 +150,12 @@ namespace DALCheques
             return clsConexionBD.ExecuteDataset("Proc_PrestamosXCobrar_Planillas", pIdEmpresa, pIdPlanilla);
         }
         /// <summary>
-        /// Reuses the general loan select procedure with a different set of arguments than
-        /// CargarPrestamoGeneral.
+        /// Reads the loan-payroll links with the same keys as InsertaPrestamosPlanilla and
+        /// EliminarPrestamosPlanilla.
         /// </summary>
         public DataSet CargarPrestamosPlanilla(long pIdPrestamo, long pIdPlanilla, Int32 pIdEmpresa)
         {
-            return clsConexionBD.ExecuteDataset("Proc_PrestamoGeneral_Seleccionar", pIdPrestamo, pIdPlanilla, pIdEmpresa);
+            return clsConexionBD.ExecuteDataset("Proc_PrestamoPlanilla_Seleccionar", pIdPrestamo, pIdPlanilla, pIdEmpresa);
         }
         /// <summary>
         /// The five lookups below share one procedure. Each fills one source slot, in the order
