@@ -57,8 +57,13 @@ BEGIN
     DELETE FROM ACE_RegistroDetalle WHERE IdRegistro = pIdRegistro AND IdEmpresa = pIdEmpresa;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_ACE_HistoricoCostos_Insertar(pIdEmpresa INT, pIdArticulo BIGINT, pFecha DATETIME, pCantidad DOUBLE, pCosto DOUBLE)
+BEGIN
+    INSERT INTO ACE_HistoricoCostos (IdEmpresa, IdArticulo, Fecha, Cantidad, Costo) VALUES (pIdEmpresa, pIdArticulo, pFecha, pCantidad, pCosto);
+END //
+
 -- The unit cost of each article of the close: from the last stage it reached, final cost over final quantity.
-CREATE OR REPLACE PROCEDURE Proc_ACE_HistoricoCostos_Insertar(pIdRegistro BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+CREATE OR REPLACE PROCEDURE Proc_ACE_HistoricoCostos_InsertarXAsiento(pIdRegistro BIGINT, pIdEmpresa INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
     INSERT INTO ACE_HistoricoCostos (IdEmpresa, IdArticulo, Fecha, Cantidad, Costo, IdRegistro)
     SELECT d.IdEmpresa, d.IdArticulo, r.FechaHistorico, d.CantFinal, IF(d.CantFinal = 0, 0, d.CostoFinal / d.CantFinal), d.IdRegistro

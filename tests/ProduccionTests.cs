@@ -210,6 +210,25 @@ namespace Tests
             Assert.Equal(0, vCierres.CargarACE_Registro(IdEmpresa, vCierre.IdRegistro, vInicio, vFin).Tables[0].Rows.Count);
         }
 
+        [Fact]
+        public void UnCostoHistoricoSueltoSeGuardaConSuArticuloYCosto()
+        {
+            DateTime vFecha = new DateTime(2026, 2, 28);
+            clsACE_HistoricoCostos vHistorico = new clsACE_HistoricoCostos();
+            vHistorico.InsertarACE_HistoricoCostos(new clsInfoACE_HistoricoCostos(IdEmpresa, 7, vFecha, 4, 125.5));
+            try
+            {
+                DataRow vFila = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "SELECT IdArticulo, Costo FROM ACE_HistoricoCostos WHERE IdEmpresa = " + IdEmpresa + " AND Fecha = '2026-02-28'").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(7L, Convert.ToInt64(vFila["IdArticulo"]));
+                Assert.Equal(125.5, Convert.ToDouble(vFila["Costo"]));
+            }
+            finally
+            {
+                vHistorico.EliminarACE_HistoricoCostos(IdEmpresa, vFecha);
+            }
+        }
+
         /// <summary>
         /// Cierre de costos (frmACE_ProcesoCierre): el botón de la celda CIF de un artículo abre el gasto de producción cargado a
         /// ese artículo (CIF Producto, como lo guarda frmDetalleGastos).

@@ -25,7 +25,7 @@ namespace DALCheques
 //Insertar X Asiento
  public void  InsertarACE_HistoricoCostos(long pIdRegistro,int pIdEmpresa, DateTime pFechaInicio, DateTime pFechaFin)
  {
-     clsConexionBD.ExecuteNonQuery("Proc_ACE_HistoricoCostos_Insertar", pIdRegistro, pIdEmpresa, pFechaInicio, pFechaFin);
+     clsConexionBD.ExecuteNonQuery("Proc_ACE_HistoricoCostos_InsertarXAsiento", pIdRegistro, pIdEmpresa, pFechaInicio, pFechaFin);
  }
 //Eliminar
 public void  EliminarACE_HistoricoCostos(int pIdEmpresa, DateTime pFecha)
