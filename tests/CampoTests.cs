@@ -339,6 +339,17 @@ namespace Tests
         }
 
         [Fact]
+        public void ElAbonoInicialDeLaFacturaDelAcueductoLlevaSuTotal()
+        {
+            const int IdEmpresa = 9509;
+            clsInfoACFacturas vFactura = new clsInfoACFacturas(-1, IdEmpresa, 95091, 1, DateTime.Today, DateTime.Today.AddDays(15), -1, 950901,
+                120, 500, 2000, 30, "cajero", 0, 1, false);
+            new clsACFacturas().InsertarACFactura(vFactura);
+            Assert.Equal(2650, Convert.ToDouble(Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT Monto FROM ACFacturaAbonos WHERE IdEmpresa = " + IdEmpresa + " AND IdAbono = 1 AND IdFactura = " + vFactura.IdFactura).Tables[0].Rows[0][0]), 2);
+        }
+
+        [Fact]
         public void ElRecorridoDeTemperaturasDelTecnicoQuedaEnElHistoricoDeLaMaquina()
         {
             const int IdEmpresa = 9503;

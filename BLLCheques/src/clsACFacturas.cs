@@ -26,11 +26,12 @@ namespace BLLCheques
             // invoice.
             DALCheques.clsACFacturas xClsACFacturas = new DALCheques.clsACFacturas();
             xClsACFacturas.InsertarACFacturas(pInfoACFactura);
-            // On this path the abono amount is CuotaBase alone and it is dated at
-            // FechaVencimiento. The recalculating paths use the full total and the invoice Fecha.
+            // On this path the abono carries the amounts given on the invoice and it is dated at
+            // FechaVencimiento. The recalculating paths use the invoice Fecha.
+            double VMontoTotal = pInfoACFactura.MantHidrante + pInfoACFactura.CanonNaciente + pInfoACFactura.CuotaBase + pInfoACFactura.Excendente;
             clsInfoACFacturaAbonos VInfoACFacturaAbono = new clsInfoACFacturaAbonos(pInfoACFactura.IdFactura,
                                                                                      1, pInfoACFactura.IdEmpresa, "", pInfoACFactura.FechaVencimiento,
-                                                                                     0, pInfoACFactura.CuotaBase, pInfoACFactura.CuotaBase, false);
+                                                                                     0, VMontoTotal, VMontoTotal, false);
             clsACFacturaAbonos VClsACFacturaAbono = new clsACFacturaAbonos();
             VClsACFacturaAbono.InsertarACFacturaAbonos(VInfoACFacturaAbono);
         }
