@@ -316,6 +316,23 @@ namespace Tests
             Assert.Empty(new clsCambioPreciosDetalle().CargarCambioPreciosDetalle(vCambio.IdCambio, IdEmpresa).Tables[0].Rows);
         }
         [Fact]
+        public void ElCambioDePreciosModificadoGuardaSuEncabezado()
+        {
+            clsCambioPrecios vCambios = new clsCambioPrecios();
+            clsInfoCambioPrecios vCambio = new clsInfoCambioPrecios(-1, IdEmpresa, DateTime.Now, "supervisor", clsInfoCambioPrecios.Estados.Normal);
+            vCambios.InsertarCambioPrecios(vCambio, new System.Collections.ArrayList());
+            try
+            {
+                vCambios.ModificarCambioPrecios(new clsInfoCambioPrecios(vCambio.IdCambio, IdEmpresa, DateTime.Now, "gerente", clsInfoCambioPrecios.Estados.Normal), new System.Collections.ArrayList());
+                Assert.Equal("gerente", vCambios.BusquedaCambioPrecios(IdEmpresa, clsInfoCambioPrecios.Estados.Normal).Tables[0].Rows.Cast<DataRow>()
+                    .Single(r => Convert.ToInt64(r["_IdCambio"]) == vCambio.IdCambio)["Usuario"]);
+            }
+            finally
+            {
+                vCambios.EliminarCambioPrecios(vCambio.IdCambio, IdEmpresa);
+            }
+        }
+        [Fact]
         public void LaRecetaDelProyectoSeHallaPorSuDiaYAlBorrarseSeLlevaSusLineasYDevoluciones()
         {
             clsArticulos vArticulos = new clsArticulos();

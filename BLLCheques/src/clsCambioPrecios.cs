@@ -43,14 +43,15 @@ namespace BLLCheques
 
 
         /// <summary>
-        /// The lines are replaced rather than merged: all lines of IdCambio are deleted (detail id
-        /// -1), then every element of pArrDetalles is inserted.
+        /// The header is updated, then the lines are replaced rather than merged: all lines of
+        /// IdCambio are deleted (detail id -1), then every element of pArrDetalles is inserted.
         /// </summary>
         public void ModificarCambioPrecios(clsInfoCambioPrecios pInfoCambioPrecios, ArrayList pArrDetalles)
         {
             DALCheques.clsCambioPrecios ldal_cambioprecios = new DALCheques.clsCambioPrecios();
             clsCambioPreciosDetalle ldal_cambioprecio = new clsCambioPreciosDetalle();
 
+            ldal_cambioprecios.ModificarCambioPrecios(pInfoCambioPrecios);
             ldal_cambioprecio.EliminarCambioPreciosDetalle(pInfoCambioPrecios.IdCambio, -1, pInfoCambioPrecios.IdEmpresa);
 
             foreach (clsInfoCambioPreciosDetalle lInfoDetalle in pArrDetalles)
