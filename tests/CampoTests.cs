@@ -350,6 +350,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ElChequeDelPagoDeCaniaQuedaActivo()
+        {
+            const int IdEmpresa = 9511;
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM CuentasBancarias WHERE IdEmpresa = " + IdEmpresa);
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(IdEmpresa, "INGENIO 9511", "2222-9511", "", "Grecia", null, 2, clsInfoEmpresa.Estados.Activa, "",
+                clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-951100", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO 9511", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9511", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", false, -1, 0), "cajero");
+            clsInfoChequesCania vPago = new clsInfoChequesCania(IdEmpresa, 95111, 0, 0, 100, 10, 0, 0, 0, 0, 0, 0, 0, 0, 1000, 0, -1, DateTime.Today,
+                (int)clsInfoCheque.Tipos.Cheque, clsInfoChequesCania.Tipos.Compra, 0, 0, 0, 0, -1);
+            new clsChequesCania().InsertarChequesCania(vPago, vBanco.IdBanco, "100-9511", 95111, "FINCA 9511", 9511, "cajero", null, null, null, false, -1);
+            Assert.Equal(0, Convert.ToInt32(Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT Estado FROM Cheques WHERE IdEmpresa = " + IdEmpresa + " AND IdCheque = " + vPago.IdCheque).Tables[0].Rows[0][0]));
+        }
+
+        [Fact]
         public void ElRecorridoDeTemperaturasDelTecnicoQuedaEnElHistoricoDeLaMaquina()
         {
             const int IdEmpresa = 9503;

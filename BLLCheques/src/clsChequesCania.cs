@@ -110,12 +110,12 @@ namespace BLLCheques
                 {                    
                     clsMonedas bllMonedas = new clsMonedas();
                     clsInfoMonedas infoMonedas = bllMonedas.CargarMonedas(hayInfoEmpresa.MonedaLocal);
-                    // The document is created in the ANULADO state, and its amount is also written
-                    // out in words in the company's local currency.
+                    // The document is created active, and its amount is also written out in words
+                    // in the company's local currency.
                     IdChequeCania = bllCheques.InsertarCheque(new clsInfoCheque(pNumDocumento, pInfoChequesCania.IdProveedor, pIdBanco, pInfoChequesCania.Fecha,
                         Monto, clsUtilidades.EnLetras(Monto, infoMonedas.NombreMoneda),
                         pCuentaBancaria, (clsInfoCheque.Tipos)pInfoChequesCania.TipoPago, pInfoChequesCania.Tipo == clsInfoChequesCania.Tipos.Compra ? "Pago de Caña" : "Reajuste de Caña",
-                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Nulo, pInfoChequesCania.IdEmpresa,
+                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Activo, pInfoChequesCania.IdEmpresa,
                         pNombreClienteCania, -1, -1, -1, pUsuario, 1,
                         "", "", pInfoChequesCania.Fecha, false),
                         lstInfoChequesDetalles, null, null, null, null, null, null, pDSPrestamos, pDSCXC, null, null);
