@@ -370,6 +370,31 @@ namespace Tests
         }
 
         [Fact]
+        public void ElChequeDelPagoDeFletesQuedaActivo()
+        {
+            const int IdEmpresa = 9512;
+            clsEmpresas vEmpresas = new clsEmpresas();
+            vEmpresas.EliminarEmpresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM CuentasBancarias WHERE IdEmpresa = " + IdEmpresa
+                + "; DELETE FROM Cuentas WHERE IdEmpresa = " + IdEmpresa);
+            vEmpresas.InsertarEmpresa(new clsInfoEmpresa(IdEmpresa, "INGENIO 9512", "2222-9512", "", "Grecia", null, 2, clsInfoEmpresa.Estados.Activa, "",
+                clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-951200", "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "");
+            new clsCuentas().InsertarCuenta(new clsInfoCuentas("5-01", "FLETES", IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0, "", "", 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO 9512", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            new clsCuentasBancarias().InsertarCuentasBancarias(new clsInfoCuentasBancarias("100-9512", IdEmpresa, vBanco.IdBanco,
+                clsInfoCuentasBancarias.Estados.Activo, "1-01", "¢", -1, "", "", false, -1, 0), "cajero");
+            clsInfoListaConfiguraciones vParametros = new clsInfoListaConfiguraciones();
+            vParametros.CtaPagoFletesPropia = "5-01";
+            vParametros.CtaCuentasporPagarNacional = "2-01";
+            clsInfoChequesFletes vFlete = new clsInfoChequesFletes(IdEmpresa, DateTime.Today, 95121, 0, 0, 800, 200, 0, -1);
+            new clsChequesFletes().InsertarChequesFletes(vFlete, vBanco.IdBanco, "100-9512", "FLETERO 9512", 9512, "cajero", vParametros, clsInfoCheque.Tipos.Cheque, null);
+            Assert.Equal(0, Convert.ToInt32(Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT Estado FROM Cheques WHERE IdEmpresa = " + IdEmpresa + " AND IdCheque = " + vFlete.IdCheque).Tables[0].Rows[0][0]));
+        }
+
+        [Fact]
         public void ElRecorridoDeTemperaturasDelTecnicoQuedaEnElHistoricoDeLaMaquina()
         {
             const int IdEmpresa = 9503;

@@ -96,7 +96,7 @@ namespace BLLCheques
                     long IdCheque = bllCheques.InsertarCheque(new clsInfoCheque(pNumCheque, pInfoChequesFletes.IdProveedor, pIdBanco, pInfoChequesFletes.Fecha,
                         Monto, clsUtilidades.EnLetras(Monto, infoMonedas.NombreMoneda),
                         pCuentaBancaria, pTipoPago, "Pago de Fletes de Caña",
-                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Nulo, pInfoChequesFletes.IdEmpresa,
+                        hayInfoEmpresa.MonedaLocal, clsInfoCheque.Estados.Activo, pInfoChequesFletes.IdEmpresa,
                         pNombreProveedor, -1, -1, -1, pUsuario, 1,
                         "", "", pInfoChequesFletes.Fecha, false),
                         lstInfoChequesDetalles, dtsCuentas, null, null, null, null, null, pDSPrestamos, null, null, null);
