@@ -92,6 +92,7 @@ INSERT IGNORE INTO CuentasBancariasFormatos (IdFormato, NombreFormato) VALUES
     (4, 'Transferencia BNCR'), (5, 'Transferencia Formato');
 
 -- Abonos a facturas de compra y venta (Proc_CuentasCobrarPagar_Actualizar): por cheque, recibo, nota, caja o factura.
+-- Estado 0 marca el último abono del documento, el que da su saldo; 1 los anteriores.
 CREATE TABLE IF NOT EXISTS CuentasCobrarPagar (
     IdCompraVenta       BIGINT          NOT NULL,
     IdEmpresa           INT             NOT NULL,
@@ -109,6 +110,7 @@ CREATE TABLE IF NOT EXISTS CuentasCobrarPagar (
     IdFactura           BIGINT          NOT NULL DEFAULT -1,
     AbonoIntereses      DOUBLE          NOT NULL DEFAULT 0,
     FechaIntereses      DATETIME        NULL,
+    Estado              BOOLEAN         NOT NULL DEFAULT 0,
     PRIMARY KEY (IdEmpresa, IdCompraVenta, NumAbono),
     KEY IX_CuentasCobrarPagar_Cheque (IdEmpresa, IdCheque)
 );

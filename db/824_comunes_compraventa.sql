@@ -77,13 +77,13 @@ BEGIN
            AS PuedeModificar;
 END //
 
--- Abonos de un documento (pNumAbono -1: todos) con el saldo que deja cada uno.
+-- Abonos de un documento (pNumAbono -1: todos) con el saldo que deja cada uno; Estado 0 el último (db/630).
 CREATE OR REPLACE PROCEDURE Proc_ComprasVentasAbonos_Seleccionar(pIdEmpresa INT, pIdCompraVenta BIGINT, pNumAbono INT)
 BEGIN
     SELECT c.IdCompraVenta, c.IdEmpresa, c.Fecha, c.NumAbono, c.MontoAbono, c.SaldoAnterior,
            c.SaldoAnterior - c.MontoAbono AS Saldo, c.IdCheque, c.IdEmpleado, c.IdPago, IFNULL(c.NumeroRecibo, '') AS NumRecibo,
            c.TipoDocumento, c.IdNota, c.IdCaja, c.IdFactura, c.AbonoIntereses, c.FechaIntereses, cv.Monto, cv.TipoCambio,
-           cv.NumeroFactura, cv.CodigoMoneda
+           cv.NumeroFactura, cv.CodigoMoneda, c.Estado
     FROM CuentasCobrarPagar c
     JOIN ComprasVentas cv ON cv.IdCompraVenta = c.IdCompraVenta AND cv.IdEmpresa = c.IdEmpresa
     WHERE c.IdEmpresa = pIdEmpresa AND c.IdCompraVenta = pIdCompraVenta AND (pNumAbono = -1 OR c.NumAbono = pNumAbono)

@@ -29,6 +29,7 @@ BEGIN
         SELECT IFNULL(MAX(NumAbono), 0) + 1 INTO vNumAbono FROM CuentasCobrarPagar
         WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
     END IF;
+    UPDATE CuentasCobrarPagar SET Estado = 1 WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
     INSERT INTO CuentasCobrarPagar (IdCompraVenta, IdEmpresa, Fecha, NumAbono, MontoAbono, SaldoAnterior, IdCheque, IdEmpleado,
         IdPago, NumeroRecibo, TipoDocumento, IdNota, IdCaja, IdFactura, AbonoIntereses, FechaIntereses)
     VALUES (pIdCompraVenta, pIdEmpresa, pFecha, vNumAbono, pMontoAbono, pSaldoAnterior, pIdCheque, pIdEmpleado,
@@ -36,14 +37,16 @@ BEGIN
 END //
 
 -- Quita el abono pNumAbonoEliminar del documento (al eliminar o anular el recibo, cheque, nota o caja que lo
--- hizo): el saldo del documento vuelve a crecer en lo abonado. Los demás valores describen el documento que se
--- revierte y no cambian qué fila se quita.
+-- hizo): el saldo del documento vuelve a crecer en lo abonado y el último abono que queda vuelve a Estado 0. Los
+-- demás valores describen el documento que se revierte y no cambian qué fila se quita.
 CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_ActualizarCuenta(pIdCompraVenta BIGINT, pIdEmpresa INT, pMontoAbono DOUBLE,
     pFecha DATETIME, pNumAbonoEliminar INT, pIdCheque BIGINT, pNumRecibo VARCHAR(50), pTipoDocumento VARCHAR(20),
     pIdNota BIGINT, pIdCaja BIGINT, pIdFactura BIGINT, pAbonoIntereses DOUBLE, pFechaIntereses DATETIME)
 BEGIN
     DELETE FROM CuentasCobrarPagar
     WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND NumAbono = pNumAbonoEliminar;
+    UPDATE CuentasCobrarPagar SET Estado = 0 WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta
+    ORDER BY NumAbono DESC LIMIT 1;
 END //
 
 DELIMITER ;

@@ -73,7 +73,7 @@ CREATE OR REPLACE PROCEDURE Proc_ComprasVentasAbonos_Actualizar(pIdEmpresa INT, 
 BEGIN
     UPDATE CuentasCobrarPagar SET Fecha = pFechaAbono, MontoAbono = pMontoAbono, SaldoAnterior = pSaldo, IdCheque = pIdCheque,
            IdEmpleado = pIdEmpleado, IdPago = pIdPago, NumeroRecibo = pNumRecibo, TipoDocumento = pTipoDocumento, IdNota = pIdNota,
-           IdCaja = pIdCaja, IdFactura = pIdFactura, AbonoIntereses = pAbonoIntereses, FechaIntereses = pFechaIntereses
+           IdCaja = pIdCaja, IdFactura = pIdFactura, AbonoIntereses = pAbonoIntereses, FechaIntereses = pFechaIntereses, Estado = pEstado
     WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta AND NumAbono = pNumAbono;
 END //
 
@@ -89,6 +89,7 @@ CREATE OR REPLACE PROCEDURE Proc_CuentasCobrarPagar_AplicarNotaCredito(pIdCompra
     pTipoDocumento VARCHAR(10), pIdNota BIGINT, pIdCaja BIGINT, pIdFactura BIGINT, pAbonoIntereses DOUBLE, pFechaIntereses DATETIME,
     pAnula BOOLEAN)
 BEGIN
+    UPDATE CuentasCobrarPagar SET Estado = 1 WHERE IdEmpresa = pIdEmpresa AND IdCompraVenta = pIdCompraVenta;
     INSERT INTO CuentasCobrarPagar (IdCompraVenta, IdEmpresa, Fecha, NumAbono, MontoAbono, SaldoAnterior, IdCheque, IdEmpleado,
            IdPago, NumeroRecibo, TipoDocumento, IdNota, IdCaja, IdFactura, AbonoIntereses, FechaIntereses)
     SELECT pIdCompraVenta, pIdEmpresa, pFecha, IFNULL(MAX(NumAbono), 0) + 1, pMontoAbono, pSaldoAnterior, pIdCheque, pIdEmpleado,
