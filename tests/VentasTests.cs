@@ -236,6 +236,34 @@ namespace Tests
             });
             Assert.True(vValida);
         }
+
+        /// <summary>
+        /// A $100 layaway at 500 with payments of $30 and $10 is cancelled (frmCuentasXCobrarPagar, Cancelar Apartado): its
+        /// entry debits sales 50000 and credits receivables the $60 left and income the $40 paid, both in colones.
+        /// </summary>
+        [Fact]
+        public void CancelarUnApartadoEnDolaresDejaElAsientoCuadrado()
+        {
+            const int vIdEmpresa = IdEmpresa + 2;
+            if (new clsEmpresas().CargarEmpresa(vIdEmpresa) == null) RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            foreach (string[] c in new[] { new[] { "CtaVentasExentas", "4-01" }, new[] { "CtaVentasGravadas", "4-01" },
+                new[] { "CtaCuentasporCobrarNacional", "1-01" }, new[] { "CtaIngresosCancelacionApartados", "4-02" } })
+                new clsConfiguraciones().ModificarConfiguracion(c[0], c[1], vIdEmpresa);
+            DALCheques.clsComprasVentas vDocumentos = new DALCheques.clsComprasVentas();
+            long vIdVenta = vDocumentos.InsertarComprasVentas(new clsInfoComprasVentas(DateTime.Today, "A-" + DateTime.Now.Ticks % 1000000, 947020, 0, 100, 0,
+                "USD", 0, 100, 500, clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Apartado", DateTime.Today,
+                DateTime.Today, -1, -1, false, 0, "", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 1));
+            vDocumentos.ModificarCuentaCobrarPagar(vIdVenta, vIdEmpresa, DateTime.Today, 1, 30, 100, -1, -1, -1, "R-1", "RC", -1, -1, -1, 0, DateTime.Today);
+            vDocumentos.ModificarCuentaCobrarPagar(vIdVenta, vIdEmpresa, DateTime.Today, 2, 10, 70, -1, -1, -1, "R-2", "RC", -1, -1, -1, 0, DateTime.Today);
+
+            new clsComprasVentas().CancelarApartado(new clsComprasVentas().CargarCompraVenta(vIdVenta, clsInfoComprasVentas.Tipos.Ventas, vIdEmpresa),
+                vIdEmpresa, "supervisor", "NC-" + vIdVenta, false);
+
+            DataRow[] vLineas = new clsAsientosDetalles().CargarAsientosDetalles(new clsAsientos().CargarAsiento(vIdEmpresa, clsInfoAsientos.Modulos.Ventas,
+                vIdVenta.ToString()).IdAsiento, vIdEmpresa).Tables[0].Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(vLineas.Sum(r => Convert.ToDouble(r["Debe"])), vLineas.Sum(r => Convert.ToDouble(r["Haber"])), 2);
+            Assert.Equal(30000, vLineas.Where(r => r["CodigoCuenta"].ToString() == "1-01").Sum(r => Convert.ToDouble(r["Haber"])), 2);
+        }
     }
 }
 
