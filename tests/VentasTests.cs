@@ -239,7 +239,8 @@ namespace Tests
 
         /// <summary>
         /// A $100 layaway at 500 with payments of $30 and $10 is cancelled (frmCuentasXCobrarPagar, Cancelar Apartado): its
-        /// entry debits sales 50000 and credits receivables the $60 left and income the $40 paid, both in colones.
+        /// entry debits sales 50000 and credits receivables the $60 left and income the $40 paid, both in colones; its
+        /// credit note carries the $60 in dollars.
         /// </summary>
         [Fact]
         public void CancelarUnApartadoEnDolaresDejaElAsientoCuadrado()
@@ -263,6 +264,8 @@ namespace Tests
                 vIdVenta.ToString()).IdAsiento, vIdEmpresa).Tables[0].Rows.Cast<DataRow>().ToArray();
             Assert.Equal(vLineas.Sum(r => Convert.ToDouble(r["Debe"])), vLineas.Sum(r => Convert.ToDouble(r["Haber"])), 2);
             Assert.Equal(30000, vLineas.Where(r => r["CodigoCuenta"].ToString() == "1-01").Sum(r => Convert.ToDouble(r["Haber"])), 2);
+            clsInfoComprasVentas vNota = new clsComprasVentas().CargarCompraVenta("NC-" + vIdVenta, clsInfoComprasVentas.Tipos.Credito, vIdEmpresa);
+            Assert.Equal(new object[] { "USD", 500.0, 60.0 }, new object[] { vNota.CodigoMoneda, vNota.TipoCambio, vNota.Monto });
         }
     }
 }

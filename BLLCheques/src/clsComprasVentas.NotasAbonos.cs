@@ -125,8 +125,8 @@ namespace BLLCheques
 
                 dtAbonos.Rows.Add(pInfoCompraVenta.IdCompraVenta, int.Parse(drLastRow["NumAbono"].ToString()), double.Parse(drLastRow["Saldo"].ToString()));
                 
-                // The credit note carries the remaining balance in local currency with an exchange
-                // rate of 1. A service layaway yields a post-sale services note, and any other
+                // The credit note carries the remaining balance in the sale's currency and exchange
+                // rate. A service layaway yields a post-sale services note, and any other
                 // layaway yields a credit note. TipoGeneracionAsiento.SinAsiento is used because
                 // the entry for the cancellation is generated once, below.
                 long credito = InsertarComprasVentas(new clsInfoComprasVentas(DateTime.Today, 
@@ -135,10 +135,10 @@ namespace BLLCheques
                                                                               0, 
                                                                               double.Parse(drLastRow["Saldo"].ToString()), 
                                                                               0, 
-                                                                              infoEmpresa.MonedaLocal, 
+                                                                              pInfoCompraVenta.CodigoMoneda, 
                                                                               0, 
                                                                               0, 
-                                                                              1, 
+                                                                              pInfoCompraVenta.TipoCambio, 
                                                                               (pInfoCompraVenta.Tipo == clsInfoComprasVentas.Tipos.APARTADOSERVICIO ? clsInfoComprasVentas.Tipos.Servicios : clsInfoComprasVentas.Tipos.Credito), 
                                                                               clsInfoComprasVentas.Estados.Activa, 
                                                                               pIdEmpresa, 
