@@ -1,5 +1,5 @@
--- Alta de cheques (DALCheques.clsCheques.InsertarCheque: inserta y lee el id con Proc_ChequeEncabezado_Ultimo),
--- cheques de presupuesto (clsPresupuestoCheques, que lee el id con el mismo procedimiento), sus beneficiarios
+-- Alta de cheques (DALCheques.clsCheques.InsertarCheque: el alta devuelve el id del cheque), cheques de presupuesto
+-- (clsPresupuestoCheques, que lee el id con Proc_ChequeEncabezado_Ultimo), sus beneficiarios
 -- múltiples, líneas de presupuesto y retenciones, y los reportes de cheques: lo alcanzan los pagos de compras,
 -- gastos, cuentas por pagar, planillas y liquidaciones. Tablas de db/630 (Cheques, ChequesDetalle,
 -- ChequesPagosMultiples) y de db/885 (PresuChequeEncabezado, PresuChequeDetalle, PreChequeDetalle,
@@ -8,9 +8,9 @@ USE Cheques;
 
 DELIMITER //
 
--- Cheques y cheques de presupuesto leen su id nuevo del mismo Proc_ChequeEncabezado_Ultimo: las dos altas toman el
--- siguiente id sobre ambas tablas, y Ultimo devuelve el mayor de ambas (pIdEmpresa -1: de todas las empresas). Mientras
--- la tabla de cheques de presupuesto (db/885) no exista, cuenta como vacía.
+-- Los cheques de presupuesto leen su id nuevo de Proc_ChequeEncabezado_Ultimo: su alta toma el siguiente id sobre
+-- ambas tablas, y Ultimo devuelve el mayor de ambas (pIdEmpresa -1: de todas las empresas). Mientras la tabla de
+-- cheques de presupuesto (db/885) no exista, cuenta como vacía.
 CREATE OR REPLACE FUNCTION Fn_Cheques_UltimoId(pIdEmpresa INT) RETURNS BIGINT NOT DETERMINISTIC READS SQL DATA
 BEGIN
     DECLARE vCheques BIGINT DEFAULT 0;
@@ -27,12 +27,13 @@ CREATE OR REPLACE PROCEDURE Proc_ChequeEncabezado_Insertar(pNumCheque BIGINT, pI
     pTipoCambio DOUBLE, pReferencia VARCHAR(200), pActaPresupuesto VARCHAR(100), pFechaAprobacionPresupuesto DATETIME,
     pEnviarCheque BOOLEAN)
 BEGIN
-    INSERT INTO Cheques (IdCheque, NumCheque, IdProveedor, IdBanco, Fecha, MontoNumeros, MontoLetras, CuentaBancaria, Tipo, Concepto,
+    INSERT INTO Cheques (NumCheque, IdProveedor, IdBanco, Fecha, MontoNumeros, MontoLetras, CuentaBancaria, Tipo, Concepto,
            CodigoMoneda, Estado, IdEmpresa, IdEmpleado, IdPlanilla, IdLiquidacion, TipoCambio, Referencia, ActaPresupuesto,
            FechaAprobacionPresupuesto, EnviarCheque)
-    VALUES (Fn_Cheques_UltimoId(-1) + 1, pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, pMontoLetras, pCuentaBancaria, pTipo,
+    VALUES (pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, pMontoLetras, pCuentaBancaria, pTipo,
            pConcepto, pCodigoMoneda, pEstado, pIdEmpresa, pIdEmpleado, pIdPlanilla, pIdLiquidacion, pTipoCambio, pReferencia,
            pActaPresupuesto, pFechaAprobacionPresupuesto, pEnviarCheque);
+    SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdCheque;
 END //
 
 -- Maximo: el id del último cheque (o cheque de presupuesto) de la empresa; el DAL lo lee como Int64.

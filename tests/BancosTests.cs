@@ -131,5 +131,24 @@ namespace Tests
                     new DALCheques.clsUsuarios().EliminarPermisos(vLlave, Usuario);
             }
         }
+
+        [Fact]
+        public void DosUsuariosQueGuardanChequesALaVezRecibenCadaUnoElIdDeSuCheque()
+        {
+            const int vIdEmpresa = 9921;
+            var vIds = new System.Collections.Concurrent.ConcurrentDictionary<long, long>();
+            try
+            {
+                // Dos usuarios de la misma empresa guardan cheques a la vez: cada uno recibe el id del cheque que guardó.
+                System.Threading.Tasks.Parallel.For(1, 41, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 2 }, i =>
+                    vIds[i] = new DALCheques.clsCheques().InsertarCheque(new clsInfoCheque(i, -1, 1, DateTime.Today, 100, "CIEN COLONES", "100-9921",
+                        clsInfoCheque.Tipos.Cheque, "Pago", "CRC", clsInfoCheque.Estados.Activo, vIdEmpresa, -1, -1, -1, "prueba", 1, "", "", DateTime.Today, false)));
+                foreach (var vPar in vIds) Assert.Equal(vPar.Key, new clsCheques().CargarChequeInfo(vPar.Value, vIdEmpresa).NumCheque);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Cheques WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
     }
 }

@@ -20,18 +20,15 @@ namespace DALCheques
         /// <returns></returns>
         public long InsertarCheque(clsInfoCheque pInfoCheque)
         {
-            //Insertamos el Cheque en el Encabezado
-            clsConexionBD.ExecuteNonQuery("Proc_ChequeEncabezado_Insertar", pInfoCheque.NumCheque, pInfoCheque.IdProveedor, pInfoCheque.IdBanco,
+            //Insertamos el Cheque en el Encabezado; el insert devuelve el ID del cheque insertado
+            DataSet ds = clsConexionBD.ExecuteDataset("Proc_ChequeEncabezado_Insertar", pInfoCheque.NumCheque, pInfoCheque.IdProveedor, pInfoCheque.IdBanco,
             pInfoCheque.Fecha, pInfoCheque.MontoNumeros, pInfoCheque.MontoLetras, pInfoCheque.CuentaBancaria, pInfoCheque.Tipo, pInfoCheque.Concepto, pInfoCheque.CodigoMoneda, pInfoCheque.Estado,
             pInfoCheque.IdEmpresa, pInfoCheque.IdEmpleado, pInfoCheque.IdPlanilla, pInfoCheque.IdLiquidacion, pInfoCheque.TipoCambio,
             pInfoCheque.Referencia, pInfoCheque.ActaPresupuesto, pInfoCheque.FechaAprobacionPresupuesto, pInfoCheque.EnviarCheque);
 
-            // The ID is not returned by the insert. It is read afterwards as the company's current
-            // maximum, so the two calls must stay in this order.
-            DataSet ds = clsConexionBD.ExecuteDataset("Proc_ChequeEncabezado_Ultimo", pInfoCheque.IdEmpresa);
-            // The unboxing cast needs Maximo to be Int64. A null value or an int column throws
+            // The unboxing cast needs IdCheque to be Int64. A null value or an int column throws
             // InvalidCastException.
-            pInfoCheque.IdCheque = (long)ds.Tables[0].Rows[0]["Maximo"];
+            pInfoCheque.IdCheque = (long)ds.Tables[0].Rows[0]["IdCheque"];
             return pInfoCheque.IdCheque;
         }
 
