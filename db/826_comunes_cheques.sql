@@ -1,5 +1,5 @@
--- Alta de cheques (DALCheques.clsCheques.InsertarCheque: el alta devuelve el id del cheque), cheques de presupuesto
--- (clsPresupuestoCheques, que lee el id con Proc_ChequeEncabezado_Ultimo), sus beneficiarios
+-- Alta de cheques (DALCheques.clsCheques.InsertarCheque) y de cheques de presupuesto (clsPresupuestoCheques): cada
+-- alta devuelve el id del cheque que insertó. Sus beneficiarios
 -- múltiples, líneas de presupuesto y retenciones, y los reportes de cheques: lo alcanzan los pagos de compras,
 -- gastos, cuentas por pagar, planillas y liquidaciones. Tablas de db/630 (Cheques, ChequesDetalle,
 -- ChequesPagosMultiples) y de db/885 (PresuChequeEncabezado, PresuChequeDetalle, PreChequeDetalle,
@@ -8,9 +8,8 @@ USE Cheques;
 
 DELIMITER //
 
--- Los cheques de presupuesto leen su id nuevo de Proc_ChequeEncabezado_Ultimo: su alta toma el siguiente id sobre
--- ambas tablas, y Ultimo devuelve el mayor de ambas (pIdEmpresa -1: de todas las empresas). Mientras la tabla de
--- cheques de presupuesto (db/885) no exista, cuenta como vacía.
+-- El mayor id de cheque o de cheque de presupuesto de la empresa (pIdEmpresa -1: de todas las empresas). Mientras la
+-- tabla de cheques de presupuesto (db/885) no exista, cuenta como vacía.
 CREATE OR REPLACE FUNCTION Fn_Cheques_UltimoId(pIdEmpresa INT) RETURNS BIGINT NOT DETERMINISTIC READS SQL DATA
 BEGIN
     DECLARE vCheques BIGINT DEFAULT 0;
@@ -36,7 +35,7 @@ BEGIN
     SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdCheque;
 END //
 
--- Maximo: el id del último cheque (o cheque de presupuesto) de la empresa; el DAL lo lee como Int64.
+-- Maximo: el id del último cheque (o cheque de presupuesto) de la empresa, como Int64.
 CREATE OR REPLACE PROCEDURE Proc_ChequeEncabezado_Ultimo(pIdEmpresa INT)
 BEGIN
     SELECT CAST(Fn_Cheques_UltimoId(pIdEmpresa) AS SIGNED) AS Maximo;
@@ -46,10 +45,11 @@ CREATE OR REPLACE PROCEDURE Proc_PresuChequeEncabezado_Insertar(pNumCheque BIGIN
     pMontoNumeros DOUBLE, pMontoLetras VARCHAR(500), pCuentaBancaria VARCHAR(50), pTipo INT, pConcepto VARCHAR(1000),
     pCodigoMoneda VARCHAR(10), pEstado INT, pIdEmpresa INT, pTipoPresupuesto INT)
 BEGIN
-    INSERT INTO PresuChequeEncabezado (IdCheque, NumCheque, IdProveedor, IdBanco, Fecha, MontoNumeros, MontoLetras, CuentaBancaria, Tipo,
+    INSERT INTO PresuChequeEncabezado (NumCheque, IdProveedor, IdBanco, Fecha, MontoNumeros, MontoLetras, CuentaBancaria, Tipo,
            Concepto, CodigoMoneda, Estado, IdEmpresa, TipoPresupuesto)
-    VALUES (Fn_Cheques_UltimoId(-1) + 1, pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, IFNULL(pMontoLetras, ''),
+    VALUES (pNumCheque, pIdProveedor, pIdBanco, pFecha, pMontoNumeros, IFNULL(pMontoLetras, ''),
            IFNULL(pCuentaBancaria, ''), pTipo, IFNULL(pConcepto, ''), IFNULL(pCodigoMoneda, ''), pEstado, pIdEmpresa, pTipoPresupuesto);
+    SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdCheque;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_PresuChequeDetalle_Insertar(pIdCheque BIGINT, pCodigoCuenta VARCHAR(50), pFecha DATETIME,

@@ -317,5 +317,25 @@ namespace Tests
             Assert.Equal(new[] { "ESCOLAR" }, vLiquidaciones.ReporteLiquidaciones(IdEmpresa, vEscolar.IdTipoAhorro, -1, vHoy, vHoy).Tables[0].Rows
                 .Cast<DataRow>().Select(f => f["DescripcionTipoAhorro"].ToString()));
         }
+
+        [Fact]
+        public void DosUsuariosQueGuardanChequesDePresupuestoALaVezRecibenCadaUnoElIdDeSuCheque()
+        {
+            const int vIdEmpresa = 9923;
+            var vIds = new System.Collections.Concurrent.ConcurrentDictionary<long, long>();
+            try
+            {
+                // Dos usuarios de la misma empresa guardan cheques de presupuesto a la vez: cada uno recibe el id del cheque que guardó.
+                System.Threading.Tasks.Parallel.For(1, 41, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 2 }, i =>
+                    vIds[i] = new DALCheques.clsPresupuestoCheques().InsertarCheque(new clsInfoPresupuestoCheques(i, -1, -1, DateTime.Today, 100, "",
+                        "100-9923", clsInfoPresupuestoCheques.Tipos.Cheque, "Pago", "CRC", clsInfoPresupuestoCheques.Estados.Activo, vIdEmpresa, 1)));
+                foreach (var vPar in vIds)
+                    Assert.Equal(vPar.Key, Convert.ToInt64(new DALCheques.clsPresupuestoCheques().CargarCheque(vPar.Value, vIdEmpresa).Tables[0].Rows[0]["NumCheque"]));
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM PresuChequeEncabezado WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
     }
 }

@@ -16,24 +16,18 @@ namespace DALCheques
         }
 
         /// <summary>
-        /// Returns the id of the cheque just saved. The procedure "Proc_ChequeEncabezado_Ultimo"
-        /// reads the highest id for the company. It is a separate call from the insert.
+        /// Returns the id of the cheque just saved, as the insert itself returns it.
         /// </summary>
         public long InsertarCheque(clsInfoPresupuestoCheques pInfoCheque)
         {
             DataSet DtsDatos;
-            clsConexionBD.ExecuteNonQuery("Proc_PresuChequeEncabezado_Insertar", pInfoCheque.NumCheque, pInfoCheque.IdProveedor, pInfoCheque.IdBanco, pInfoCheque.Fecha
+            DtsDatos = clsConexionBD.ExecuteDataset("Proc_PresuChequeEncabezado_Insertar", pInfoCheque.NumCheque, pInfoCheque.IdProveedor, pInfoCheque.IdBanco, pInfoCheque.Fecha
                                             , pInfoCheque.MontoNumeros, pInfoCheque.MontoLetras, pInfoCheque.CuentaBancaria, pInfoCheque.Tipo, pInfoCheque.Concepto, pInfoCheque.CodigoMoneda
                                             , pInfoCheque.Estado, pInfoCheque.IdEmpresa, pInfoCheque.TipoPresupuesto);
 
-            // This runs after the insert so the new row is included in the maximum. If another
-            // insert for the same company lands between the two calls, its id can be returned
-            // instead.
-            DtsDatos = clsConexionBD.ExecuteDataset("Proc_ChequeEncabezado_Ultimo", pInfoCheque.IdEmpresa);
-
-            // This throws if the result has no rows or "Maximo" is not numeric, for example when
+            // This throws if the result has no rows or "IdCheque" is not numeric, for example when
             // the value is DBNull and becomes an empty string.
-            return long.Parse(DtsDatos.Tables[0].Rows[0]["Maximo"].ToString());
+            return long.Parse(DtsDatos.Tables[0].Rows[0]["IdCheque"].ToString());
         }
 
         public void EliminarCheque(long pIdCheque, int pIdEmpresa)
