@@ -31,9 +31,10 @@ BEGIN
         MontoObrero, MontoPatronal, IdChequeRetencion)
     VALUES (pIdEmpresa, pFecha, pDescripcion, pIdTipoPlanilla, pFechaInicio, pEstado, pUsuario, pIdCheque, pIdChequeCCSS,
         pMontoObrero, pMontoPatronal, pIdChequeRetencion);
+    SELECT CAST(LAST_INSERT_ID() AS SIGNED) AS IdPlanilla;
 END //
 
--- Id de la última planilla de la empresa (InsertarPlanilla lo lee en Maximo).
+-- Id de la última planilla de la empresa, en Maximo.
 CREATE OR REPLACE PROCEDURE Proc_Planillas_Ultimo(pIdEmpresa INT)
 BEGIN
     SELECT MAX(IdPlanilla) AS Maximo FROM Planillas WHERE IdEmpresa = pIdEmpresa;

@@ -587,6 +587,30 @@ namespace Tests
             }
             Assert.Empty(vLiquidaciones.CargarAhorrosLiquidaciones(vEmpleado.IdEmpleado, vIdEmpresa).Tables[0].Rows);
         }
+
+        [Fact]
+        public void DosUsuariosQueAbrenPlanillasALaVezRecibenCadaUnoElIdDeSuPlanilla()
+        {
+            const int vIdEmpresa = 9922;
+            var vIds = new System.Collections.Concurrent.ConcurrentDictionary<string, long>();
+            try
+            {
+                // Dos usuarios de la misma empresa abren planillas a la vez: cada uno recibe el id de la planilla que abrió.
+                System.Threading.Tasks.Parallel.For(1, 41, new System.Threading.Tasks.ParallelOptions { MaxDegreeOfParallelism = 2 }, i =>
+                {
+                    clsInfoPlanillas vPlanilla = new clsInfoPlanillas(DateTime.Today, "PLANILLA " + i, vIdEmpresa, 1, DateTime.Today,
+                        clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+                    new DALCheques.clsPlanillas().InsertarPlanilla(vPlanilla);
+                    vIds[vPlanilla.Descripcion] = vPlanilla.IdPlanilla;
+                });
+                foreach (var vPar in vIds)
+                    Assert.Equal(vPar.Key, new DALCheques.clsPlanillas().CargarPlanilla(vPar.Value, vIdEmpresa, clsInfoPlanillas.Estados.Todos).Tables[0].Rows[0]["Descripcion"]);
+            }
+            finally
+            {
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM Planillas WHERE IdEmpresa = " + vIdEmpresa);
+            }
+        }
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace DALCheques
         /// </summary>
         public void InsertarPlanilla(clsInfoPlanillas pInfoPlanilla)
         {
-            clsConexionBD.ExecuteNonQuery("Proc_Planillas_Insertar",
+            DataSet data = clsConexionBD.ExecuteDataset("Proc_Planillas_Insertar",
                 pInfoPlanilla.IdEmpresa,
                 pInfoPlanilla.Fecha,
                 pInfoPlanilla.Descripcion,
@@ -35,14 +35,10 @@ namespace DALCheques
                 pInfoPlanilla.MontoObrero,
                 pInfoPlanilla.MontoPatronal,
                 pInfoPlanilla.IdChequeRetencion);
-            // The new id is read back in a second call, as the largest id for the company, because
-            // the insert itself returns nothing. If another insert for the same company runs
-            // between the two calls, this can pick up that row's id instead.
-            DataSet data = clsConexionBD.ExecuteDataset("Proc_Planillas_Ultimo", pInfoPlanilla.IdEmpresa);
-            // The cast is a direct unbox, so the "Maximo" column must arrive as a 64-bit integer.
-            // An int or decimal column, or DBNull when the company has no payrolls, throws
+            // The insert returns the new id. The cast is a direct unbox, so the "IdPlanilla" column
+            // must arrive as a 64-bit integer. An int or decimal column, or DBNull, throws
             // InvalidCastException. An empty result throws IndexOutOfRangeException at Rows[0].
-            pInfoPlanilla.IdPlanilla = (long)data.Tables[0].Rows[0]["Maximo"];
+            pInfoPlanilla.IdPlanilla = (long)data.Tables[0].Rows[0]["IdPlanilla"];
         }
 
         public void EliminarPlanilla(long pIdPlanilla, int pIdEmpresa)
