@@ -44,6 +44,14 @@ BEGIN
     SELECT LAST_INSERT_ID() AS IdTraslado;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_TrasladoFondo_Actualizar(pIdTraslado BIGINT, pIdEmpresa INT, pFecha DATETIME, pNumCajaOrigen INT,
+    pTurnoOrigen INT, pNumCajaDestino INT, pTurnoDestino INT, pMonto DOUBLE, pUsuario VARCHAR(50))
+BEGIN
+    UPDATE TrasladoFondo SET Fecha = pFecha, NumCajaOrigen = pNumCajaOrigen, TurnoOrigen = pTurnoOrigen, NumCajaDestino = pNumCajaDestino,
+        TurnoDestino = pTurnoDestino, Monto = pMonto, Usuario = pUsuario
+    WHERE IdTraslado = pIdTraslado AND IdEmpresa = pIdEmpresa;
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_TrasladoFondo_Eliminar(pIdTraslado BIGINT, pIdEmpresa INT)
 BEGIN
     DELETE FROM TrasladoFondo WHERE IdTraslado = pIdTraslado AND IdEmpresa = pIdEmpresa;

@@ -443,6 +443,23 @@ namespace Tests
             }
             Assert.Empty(vTraslados.CargarTrasladoFondo(-1, IdEmpresa, -1, DateTime.Today, DateTime.Today).Tables[0].Rows);
         }
+        [Fact]
+        public void ModificarUnTrasladoDeFondoGuardaSuMontoNuevo()
+        {
+            clsTrasladoFondo vTraslados = new clsTrasladoFondo();
+            clsInfoTrasladoFondo vTraslado = new clsInfoTrasladoFondo(IdEmpresa, DateTime.Now, 1, clsInfoFondoCaja.Turnos.PrimerTurno, 2, clsInfoFondoCaja.Turnos.PrimerTurno, 5000, "supervisor");
+            vTraslados.InsertarTrasladoFondo(vTraslado, new List<clsInfoTrasladoFondoDetalle>());
+            try
+            {
+                vTraslado.Monto = 7500;
+                vTraslados.ModificarTrasladoFondo(vTraslado);
+                Assert.Equal(7500, Convert.ToDouble(vTraslados.CargarTrasladoFondo(vTraslado.IdTraslado, IdEmpresa, -1, DateTime.Today, DateTime.Today).Tables[0].Rows[0]["Monto"]), 2);
+            }
+            finally
+            {
+                vTraslados.EliminarTrasladoFondo(vTraslado.IdTraslado, IdEmpresa);
+            }
+        }
         /// <summary>
         /// The transfer's ticket (SECEPOSPrinter.ImprimirTrasladoFondo) lists each note moved, in the origin and the
         /// destination register, with its count times its face value (the IdValorMoneda that Valores Monedas stores).

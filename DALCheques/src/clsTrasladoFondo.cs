@@ -17,8 +17,6 @@ namespace DALCheques
 
         public void InsertarTrasladoFondo(clsInfoTrasladoFondo pInfoTrasladoFondo)
         {
-            // Amount and user are sent on insert only. The update procedure below receives
-            // neither.
             DataSet dataSet = clsConexionBD.ExecuteDataset("Proc_TrasladoFondo_Insertar",
                 pInfoTrasladoFondo.IdEmpresa,
                 pInfoTrasladoFondo.Fecha,
@@ -52,6 +50,7 @@ namespace DALCheques
                 pInfoTrasladoFondo.TurnoOrigen,
                 pInfoTrasladoFondo.NumCajaDestino,
                 pInfoTrasladoFondo.TurnoDestino,
+                pInfoTrasladoFondo.Monto,
                 pInfoTrasladoFondo.Usuario);
         }
 
