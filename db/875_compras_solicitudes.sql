@@ -186,6 +186,13 @@ BEGIN
     WHERE IdSolicitud = pIdSolicitud AND IdDetalle = pIdDetalle AND IdEmpresa = pIdEmpresa;
 END //
 
+-- El número de la cotización nueva de la empresa, el que sigue al último que llevan sus líneas (frmCotizarSolicitud manda
+-- en 0 la solicitud, la línea y la cotización).
+CREATE OR REPLACE PROCEDURE Proc_SolicitudDetalle_ConsecutivoCotizacion(pIdSolicitud INT, pIdDetalle INT, pIdEmpresa INT, pIdCotizacion BIGINT)
+BEGIN
+    SELECT CAST(GREATEST(IFNULL(MAX(IdCotizacion), 0), 0) + 1 AS SIGNED) AS IdCotizacion FROM SolicitudDetalle WHERE IdEmpresa = pIdEmpresa;
+END //
+
 -- Estado de una línea (pIdDetalle -1: todas las de la solicitud); pIdOrden -1 deja la orden que tenía.
 CREATE OR REPLACE PROCEDURE Proc_SolicitudDetalle_ActualizarEstado(pIdSolicitud BIGINT, pIdEmpresa INT, pIdDetalle INT, pIdEstado INT,
     pIdOrden BIGINT, pDescripcion VARCHAR(1000))

@@ -109,6 +109,25 @@ namespace Tests
                 .Rows.Cast<DataRow>().Select(r => r["ClaveNumerica"].ToString());
         }
 
+        [Fact]
+        public void ElNumeroDeCotizacionNuevoSigueAlUltimoDeLaEmpresa()
+        {
+            clsSolicitudOrden vSolicitudes = new clsSolicitudOrden();
+            clsInfoSolicitudOrden vSolicitud = new clsInfoSolicitudOrden(-1, IdEmpresa, DateTime.Today, -1, "supervisor", -1, "CRC",
+                vSolicitudes.CargarConsecutivo(IdEmpresa));
+            vSolicitudes.InsertarSolicitudOrden(vSolicitud, new List<clsInfoSolicitudDetalle> { Linea(1, "Guantes", 10, 1500) });
+            try
+            {
+                // Como frmCotizarSolicitud: la línea cotizada lleva su número de cotización, y la cotización siguiente toma el próximo.
+                new clsSolicitudDetalle().ModificarIdCotizacionSolicitud((int)vSolicitud.IdSolicitud, 1, 7, IdEmpresa);
+                Assert.Equal(8, new clsSolicitudDetalle().CargarIdCotizacion(IdEmpresa));
+            }
+            finally
+            {
+                vSolicitudes.EliminarSolicitudOrden(vSolicitud);
+            }
+        }
+
         private static clsInfoSolicitudDetalle Linea(int pIdDetalle, string pDescripcion, double pCantidad, double pMonto)
         {
             return new clsInfoSolicitudDetalle(-1, IdEmpresa, pIdDetalle, 0, pDescripcion, pCantidad, pMonto,

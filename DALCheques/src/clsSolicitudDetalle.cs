@@ -85,7 +85,7 @@ namespace DALCheques
         /// </summary>
         public int CargarIdCotizacion(int pIdSolicitud, int pIdDetalle, int pIdEmpresa, int pIdCotizacion)
         {
-            return int.Parse(OleDbHelper.ExecuteScalar(OleDbHelper.CONN_STRING, "Proc_SolicitudCotizacionxProveedor_Seleccionar"
+            return int.Parse(OleDbHelper.ExecuteScalar(OleDbHelper.CONN_STRING, "Proc_SolicitudDetalle_ConsecutivoCotizacion"
                 , pIdSolicitud
                 , pIdDetalle
                 , pIdEmpresa
