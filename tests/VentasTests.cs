@@ -267,6 +267,26 @@ namespace Tests
             clsInfoComprasVentas vNota = new clsComprasVentas().CargarCompraVenta("NC-" + vIdVenta, clsInfoComprasVentas.Tipos.Credito, vIdEmpresa);
             Assert.Equal(new object[] { "USD", 500.0, 60.0 }, new object[] { vNota.CodigoMoneda, vNota.TipoCambio, vNota.Monto });
         }
+
+        /// <summary>
+        /// A credit note to a customer (a sales return) inserted through the server path is stored with negative totals, as
+        /// InsertarComprasVentas stores it, so it subtracts from sales; the caller's object keeps its positive amounts.
+        /// </summary>
+        [Fact]
+        public void LaNotaDeCreditoInsertadaEnElServidorSeGuardaEnNegativo()
+        {
+            clsInfoComprasVentas vNota = Documento(947030, "NC-S" + DateTime.Now.Ticks % 1000000, clsInfoComprasVentas.Tipos.NotaCreditoCXC, "Contado", 7000);
+            long vIdNota = new clsComprasVentas().InsertarComprasVentasSERVIDOR(vNota, true, new System.Collections.ArrayList(), 0, "supervisor", "");
+            try
+            {
+                clsInfoComprasVentas vGuardada = new clsComprasVentas().CargarCompraVenta(vIdNota, clsInfoComprasVentas.Tipos.NotaCreditoCXC, IdEmpresa);
+                Assert.Equal(new object[] { -7000.0, -7000.0, 7000.0 }, new object[] { vGuardada.Monto, vGuardada.Exento, vNota.Monto });
+            }
+            finally
+            {
+                new DALCheques.clsComprasVentas().EliminarComprasVentas(vIdNota, IdEmpresa);
+            }
+        }
     }
 }
 

@@ -121,7 +121,7 @@ namespace BLLCheques
             DALCheques.clsComprasVentas lDAL = new DALCheques.clsComprasVentas();
             clsComprasVentasDetalle lBLLComprasVentasDetalle = new clsComprasVentasDetalle();
             clsArticulos lBLLArticulos = new clsArticulos();
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario)
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentas.Monto *= -1;
                 pInfoComprasVentas.Impuestos *= -1;
@@ -130,9 +130,8 @@ namespace BLLCheques
             }
             lDAL.InsertarComprasVentasSERVIDOR(pInfoComprasVentas);
 
-            // Undoes the negation from the insert so that the caller keeps positive amounts. Sales
-            // returns are not negated on this path.
-            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario)
+            // Undoes the negation from the insert so that the caller keeps positive amounts.
+            if (pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCliente || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoInventario || pInfoComprasVentas.Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC)
             {
                 pInfoComprasVentas.Monto *= -1;
                 pInfoComprasVentas.Impuestos *= -1;
