@@ -128,6 +128,33 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// An import expense in cost centre 01 (frmAgricolaGastos) that consumes 2 of an article with 40 in stock at cost
+        /// 300 and price 500: its movement keeps that stock, cost and price as the previous ones.
+        /// </summary>
+        [Fact]
+        public void ElGastoDeImportacionEnElCentro01GuardaElMovimientoConLosDatosDelArticulo()
+        {
+            const int vIdEmpresa = IdEmpresa + 1;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, string.Concat(new[] { "ComprasVentas",
+                "DetalleGastoAgricola", "MovimientosArticulos", "Articulos" }.Select(t => "DELETE FROM " + t + " WHERE IdEmpresa = " + vIdEmpresa + ";")));
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            new clsConfiguraciones().ModificarConfiguracion("CodProveedorDefecto", "-1", vIdEmpresa);
+            clsInfoArticulos vArticulo = new clsInfoArticulos(vIdEmpresa, "¢") { Codigo = "IMP-1", Descripcion = "Abono importado", Existencias = 40,
+                Costo = 300, PrecioVenta = 500 };
+            new clsArticulos().InsertarArticulos(vArticulo, "supervisor", "");
+            clsInfoComprasVentas vGasto = new clsInfoComprasVentas(DateTime.Today, "GI-1", 947600, 0, 0, 0, "¢", 0, 0, 1,
+                clsInfoComprasVentas.Tipos.GastosImportaciones, clsInfoComprasVentas.Estados.Activa, vIdEmpresa, "Contado", DateTime.Today, DateTime.Now, -1,
+                -1, false, 0, "", "supervisor", "01", "", "", "", 0, -1, "", -1, 0, false, clsInfoProveedores.Regiones.Nacional, true, 0);
+
+            new clsComprasVentas().InsertarGastosAgricolas(vGasto, new System.Collections.ArrayList {
+                new clsInfoDetalleGastoAgricola(-1, vIdEmpresa, vArticulo.IdArticulo, 2, 300, "Unid", 1) });
+
+            DataRow vMovimiento = new clsArticulos().CargarMovimientosArticulos(vIdEmpresa, vArticulo.IdArticulo, DateTime.Today.AddDays(-1),
+                DateTime.Today.AddDays(1), ((int)clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS).ToString(), false).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 40.0, 300.0, 500.0 }, new[] { "CantidadAnterior", "CostoAnterior", "PrecioVentaAnterior" }.Select(c => Convert.ToDouble(vMovimiento[c])));
+        }
+
         private static clsInfoSolicitudDetalle Linea(int pIdDetalle, string pDescripcion, double pCantidad, double pMonto)
         {
             return new clsInfoSolicitudDetalle(-1, IdEmpresa, pIdDetalle, 0, pDescripcion, pCantidad, pMonto,

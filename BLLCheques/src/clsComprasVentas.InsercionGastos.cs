@@ -587,8 +587,8 @@ namespace BLLCheques
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS, vInfoDetalleGastoAgricola.IdArticulo,
-                        pInfoComprasVentas.NumeroFactura, vInfoArticuloCosto.Existencias, vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Equivalencia,
-                        vInfoArticuloCosto.Costo, vInfoArticuloCosto.PrecioVenta, pInfoComprasVentas.Usuario, -1,
+                        pInfoComprasVentas.NumeroFactura, vInfoArticulo.Existencias, vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Equivalencia,
+                        vInfoArticulo.Costo, vInfoArticulo.PrecioVenta, pInfoComprasVentas.Usuario, -1,
                         pInfoComprasVentas.IdCentroCosto, pInfoComprasVentas.IdCompraVenta, vInfoArticuloCosto.Presentacion,
                         vInfoArticuloCosto.TipoCambioUltimo, vInfoArticuloCosto.CostoDolares, vInfoArticuloCosto.PorcGastoUltimo);
                 }
@@ -597,8 +597,8 @@ namespace BLLCheques
                 {
                     vBLLArticulos.InsertarMovimientoArticulo(pInfoComprasVentas.IdEmpresa, pInfoComprasVentas.Fecha,
                         clsInfoArticulos.TiposMovimientos.ConsumoGastosPreOperacionNOIS, vInfoDetalleGastoAgricola.IdArticulo,
-                        pInfoComprasVentas.NumeroFactura, vInfoArticuloCosto.Existencias, vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Equivalencia,
-                        vInfoArticuloCosto.Costo, vInfoArticuloCosto.PrecioVenta, pInfoComprasVentas.Usuario, -1,
+                        pInfoComprasVentas.NumeroFactura, vInfoArticulo.Existencias, vInfoDetalleGastoAgricola.Cantidad * vInfoDetalleGastoAgricola.Equivalencia,
+                        vInfoArticulo.Costo, vInfoArticulo.PrecioVenta, pInfoComprasVentas.Usuario, -1,
                         pInfoComprasVentas.IdCentroCosto, pInfoComprasVentas.IdCompraVenta, vInfoArticuloCosto.Presentacion,
                         vInfoArticuloCosto.TipoCambioUltimo, vInfoArticuloCosto.CostoDolares, vInfoArticuloCosto.PorcGastoUltimo);
                 }
