@@ -874,7 +874,7 @@ namespace BLLCheques
         /// <summary>
         /// Builds the provider configuration. The sale's cash register overrides the terminal when
         /// it is positive, and the cost centre's branch overrides the configured branch when it is
-        /// not blank. CorreoCopia holds whatever the last receiver build left in _CorreosCortesia.
+        /// not blank. CorreoCopia holds the courtesy copies of the last document built, if any.
         /// </summary>
         public string XmlCongif(clsInfoListaConfiguraciones pInfoListaConfiguraciones, int pTerminal, long pIdCompraVenta, int pIdEmpresa)
         {
@@ -923,6 +923,7 @@ namespace BLLCheques
             DataSet pdsAdicionales = null;
 
             string xXmlstr = "";
+            _CorreosCortesia = string.Empty;
 
             clsComprasVentasAdicionales _ComprasVentasAdicionales = new clsComprasVentasAdicionales();
 
@@ -2047,6 +2048,7 @@ namespace BLLCheques
             DataSet pdsAdicionales = null;
 
             string xXmlstr = "";
+            _CorreosCortesia = string.Empty;
 
             clsComprasVentasAdicionales _ComprasVentasAdicionales = new clsComprasVentasAdicionales();
 
@@ -2584,8 +2586,8 @@ namespace BLLCheques
                     , pdsFactura.Tables[0].Rows[0]["CorreoElectronicoReceptor"].ToString());
 
                 // The courtesy-copy addresses are kept on the instance and later read by
-                // XmlCongif. They are set only when the receiver email is written, and are never
-                // cleared here.
+                // XmlCongif. They are set only when the receiver email is written, and are
+                // cleared at the start of each document.
                 _CorreosCortesia = pdsFactura.Tables[0].Rows[0]["CopiaCortesia"].ToString();
             }
 
