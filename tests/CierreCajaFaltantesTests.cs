@@ -79,5 +79,46 @@ namespace Tests
                 faltantes.EliminarFaltantes(deFactura.IdFaltante, IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// El cierre de 32 columnas (SECEPOSPrinter.ImprimirCierreCajaArqueo32) con ganancia: cada línea se convierte con el tipo de
+        /// cambio de su factura, una en colones (400 de ganancia) y otra en dólares a 500 (4 de ganancia, 2000 en colones).
+        /// </summary>
+        [Fact]
+        public void LaGananciaDelCierreConvierteCadaLineaConElTipoDeCambioDeSuFactura()
+        {
+            const int vIdEmpresa = 9944;
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM CierreCaja WHERE IdEmpresa = " + vIdEmpresa + "; DELETE FROM ComprasVentasDetalle WHERE IdEmpresa = " + vIdEmpresa
+                + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + vIdEmpresa
+                + "; INSERT INTO ComprasVentas (IdEmpresa, Tipo, Estado, NumeroFactura, Fecha, TipoFactura, CodigoMoneda, TipoCambio, Exento, Gravado, Impuestos, Monto, Descuentos, NumCaja)"
+                + " VALUES (" + vIdEmpresa + ", 1, 0, '994401', '2026-05-04 09:00', 'Contado', 'CRC', 1, 0, 1000, 130, 1130, 0, 4);"
+                + " INSERT INTO ComprasVentasDetalle (IdCompraVenta, IdEmpresa, IdArticulo, Cantidad, MontoUnitario, Costo) VALUES (LAST_INSERT_ID(), " + vIdEmpresa + ", -1, 1, 1000, 600);"
+                + " INSERT INTO ComprasVentas (IdEmpresa, Tipo, Estado, NumeroFactura, Fecha, TipoFactura, CodigoMoneda, TipoCambio, Exento, Gravado, Impuestos, Monto, Descuentos, NumCaja)"
+                + " VALUES (" + vIdEmpresa + ", 1, 0, '994402', '2026-05-04 10:00', 'Contado', 'USD', 500, 0, 10, 1.3, 11.3, 0, 4);"
+                + " INSERT INTO ComprasVentasDetalle (IdCompraVenta, IdEmpresa, IdArticulo, Cantidad, MontoUnitario, Costo) VALUES (LAST_INSERT_ID(), " + vIdEmpresa + ", -1, 1, 10, 6);");
+            clsInfoCierreCaja vCierre = new clsInfoCierreCaja(vIdEmpresa, new DateTime(2026, 5, 4, 7, 0, 0), new DateTime(2026, 5, 4, 18, 0, 0), "", 0, 0, 0, 4,
+                clsInfoComprasVentas.Tipos.Ventas, 0, 0, 0, 0, "supervisor", 500, 0, clsInfoFondoCaja.Turnos.PrimerTurno, 0, 0, clsInfoCierreCaja.Estados.Activo, -1, -1, -1, false, 0);
+            new DALCheques.clsCierreCaja().InsertarCierreCaja(vCierre);
+
+            Cheques.clsParamsEquipo.CargarParametrosEquipo();
+            Cheques.clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            Cheques.clsDatosGlobales.GInfoEmpresa = new clsInfoEmpresa { NombreEmpresa = "Pulperia La Esquina", MonedaLocal = "CRC" };
+            clsInfoListaConfiguraciones vConf = Cheques.clsDatosGlobales.GConf;
+            Cheques.clsDatosGlobales.GConf = new clsInfoListaConfiguraciones { ImprimirGananciaCierreCaja = true };
+            string vArchivo = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraPOS", ".txt");
+            try
+            {
+                System.IO.File.Delete(vArchivo);
+                Assert.Empty(ChequesTests.ConMensajes(() => new Cheques.SECEPOSPrinter().ImprimirCierreCajaArqueo32(vCierre.IdCierreCaja, false, false)));
+                string vImpreso = System.IO.File.ReadAllText(vArchivo);
+                Assert.Contains("TOTAL GANANCIA:", vImpreso);
+                Assert.Contains("2,400.00", vImpreso);
+            }
+            finally
+            {
+                Cheques.clsDatosGlobales.GConf = vConf;
+            }
+        }
     }
 }

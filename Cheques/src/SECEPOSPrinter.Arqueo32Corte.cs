@@ -180,10 +180,8 @@ namespace Cheques
                 DataSet dsReporteCierreCajaArqueoDetalle = V_objCierreCaja.ReporteCierreCajaArqueoDetalle(clsDatosGlobales.GIdEmpresa, pIdCierreCaja);
                 foreach (DataRow eDetalle in dsReporteCierreCajaArqueoDetalle.Tables[0].Rows)
                 {
-                  // Uses the exchange rate of whichever invoice was processed last in the loop
-                  // above, not each detail's own invoice; with no invoices this block is never
-                  // reached, so the rate is never left at 0 here.
-                  TotalGanancia += (Double.Parse(eDetalle["MontoUnitario"].ToString()) - Double.Parse(eDetalle["Costo"].ToString())) * TipoCambioFactura;
+                  // Each detail is converted with the exchange rate of its own invoice.
+                  TotalGanancia += (Double.Parse(eDetalle["MontoUnitario"].ToString()) - Double.Parse(eDetalle["Costo"].ToString())) * Double.Parse(T_Facturas.Select("IdCompraVenta = " + eDetalle["IdCompraVenta"].ToString())[0]["TipoCambio"].ToString());
                 }
                 ImprimirLineaTexto(TotalGanancia.ToString("N2", NumberFormatInfo.InvariantInfo), true, 14);
               }

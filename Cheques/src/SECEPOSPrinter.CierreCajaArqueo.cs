@@ -180,10 +180,9 @@ namespace Cheques
                                 foreach (System.Data.DataRow drDetalle in dsGanancias.Tables[0].Rows)
                                 {
                                     // Each detail line adds its unit price minus its cost,
-                                    // converted with the exchange rate left over from the last
-                                    // invoice in the loop above. Example: price 1500, cost 1000,
-                                    // rate 1 adds 500.
-                                    lSumaCD += (double.Parse(drDetalle["MontoUnitario"].ToString()) - double.Parse(drDetalle["Costo"].ToString())) * lTipoCambioFactura;
+                                    // converted with the exchange rate of its own invoice.
+                                    // Example: price 1500, cost 1000, rate 1 adds 500.
+                                    lSumaCD += (double.Parse(drDetalle["MontoUnitario"].ToString()) - double.Parse(drDetalle["Costo"].ToString())) * double.Parse(dtFacturas.Select("IdCompraVenta = " + drDetalle["IdCompraVenta"].ToString())[0]["TipoCambio"].ToString());
                                 }
                                 ImprimirLineaTexto(lSumaCD.ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo), true, 14);
                             }
