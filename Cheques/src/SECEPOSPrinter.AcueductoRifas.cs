@@ -435,12 +435,13 @@ namespace Cheques
                     {
                         // For criteria-based raffles, the qualifying amount is taken from the
                         // invoice's matching lines rather than its total.
-                        if (item.Tipo == clsInfoRifas.Tipos.Criterios) vMontoFactura = clsRifas.ObtenerMontoRifaCriterios(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, item.IdRifa);
+                        double vMontoRifa = vMontoFactura;
+                        if (item.Tipo == clsInfoRifas.Tipos.Criterios) vMontoRifa = clsRifas.ObtenerMontoRifaCriterios(clsDatosGlobales.GIdEmpresa, pIdCompraVenta, item.IdRifa);
                         // The number of tickets is the amount divided by the raffle's ticket
                         // price, with the fraction dropped. For example, 25000 / 10000 = 2.5,
                         // which gives 2 tickets. An amount under one ticket price records and
                         // prints nothing.
-                        double vNumerosRifas = vMontoFactura / item.Monto;
+                        double vNumerosRifas = vMontoRifa / item.Monto;
                         // The tickets are recorded before printing, so they stay recorded even if
                         // printing fails partway through.
                         if (vNumerosRifas >= 1)
