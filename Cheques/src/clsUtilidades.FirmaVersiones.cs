@@ -206,7 +206,7 @@ namespace Cheques
         /// <summary>
         /// If an archive named after the version without dots sits next to the executable (for
         /// example 2.3.1 gives 231.7z), the extractor is started with the dotted version in quotes
-        /// and the application asks to exit.
+        /// and the application asks to exit; true is then returned so no update is offered.
         /// </summary>
         public static bool VerificaZipVersionLocal(string pVersion)
         {
@@ -214,6 +214,7 @@ namespace Cheques
             {
                 System.Diagnostics.Process.Start(Application.StartupPath + "\\UnZipSECE.exe", "\"" + pVersion + "\"");
                 Application.Exit();
+                return true;
             }
             return false;
         }
