@@ -255,15 +255,15 @@ namespace Cheques
                 }
                 //termina nuevo control
                 string Descripcion = InfoMasterFile.Descripcion + (InfoMasterFile.NumParte != "" ? "- N° Parte: " + InfoMasterFile.NumParte : "") + (InfoMasterFile.Revision != "" ? " Rev. " + InfoMasterFile.Revision : "");
-                // In this path, cost is multiplied by TipoCambio when the currency is "$" and
-                // taken as is otherwise. The exchange rate is passed unchanged.
+                // As when adding, cost is taken as is with exchange rate 1 when the currency is "$",
+                // and multiplied by TipoCambio otherwise.
                 InfoArticulo = new clsInfoArticulos(GIdEmpresa,
                                                     ConsecutivoArticulo,
                                                     Descripcion,
                                                     int.Parse(txtClasificacion.Tag.ToString()),
                                                     0,
                                                     "UND",
-                                                    InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio : InfoMasterFile.CostoTotal,
+                                                    InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal : InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio,
                                                     InfoMasterFile.PrecioFinal,
                                                     0,
                                                     (InfoMasterFile.Impuesto > 0 ? 13 : 0),
@@ -286,7 +286,7 @@ namespace Cheques
                                                     "",
                                                     clsInfoEmpleados.Generos.Femenino,
                                                     false,
-                                                    InfoMasterFile.TipoCambio,
+                                                    InfoMasterFile.CodigoMoneda == "$" ? 1 : InfoMasterFile.TipoCambio,
                                                     -1,
                                                     DateTime.Today,
                                                     -1,
@@ -302,9 +302,9 @@ namespace Cheques
                                                     clsDatosGlobales.GInfoEmpresa.MonedaLocal,
                                                     DateTime.Parse("1990/01/01"),
                                                     0,
-                                                    InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio : InfoMasterFile.CostoTotal,
-                                                    InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio : InfoMasterFile.CostoTotal,
-                                                    "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", DateTime.Parse("1990/01/01"), InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio : InfoMasterFile.CostoTotal,
+                                                    InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal : InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio,
+                                                    InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal : InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio,
+                                                    "", false, clsInfoArticulos.TiposUsados.Nuevo, -1, false, "", DateTime.Parse("1990/01/01"), InfoMasterFile.CodigoMoneda == "$" ? InfoMasterFile.CostoTotal : InfoMasterFile.CostoTotal * InfoMasterFile.TipoCambio,
                                                     -1,
                                                     "",
                                                     0,
