@@ -232,5 +232,33 @@ namespace Tests
                 new clsEmpresas().EliminarEmpresa(IdEmpresa);
             }
         }
+
+        /// <summary>
+        /// The exchange-rate window (frmTipoCambio) closed with its close box, no rate chosen: its callers (frmReciboArticulos,
+        /// frmAgricolaOrdenes, frmComprasVentasInventario) take its rate only when it says the user accepted, so it does not say so.
+        /// </summary>
+        [Fact]
+        public void LaVentanaDeTipoDeCambioCerradaSinEscogerNoDiceQueSeAcepto()
+        {
+            bool? vAcepto = null;
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    Cheques.Generales.frmTipoCambio f = new Cheques.Generales.frmTipoCambio(DateTime.Today);
+                    f.Shown += (o, e) => f.BeginInvoke((Action)f.Close);
+                    f.ShowDialog();
+                    vAcepto = f.Acepto;
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            Assert.False(vAcepto);
+        }
+
     }
 }

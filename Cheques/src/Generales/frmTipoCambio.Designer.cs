@@ -146,7 +146,6 @@ namespace Cheques.Generales
         private void frmTipoCambio_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             _Fecha = dtpFecha.Value;
-            Acepto = true;
         }
 
         private void btnAceptar_Click(object sender, EventArgs e)
