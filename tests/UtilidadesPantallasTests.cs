@@ -260,5 +260,25 @@ namespace Tests
             Assert.False(vAcepto);
         }
 
+        /// <summary>
+        /// The unit combo of the services screen (frmServicios.CargarCombos) on units of measure that hold no service unit (only
+        /// Unid): it loads empty, with its columns set.
+        /// </summary>
+        [Fact]
+        public void ElComboDeUnidadesDeServicioCargaVacioSinUnidadesDeServicio()
+        {
+            Sql("DELETE FROM UnidadesMedida WHERE UnidadMedida = 'Sp'");
+            try
+            {
+                Cheques.cboCombo vCombo = new Cheques.cboCombo();
+                Cheques.clsCargarCombos.CargarUnidadesMedidas(vCombo, true, false);
+                Assert.Equal(0, vCombo.Rows.Count);
+                Assert.Equal("U.M.", vCombo.DisplayLayout.Bands[0].Columns["UnidadMedida"].Header.Caption);
+            }
+            finally
+            {
+                Sql("INSERT IGNORE INTO UnidadesMedida (UnidadMedida, Nombre, Codigo) VALUES ('Sp', 'Servicios Profesionales', 0)");
+            }
+        }
     }
 }

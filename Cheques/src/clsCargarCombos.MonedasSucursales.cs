@@ -130,10 +130,9 @@ namespace Cheques
             }
 
             clsUnidadesMedida oclsUnidadesMedida = new clsUnidadesMedida();                       
-            // Select with an empty filter string returns every row, so pAmbos keeps all units.
-            // CopyToDataTable throws when the filtered result has no rows, so a filter that
-            // matches no unit stops here before the combo is touched.
-            DataTable dtDatos = oclsUnidadesMedida.CargarUnidadesMedida("").Tables[0].Select(lstrCondicion).CopyToDataTable(); ;
+            // An empty filter string keeps every row, so pAmbos keeps all units. A filter that
+            // matches no unit gives an empty table with the same columns.
+            DataTable dtDatos = new DataView(oclsUnidadesMedida.CargarUnidadesMedida("").Tables[0], lstrCondicion, "", DataViewRowState.CurrentRows).ToTable();
 
             pCboControl.DataSource = dtDatos;
             // Value and display are the same column, so the bound value is the unit text and not
