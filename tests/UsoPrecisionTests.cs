@@ -399,5 +399,45 @@ namespace Tests
                 GrillaTests.Limpiar(vIdEmpresa);
             }
         }
+
+        /// <summary>
+        /// A work order's Agregar Operación (frmAgregarOperacion): the operation started on a machine, picked in the grid, is
+        /// finalized with its final quantity (Modificar), although it is the machine's pending one.
+        /// </summary>
+        [Fact]
+        public void LaOperacionIniciadaSeFinaliza()
+        {
+            Preparar();
+            new clsEmpleados().InsertarEmpleado(new clsInfoEmpleados(IdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "V1", true, true, 0, "", "¢"));
+            clsInfoMaquinas vMaquina = new clsInfoMaquinas(-1, IdEmpresa, "TC-01", "Torno CNC", "", 0, clsInfoMaquinas.Estados.Activo,
+                clsInfoMaquinas.Marcadores.NoAplica, "01", clsInfoMaquinas.Tipos.Normal, -1, "", -1, "", null, -1, "¢", 9000, 8, -1, 0);
+            new clsMaquinas().InsertarMaquinas(vMaquina, new List<clsInfoProcesosXMaquina>());
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "INSERT INTO OrdenTrabajoProd (IdEmpresa, NumOrdenTrabajo, "
+                + "FechaCreacion, FechaEntrega, Cantidad) VALUES (" + IdEmpresa + ", '1', NOW(), NOW(), 10)");
+            long vIdOrden = Convert.ToInt64(Sql("SELECT IdOrdenTrabajo FROM OrdenTrabajoProd WHERE IdEmpresa = " + IdEmpresa).Rows[0][0]);
+            int vIdEmpleado = Convert.ToInt32(Sql("SELECT IdEmpleado FROM Empleados WHERE IdEmpresa = " + IdEmpresa).Rows[0][0]);
+            // the operation as the screen starts it (Iniciar)
+            new clsOrdenTrabajoProdProcesosDuracion().InsertarOrdenTrabajoProdProcesosDuracion(new clsInfoOrdenTrabajoProdProcesosDuracion(-1, IdEmpresa, vIdOrden,
+                1, 1, vIdEmpleado, (int)vMaquina.IdMaquina, DateTime.Today, DateTime.Today, 10, 0, 0, "", clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1, -1));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = f => f is frmAgregarOperacion;
+                // the company is taken as a menu entry takes it; then the window the work order list's Agregar Operación opens
+                s.Abrir<frmRubroProcesoPrecision>("mnuPRubrosProcesos");
+                frmAgregarOperacion f = null;
+                s.Hacer(() => { f = new frmAgregarOperacion(vIdOrden, "1", 10); f.Show(); });
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["Mecanico"]));
+                s.Hacer(() =>
+                {
+                    Campo<txtNumerico>(f, "txtCantidadFinal").Value = 9;
+                    Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick();
+                });
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("1 9", Sql("SELECT CONCAT_WS(' ', Estado, CantFinal) FROM OrdenTrabajoProdProcesosDuracion WHERE IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>()
+                .Single()[0]);
+        }
     }
 }

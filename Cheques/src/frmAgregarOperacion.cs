@@ -129,14 +129,14 @@ namespace Cheques
 
                 // Duplicate start check. It applies only when starting (Tipo 0): the same order,
                 // process, category, mechanic and machine must not already have an Iniciado
-                // record.
+                // record, and the machine must have no Iniciado record pending.
                 if (new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, this._IdOrdenTrabajo, -1, this._IdDetalleProceso, this._IdDetalleRubro, int.Parse(this.txtCodEmpleado.Tag.ToString()),int.Parse(this.txtNumMaquina.Tag.ToString()), clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1) && int.Parse(this.cboTipo.Value.ToString())==0)
                 {
                     frmMensajes frmMensaje = new frmMensajes("La Operación ya ha sido Inicializada", "Operación", frmMensajes.eMensajesTipo.Informacion);
                     this.txtNumOrdenTrabajo.Focus();
                     return false;
                 }
-                else if(new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, -1, -1, -1, -1, -1 , int.Parse(this.txtNumMaquina.Tag.ToString()),clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1))
+                else if(new clsOrdenTrabajoProdProcesosDuracion().ExisteOrdenTrabajoProdProcesos(GIdEmpresa, -1, -1, -1, -1, -1 , int.Parse(this.txtNumMaquina.Tag.ToString()),clsInfoOrdenTrabajoProdProcesosDuracion.Estados.Iniciar, -1) && int.Parse(this.cboTipo.Value.ToString())==0)
                 {
                     frmMensajes frmMensaje = new frmMensajes("La Máquina tiene procesos pendientes de finalización, por favor finalicelos primero.", "Operación", frmMensajes.eMensajesTipo.Informacion);
                     this.txtNumMaquina.Focus();
