@@ -181,6 +181,24 @@ namespace Tests
             }
             Assert.Null(vPresupuestos.CargarPresupuesto(vIdPresupuesto, IdEmpresa));
         }
+
+        [Fact]
+        public void LaTablaDeCuentasDeLaPlanillaLlevaLaEmpresaDeCadaCuenta()
+        {
+            // clsTotalesPlanillas arma así las cuentas de la empresa para los asientos de la planilla.
+            clsCuentas vCuentas = new clsCuentas();
+            vCuentas.InsertarCuenta(new clsInfoCuentas("9-9480", "GASTOS DE PLANILLA", IdEmpresa, clsInfoCuentas.TiposCuenta.Gasto, DateTime.Today, 0, "", "", 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            try
+            {
+                System.Collections.Hashtable vTabla = vCuentas.CargarHtCuentas(vCuentas.CargarCuentas(IdEmpresa).Tables[0]);
+                Assert.Equal(IdEmpresa, ((clsInfoCuentas)vTabla["9-9480"]).IdEmpresa);
+            }
+            finally
+            {
+                vCuentas.EliminarCuenta("9-9480", IdEmpresa);
+            }
+        }
     }
 
     /// <summary>

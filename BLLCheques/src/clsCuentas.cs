@@ -260,9 +260,8 @@ namespace BLLCheques
                 if (dr["IdCentroCosto"] != System.DBNull.Value)
                     idCentroCosto = dr["IdCentroCosto"].ToString();
 
-                // Keyed by CodigoCuenta; Add throws if the table holds a code twice. The third
-                // argument is built from the TipoCuenta column, not a company id.
-                htCuentas.Add(dr["CodigoCuenta"].ToString(), new clsInfoCuentas(dr["CodigoCuenta"].ToString(), dr["_NombreCuenta"].ToString(), int.Parse(dr["TipoCuenta"].ToString()), (clsInfoCuentas.TiposCuenta)int.Parse(dr["TipoCuenta"].ToString()), DateTime.Parse(dr["FechaInicio"].ToString()), double.Parse(dr["SaldoInicial"].ToString()), codigoPadre, idCentroCosto, int.Parse(dr["CantHijos"].ToString()), int.Parse(dr["NivelCuenta"].ToString()), (clsInfoCuentas.Estados)int.Parse(dr["Estado"].ToString()), bool.Parse(dr["NoDeducible"].ToString())));
+                // Keyed by CodigoCuenta; Add throws if the table holds a code twice.
+                htCuentas.Add(dr["CodigoCuenta"].ToString(), new clsInfoCuentas(dr["CodigoCuenta"].ToString(), dr["_NombreCuenta"].ToString(), int.Parse(dr["IdEmpresa"].ToString()), (clsInfoCuentas.TiposCuenta)int.Parse(dr["TipoCuenta"].ToString()), DateTime.Parse(dr["FechaInicio"].ToString()), double.Parse(dr["SaldoInicial"].ToString()), codigoPadre, idCentroCosto, int.Parse(dr["CantHijos"].ToString()), int.Parse(dr["NivelCuenta"].ToString()), (clsInfoCuentas.Estados)int.Parse(dr["Estado"].ToString()), bool.Parse(dr["NoDeducible"].ToString())));
             }
             return htCuentas;
         }
