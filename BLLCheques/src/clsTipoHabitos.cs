@@ -40,12 +40,10 @@ namespace BLLCheques
             {
                 foreach (DataRow rwFila in dt.Rows)
                 {
-                    // The state argument is read from the "Categorias" column, the same column
-                    // used for the category, and cast to EstadoTipoHabito.
                     lTipoHabito = new InfoCheques.clsInfoTipoHabitos(int.Parse(rwFila["IdTipoHabito"].ToString()), int.Parse(rwFila["IdEmpresa"].ToString()),
                                                rwFila["Descripcion"].ToString(), (InfoCheques.clsInfoTipoHabitos.TipoDatos)int.Parse(rwFila["TipoDato"].ToString()), rwFila["Valores"].ToString(),
                                                (InfoCheques.clsInfoTipoHabitos.Categorias)int.Parse(rwFila["Categorias"].ToString()),
-                                               (InfoCheques.clsInfoTipoHabitos.EstadoTipoHabito)int.Parse(rwFila["Categorias"].ToString()));
+                                               (InfoCheques.clsInfoTipoHabitos.EstadoTipoHabito)int.Parse(rwFila["Estado"].ToString()));
                 }
             }
             return lTipoHabito;
