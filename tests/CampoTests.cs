@@ -481,6 +481,28 @@ namespace Tests
                 GrillaTests.Limpiar(IdEmpresa);
             }
         }
+
+        [Fact]
+        public void ElGanadoEliminadoSeLlevaSuArticulo()
+        {
+            // Como frmInvGanado: cada animal es un artículo más su fila de ganado; eliminarlo quita los dos.
+            const int IdEmpresa = 9813;
+            GrillaTests.Limpiar(IdEmpresa);
+            clsInfoArticulos vArticulo = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "A-9813", Descripcion = "Novillo", Existencias = 1, Costo = 400000 };
+            try
+            {
+                new clsInvGanado().InsertarInvGanado(vArticulo, new clsInfoInvGanado(IdEmpresa, -1, 350, "Brahman", 1), "supervisor", "");
+                new clsInvGanado().EliminarInvGanado(IdEmpresa, vArticulo.IdArticulo);
+
+                Assert.Null(new clsInvGanado().CargarInvGanado(IdEmpresa, vArticulo.IdArticulo));
+                Assert.Equal("0", Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                    "SELECT COUNT(*) FROM Articulos WHERE IdEmpresa = " + IdEmpresa).Tables[0].Rows[0][0].ToString());
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
     }
 
     /// <summary>

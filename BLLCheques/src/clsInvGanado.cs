@@ -41,8 +41,7 @@ namespace BLLCheques
         }
 
         /// <summary>
-        /// Deletes the livestock row through the data layer; the article record itself is not
-        /// removed here.
+        /// Deletes the livestock row through the data layer and then its article.
         /// </summary>
         public void EliminarInvGanado(int pIdEmpresa, long pIdArticulo)
         {
@@ -50,9 +49,7 @@ namespace BLLCheques
 
             objDALInvGanado.EliminarInvGanado(pIdEmpresa, pIdArticulo);
             clsArticulos objArticulos = new clsArticulos();
-            // The same delete is issued twice with identical arguments, so the second call acts on
-            // a row the first call already targeted.
-            objDALInvGanado.EliminarInvGanado(pIdEmpresa, pIdArticulo);
+            objArticulos.EliminarArticulos(pIdArticulo, pIdEmpresa);
         }
 
         /// <summary>
