@@ -483,6 +483,26 @@ namespace Tests
         }
 
         [Fact]
+        public void ElPrimerBalanceHidricoDelLoteEsElMasAntiguo()
+        {
+            const int IdEmpresa = 9814;
+            GrillaTests.Limpiar(IdEmpresa);
+            try
+            {
+                clsFCAnalisisHidrico vAnalisis = new clsFCAnalisisHidrico();
+                vAnalisis.InsertarFCAnalisisHidrico(new clsInfoFCAnalisisHidrico(98140, IdEmpresa, 3, DateTime.Today.AddDays(-10), 40, 5, 0, 0, 0, 100));
+                vAnalisis.InsertarFCAnalisisHidrico(new clsInfoFCAnalisisHidrico(98140, IdEmpresa, 3, DateTime.Today, 25, 5, 0, 0, 0, 110));
+
+                Assert.Equal(DateTime.Today.AddDays(-10), vAnalisis.CargarFCAnalisisHidricoPrimero(98140, IdEmpresa, 3).Fecha);
+                Assert.Equal(DateTime.Today, vAnalisis.CargarFCAnalisisHidricoUltimo(98140, IdEmpresa, 3).Fecha);
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElGanadoEliminadoSeLlevaSuArticulo()
         {
             // Como frmInvGanado: cada animal es un artículo más su fila de ganado; eliminarlo quita los dos.

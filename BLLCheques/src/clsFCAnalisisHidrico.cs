@@ -119,7 +119,7 @@ namespace BLLCheques
         public clsInfoFCAnalisisHidrico CargarFCAnalisisHidricoPrimero(Int64 pIdProveedor, Int32 pIdEmpresa, Int32 pIdLote)
         {
             DALCheques.clsFCAnalisisHidrico myClsFCAnalisisHidrico = new DALCheques.clsFCAnalisisHidrico();
-            DataSet myDataSet = myClsFCAnalisisHidrico.CargarFCAnalisisHidricoUltimo(pIdProveedor, pIdEmpresa, pIdLote);
+            DataSet myDataSet = myClsFCAnalisisHidrico.CargarFCAnalisisHidricoPrimero(pIdProveedor, pIdEmpresa, pIdLote);
 
             if (myDataSet.Tables[0].Rows.Count == 0)
                 return null;

@@ -101,6 +101,14 @@ namespace DALCheques
                 pIdLote});
         }
 
+        public System.Data.DataSet CargarFCAnalisisHidricoPrimero(long pIdProveedor, int pIdEmpresa, int pIdLote)
+        {
+            return clsConexionBD.ExecuteDataset("Proc_FCAnalisisHidrico_Primero", new object[]
+                {pIdProveedor,
+                pIdEmpresa,
+                pIdLote});
+        }
+
         /// <summary>
         /// Takes the same arguments as the range load but calls the calculation procedure.
         /// </summary>
