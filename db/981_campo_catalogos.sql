@@ -25,4 +25,15 @@ BEGIN
     ORDER BY t.Fecha;
 END //
 
+-- CargarFCRiegos: pFecha 1990-01-01 trae el riego de cualquier fecha (clsFCRiegos.CargarFCRiegos por su número).
+CREATE OR REPLACE PROCEDURE Proc_FCRiegos_Seleccionar(pIdRiesgo BIGINT, pIdEmpresa INT, pFecha DATETIME, pIdProveedor BIGINT)
+BEGIN
+    SELECT t.*
+    FROM FCRiegos t
+    WHERE (pIdRiesgo = -1 OR t.IdRiego = pIdRiesgo)
+      AND t.IdEmpresa = pIdEmpresa
+      AND (DATE(pFecha) = '1990-01-01' OR DATE(t.Fecha) = DATE(pFecha))
+      AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
+END //
+
 DELIMITER ;

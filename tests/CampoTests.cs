@@ -503,6 +503,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ElRiegoGuardadoSeAbrePorSuNumero()
+        {
+            // Como frmRegistroRiegos al escoger un riego de la búsqueda: se carga por su número, sin fecha.
+            const int IdEmpresa = 9815;
+            GrillaTests.Limpiar(IdEmpresa);
+            clsInfoFCRiegos vRiego = new clsInfoFCRiegos(IdEmpresa, DateTime.Today.AddDays(-3), -1, 98150, "prueba", DateTime.Today.Year, 1, true);
+            try
+            {
+                new clsFCRiegos().InsertarFCRiegos(vRiego, new List<clsInfoFCRiegosLotes> { new clsInfoFCRiegosLotes(-1, IdEmpresa, 1, 100) });
+
+                clsInfoFCRiegos vLeido = new clsFCRiegos().CargarFCRiegos(vRiego.IdRiego, IdEmpresa);
+                Assert.Equal(98150, vLeido.IdProveedor);
+                Assert.True(vLeido.Aprobado);
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElGanadoEliminadoSeLlevaSuArticulo()
         {
             // Como frmInvGanado: cada animal es un artículo más su fila de ganado; eliminarlo quita los dos.
