@@ -36,4 +36,16 @@ BEGIN
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
 END //
 
+-- CargarFCAnalisisHidricos: el rango va en fechas (frmAnalisisHidricoLote pide el último año).
+CREATE OR REPLACE PROCEDURE Proc_FCAnalisisHidrico_SeleccionarRango(pIdProveedor BIGINT, pIdEmpresa INT, pIdLote INT, pFechaInicio DATETIME, pFechaFin DATETIME)
+BEGIN
+    SELECT t.*
+    FROM FCAnalisisHidrico t
+    WHERE (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
+      AND t.IdEmpresa = pIdEmpresa
+      AND (pIdLote = -1 OR t.IdLote = pIdLote)
+      AND t.Fecha >= pFechaInicio
+      AND t.Fecha <= pFechaFin;
+END //
+
 DELIMITER ;

@@ -503,6 +503,23 @@ namespace Tests
         }
 
         [Fact]
+        public void ElBalanceHidricoDelLoteSeListaPorFechas()
+        {
+            // Como frmAnalisisHidricoLote: los registros del lote del último año.
+            const int IdEmpresa = 9817;
+            GrillaTests.Limpiar(IdEmpresa);
+            try
+            {
+                new clsFCAnalisisHidrico().InsertarFCAnalisisHidrico(new clsInfoFCAnalisisHidrico(98170, IdEmpresa, 3, DateTime.Today.AddDays(-10), 40, 5, 0, 0, 0, 100));
+                Assert.Single(new clsFCAnalisisHidrico().CargarFCAnalisisHidricos(98170, IdEmpresa, 3, DateTime.Today.AddYears(-1), DateTime.Today).Tables[0].Rows.Cast<DataRow>());
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElRiegoGuardadoSeAbrePorSuNumero()
         {
             // Como frmRegistroRiegos al escoger un riego de la búsqueda: se carga por su número, sin fecha.
