@@ -48,4 +48,11 @@ BEGIN
       AND t.Fecha <= pFechaFin;
 END //
 
+-- ModificarFCAnalisisHidrico: proveedor, empresa, lote y fecha son la llave del registro y no cambian.
+CREATE OR REPLACE PROCEDURE Proc_FCAnalisisHidrico_Actualizar(pIdProveedor BIGINT, pIdEmpresa INT, pIdLote INT, pFecha DATETIME, pValor DOUBLE, pEvaporacion DOUBLE, pPorcRiego DOUBLE, pPromAguaRiego DOUBLE, pCantLluvia DOUBLE, pDiasEdadCultivo INT)
+BEGIN
+    UPDATE FCAnalisisHidrico SET Valor = pValor, Evaporacion = pEvaporacion, PorcRiego = pPorcRiego, PromAguaRiego = pPromAguaRiego, CantLluvia = pCantLluvia, DiasEdadCultivo = pDiasEdadCultivo
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND IdLote = pIdLote AND Fecha = pFecha;
+END //
+
 DELIMITER ;

@@ -520,6 +520,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ElBalanceHidricoModificadoDejaLosDemasDiasDelLote()
+        {
+            const int IdEmpresa = 9818;
+            GrillaTests.Limpiar(IdEmpresa);
+            try
+            {
+                clsFCAnalisisHidrico vAnalisis = new clsFCAnalisisHidrico();
+                vAnalisis.InsertarFCAnalisisHidrico(new clsInfoFCAnalisisHidrico(98180, IdEmpresa, 3, DateTime.Today.AddDays(-10), 40, 5, 0, 0, 0, 100));
+                vAnalisis.InsertarFCAnalisisHidrico(new clsInfoFCAnalisisHidrico(98180, IdEmpresa, 3, DateTime.Today, 25, 5, 0, 0, 0, 110));
+                vAnalisis.ModificarFCAnalisisHidrico(new clsInfoFCAnalisisHidrico(98180, IdEmpresa, 3, DateTime.Today, 30, 5, 0, 0, 0, 110));
+
+                Assert.Equal(40, vAnalisis.CargarFCAnalisisHidricoPrimero(98180, IdEmpresa, 3).Valor);
+                Assert.Equal(30, vAnalisis.CargarFCAnalisisHidricoUltimo(98180, IdEmpresa, 3).Valor);
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElRiegoGuardadoSeAbrePorSuNumero()
         {
             // Como frmRegistroRiegos al escoger un riego de la búsqueda: se carga por su número, sin fecha.
