@@ -55,4 +55,11 @@ BEGIN
     WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND IdLote = pIdLote AND Fecha = pFecha;
 END //
 
+-- ModificarInvGanado: solo la fila del animal (su artículo).
+CREATE OR REPLACE PROCEDURE Proc_InvGanado_Actualizar(pIdEmpresa INT, pIdArticulo BIGINT, pPeso DOUBLE, pRaza VARCHAR(200), pNumLote INT)
+BEGIN
+    UPDATE InvGanado SET Peso = pPeso, Raza = pRaza, NumLote = pNumLote
+    WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
+END //
+
 DELIMITER ;

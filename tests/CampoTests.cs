@@ -562,6 +562,29 @@ namespace Tests
         }
 
         [Fact]
+        public void ElGanadoModificadoDejaLosDemasAnimales()
+        {
+            // Como frmInvGanado: modificar el peso de un animal no toca al otro.
+            const int IdEmpresa = 9819;
+            GrillaTests.Limpiar(IdEmpresa);
+            clsInfoArticulos vUno = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "A-1", Descripcion = "Novillo", Existencias = 1, Costo = 400000 };
+            clsInfoArticulos vOtro = new clsInfoArticulos(IdEmpresa, "CRC") { Codigo = "A-2", Descripcion = "Vaquilla", Existencias = 1, Costo = 300000 };
+            try
+            {
+                new clsInvGanado().InsertarInvGanado(vUno, new clsInfoInvGanado(IdEmpresa, -1, 350, "Brahman", 1), "supervisor", "");
+                new clsInvGanado().InsertarInvGanado(vOtro, new clsInfoInvGanado(IdEmpresa, -1, 280, "Nelore", 2), "supervisor", "");
+                new clsInvGanado().ModificarInvGanado(new clsInfoInvGanado(IdEmpresa, vUno.IdArticulo, 380, "Brahman", 1), vUno, "supervisor", "");
+
+                Assert.Equal(380, new clsInvGanado().CargarInvGanado(IdEmpresa, vUno.IdArticulo).Peso);
+                Assert.Equal(280, new clsInvGanado().CargarInvGanado(IdEmpresa, vOtro.IdArticulo).Peso);
+            }
+            finally
+            {
+                GrillaTests.Limpiar(IdEmpresa);
+            }
+        }
+
+        [Fact]
         public void ElGanadoEliminadoSeLlevaSuArticulo()
         {
             // Como frmInvGanado: cada animal es un artículo más su fila de ganado; eliminarlo quita los dos.
