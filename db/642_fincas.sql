@@ -104,8 +104,8 @@ END //
 -- ModificarFCAnalisisHidrico
 CREATE OR REPLACE PROCEDURE Proc_FCAnalisisHidrico_Actualizar(pIdProveedor BIGINT, pIdEmpresa INT, pIdLote INT, pFecha DATETIME, pValor DOUBLE, pEvaporacion DOUBLE, pPorcRiego DOUBLE, pPromAguaRiego DOUBLE, pCantLluvia DOUBLE, pDiasEdadCultivo INT)
 BEGIN
-    UPDATE FCAnalisisHidrico SET IdLote = pIdLote, Fecha = pFecha, Valor = pValor, Evaporacion = pEvaporacion, PorcRiego = pPorcRiego, PromAguaRiego = pPromAguaRiego, CantLluvia = pCantLluvia, DiasEdadCultivo = pDiasEdadCultivo
-    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa;
+    UPDATE FCAnalisisHidrico SET Valor = pValor, Evaporacion = pEvaporacion, PorcRiego = pPorcRiego, PromAguaRiego = pPromAguaRiego, CantLluvia = pCantLluvia, DiasEdadCultivo = pDiasEdadCultivo
+    WHERE IdProveedor = pIdProveedor AND IdEmpresa = pIdEmpresa AND IdLote = pIdLote AND Fecha = pFecha;
 END //
 
 -- CargarFCAnalisisHidrico
@@ -120,7 +120,7 @@ BEGIN
 END //
 
 -- CargarFCAnalisisHidricos
-CREATE OR REPLACE PROCEDURE Proc_FCAnalisisHidrico_SeleccionarRango(pIdProveedor BIGINT, pIdEmpresa INT, pIdLote INT, pFechaInicio INT, pFechaFin INT)
+CREATE OR REPLACE PROCEDURE Proc_FCAnalisisHidrico_SeleccionarRango(pIdProveedor BIGINT, pIdEmpresa INT, pIdLote INT, pFechaInicio DATETIME, pFechaFin DATETIME)
 BEGIN
     SELECT t.*
     FROM FCAnalisisHidrico t
@@ -152,7 +152,19 @@ BEGIN
     FROM FCAnalisisHidrico t
     WHERE (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
       AND t.IdEmpresa = pIdEmpresa
-      AND (pIdLote = -1 OR t.IdLote = pIdLote);
+      AND (pIdLote = -1 OR t.IdLote = pIdLote)
+    ORDER BY t.Fecha DESC;
+END //
+
+-- CargarFCAnalisisHidricoPrimero
+CREATE OR REPLACE PROCEDURE Proc_FCAnalisisHidrico_Primero(pIdProveedor BIGINT, pIdEmpresa INT, pIdLote INT)
+BEGIN
+    SELECT t.*
+    FROM FCAnalisisHidrico t
+    WHERE (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor)
+      AND t.IdEmpresa = pIdEmpresa
+      AND (pIdLote = -1 OR t.IdLote = pIdLote)
+    ORDER BY t.Fecha;
 END //
 
 -- CargarFCAnalisisHidricoCalculo
@@ -1533,7 +1545,7 @@ BEGIN
     FROM FCRiegos t
     WHERE (pIdRiesgo = -1 OR t.IdRiego = pIdRiesgo)
       AND t.IdEmpresa = pIdEmpresa
-      AND DATE(t.Fecha) = DATE(pFecha)
+      AND (DATE(pFecha) = '1990-01-01' OR DATE(t.Fecha) = DATE(pFecha))
       AND (pIdProveedor = -1 OR t.IdProveedor = pIdProveedor);
 END //
 

@@ -195,8 +195,8 @@ END //
 -- ModificarInvGanado
 CREATE OR REPLACE PROCEDURE Proc_InvGanado_Actualizar(pIdEmpresa INT, pIdArticulo BIGINT, pPeso DOUBLE, pRaza VARCHAR(200), pNumLote INT)
 BEGIN
-    UPDATE InvGanado SET IdArticulo = pIdArticulo, Peso = pPeso, Raza = pRaza, NumLote = pNumLote
-    WHERE IdEmpresa = pIdEmpresa;
+    UPDATE InvGanado SET Peso = pPeso, Raza = pRaza, NumLote = pNumLote
+    WHERE IdEmpresa = pIdEmpresa AND IdArticulo = pIdArticulo;
 END //
 
 -- CargarInvGanado

@@ -49,7 +49,7 @@ BEGIN
     SELECT FechaHoraInicio, FechaHoraFin, NumCaja INTO vInicio, vFin, vNumCaja
     FROM CierreCaja WHERE IdCierreCaja = pIdCierre AND IdEmpresa = pIdEmpresa;
     SELECT v.IdCompraVenta, v.NumeroFactura, v.Fecha, v.Tipo, v.Estado, v.TipoFactura, v.CodigoMoneda, v.TipoCambio, v.Exento, v.Gravado,
-           v.Impuestos, v.Monto
+           v.Impuestos, v.Monto, IFNULL(v.Descuentos, 0) AS Descuentos
     FROM ComprasVentas v
     WHERE v.IdEmpresa = pIdEmpresa AND v.NumCaja = vNumCaja AND v.Tipo IN (1, 9, 504, 505) AND v.Fecha BETWEEN vInicio AND vFin
     ORDER BY v.NumeroFactura;

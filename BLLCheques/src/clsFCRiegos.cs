@@ -66,8 +66,7 @@ namespace BLLCheques
         }
 
         /// <summary>
-        /// Only the listed columns are read; the hour and water calculation types are always set to
-        /// Horas and Aforo, not loaded from the row. Returns null when nothing matches.
+        /// Only the listed columns are read. Returns null when nothing matches.
         /// </summary>
         public clsInfoFCRiegos CargarFCRiegos(long pIdRiesgo, int pIdEmpresa)
         {
