@@ -262,7 +262,7 @@ namespace Tests
 
         /// <summary>
         /// The unit combo of the services screen (frmServicios.CargarCombos) on units of measure that hold no service unit (only
-        /// Unid): it loads empty, with its columns set.
+        /// Unid): it loads empty, with its columns set, and no unit passes as a service's.
         /// </summary>
         [Fact]
         public void ElComboDeUnidadesDeServicioCargaVacioSinUnidadesDeServicio()
@@ -274,6 +274,8 @@ namespace Tests
                 Cheques.clsCargarCombos.CargarUnidadesMedidas(vCombo, true, false);
                 Assert.Equal(0, vCombo.Rows.Count);
                 Assert.Equal("U.M.", vCombo.DisplayLayout.Bands[0].Columns["UnidadMedida"].Header.Caption);
+                // The unit check of a service (clsUtilidades.ValidaUnidadMedida) then finds no valid unit.
+                Assert.False(Cheques.clsUtilidades.ValidaUnidadMedida("Unid", true));
             }
             finally
             {

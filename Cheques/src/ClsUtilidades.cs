@@ -402,8 +402,8 @@ namespace Cheques
             string Filtro = "Abreviatura " + (pEsServicio ? "IN " : "NOT IN ") + "(" + clsDatosGlobales.GCodigosServiciosHacienda + ")";
 
             BLLCheques.clsUnidadesMedida objUnidad = new BLLCheques.clsUnidadesMedida();
-            // CopyToDataTable throws when the filter matches no row.
-            DataTable DtUnidades = objUnidad.CargarUnidadesMedida("").Tables[0].Select(Filtro).CopyToDataTable();
+            // A filter that matches no row gives an empty table, so no unit is valid.
+            DataTable DtUnidades = new DataView(objUnidad.CargarUnidadesMedida("").Tables[0], Filtro, "", DataViewRowState.CurrentRows).ToTable();
 
             // pUnidadMedida is joined into the filter text, so a single quote in it breaks the
             // expression.

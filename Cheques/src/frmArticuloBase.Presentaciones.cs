@@ -177,9 +177,8 @@ namespace Cheques
             string Filtro = "Abreviatura NOT IN (" + clsDatosGlobales.GCodigosServiciosHacienda + ")";
 
             BLLCheques.clsUnidadesMedida BLLFactorIVA = new BLLCheques.clsUnidadesMedida();
-            // CopyToDataTable throws when Select returns no rows, so loading fails if every unit
-            // of measure falls within the excluded codes.
-            DataTable dtFactor = DataTableExtensions.CopyToDataTable<DataRow>(BLLFactorIVA.CargarUnidadesMedida("").Tables[0].Select(Filtro));
+            // If every unit of measure falls within the excluded codes, the list is left empty.
+            DataTable dtFactor = new DataView(BLLFactorIVA.CargarUnidadesMedida("").Tables[0], Filtro, "", DataViewRowState.CurrentRows).ToTable();
 
             // A second call would add a second list under the same key, so this method is meant to
             // run once per grid.
