@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using BLLCheques;
 using Cheques;
@@ -232,6 +233,33 @@ namespace Tests
             Assert.True(vHilo.Join(120000));
             Assert.Null(vError);
             Assert.Equal(0, Convert.ToDouble(vDeduccion), 2);
+        }
+
+        /// <summary>
+        /// Marcas del reloj: entrada, otra entrada y salida del mismo colaborador. La primera entrada queda sola sin validar y
+        /// la segunda se empareja con la salida; ninguna lectura queda pendiente.
+        /// </summary>
+        [Fact]
+        public void LaSegundaEntradaSeEmparejaConLaSalida()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            foreach (string vTabla in new[] { "Marcas", "MarcasBio", "Horarios", "Empleados" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            long vIdEmpleado = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, 1, 300000).IdEmpleado;
+            DataTable vLeidas = new DataTable();
+            foreach (string vColumna in new[] { "IdUser", "MachineNumber", "InOutMode" }) vLeidas.Columns.Add(vColumna, typeof(long));
+            vLeidas.Columns.Add("Date", typeof(DateTime));
+            vLeidas.Rows.Add(vIdEmpleado, 1, 0, new DateTime(2026, 11, 10, 7, 0, 0));
+            vLeidas.Rows.Add(vIdEmpleado, 1, 0, new DateTime(2026, 11, 10, 8, 0, 0));
+            vLeidas.Rows.Add(vIdEmpleado, 1, 1, new DateTime(2026, 11, 10, 16, 0, 0));
+            new clsMarcasBio().InsertarMarcas(vIdEmpresa, 1, vLeidas, "supervisor", new DateTime(2026, 11, 1), new DateTime(2026, 11, 30), new clsInfoListaConfiguraciones());
+
+            DataTable vMarcas = Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "SELECT CONCAT(DATE_FORMAT(FechaHoraEntrada, '%H'), '-',"
+                + " IFNULL(DATE_FORMAT(FechaHoraSalida, '%H'), ''), ' ', Estado) FROM Marcas WHERE IdEmpresa = " + vIdEmpresa + " ORDER BY IdMarca").Tables[0];
+            Assert.Equal(new[] { "07- " + (int)clsInfoMarcas.Estados.SinValidar, "08-16 " + (int)clsInfoMarcas.Estados.Pendiente },
+                vMarcas.Rows.Cast<DataRow>().Select(f => f[0].ToString()));
+            Assert.Empty(new clsMarcasBio().CargarMarcasBios(vIdEmpresa, new DateTime(2026, 11, 1), new DateTime(2026, 12, 1), -1, -1, clsInfoMarcasBio.TipoConsulta.ByFechaPendiente).Tables[0].Rows);
         }
     }
 }

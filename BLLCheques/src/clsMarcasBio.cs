@@ -141,7 +141,7 @@ namespace BLLCheques
                 else
                 {
                     // Same employee with an open record: a second entry closes the earlier one as
-                    // SinValidar, and an exit completes it as Pendiente.
+                    // SinValidar and opens its own, and an exit completes it as Pendiente.
                     if (lInfoMarcasBio.IdEmpleado == lClsInfoMarcasCalc.IdEmpleado)
                     {
                         if (lInfoMarcasBio.Tipo == clsInfoMarcasBio.TipoMarca.Entrada && lClsInfoMarcasCalc.FechaHoraEntrada != DateTime.Parse("1990/01/01"))
@@ -150,7 +150,7 @@ namespace BLLCheques
                             lObjBLLMarcas.InsertarMarcas(lClsInfoMarcasCalc);
                             lInfoMarcasBio2.Estado = clsInfoMarcasBio.Estados.Cargado;
                             ModificarMarcasBio(lInfoMarcasBio2);
-                            lClsInfoMarcasCalc = null;
+                            lClsInfoMarcasCalc = new clsInfoMarcas(pIdEmpresa, lInfoMarcasBio.IdEmpleado, lInfoMarcasBio.FechaHora, DateTime.Parse("1990/01/01"), pUsuario, clsInfoMarcas.Estados.Pendiente, clsInfoMarcas.Tipos.Normal);
                         }
                         else if (lInfoMarcasBio.Tipo == clsInfoMarcasBio.TipoMarca.Salida && lClsInfoMarcasCalc.FechaHoraEntrada != DateTime.Parse("1990/01/01"))
                         {
