@@ -325,5 +325,34 @@ namespace Tests
                 vArticulos.EliminarArticulos(vArticulo.IdArticulo, vIdEmpresa);
             }
         }
+
+        [Fact]
+        public void AnularLaOrdenDeReempaqueDevuelveLoQueConsumio()
+        {
+            // 40 del granel se reempacan en 8 paquetes; anulada la orden, el granel vuelve a sus 100.
+            clsArticulos vArticulos = new clsArticulos();
+            clsInfoArticulos vGranel = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "GR-946", Descripcion = "Arroz a granel", Existencias = 100, Costo = 500 };
+            clsInfoArticulos vPaquete = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "PQ-946", Descripcion = "Arroz en paquete" };
+            vArticulos.InsertarArticulos(vGranel, "prueba", "");
+            vArticulos.InsertarArticulos(vPaquete, "prueba", "");
+            clsReempaqueOrden vOrdenes = new clsReempaqueOrden();
+            clsInfoReempaqueOrden vOrden = new clsInfoReempaqueOrden(IdEmpresa, "946", DateTime.Today, "prueba", clsInfoReempaqueOrden.Estados.Activo,
+                vPaquete.IdArticulo, 8, 2500, -1, "", "CRC", 1);
+            try
+            {
+                vOrdenes.InsertarReempaqueOrden(vOrden, new List<clsInfoReempaqueOrdenInsumos> {
+                    new clsInfoReempaqueOrdenInsumos(-1, IdEmpresa, vGranel.IdArticulo, clsInfoReempaqueOrdenInsumos.Tipos.Productos, -1, 40, 500) });
+                vOrdenes.AnularReempaqueOrden(vOrden.IdOrdenReempaque, IdEmpresa, "prueba");
+                Assert.Equal(100, vArticulos.CargarArticulo(IdEmpresa, vGranel.IdArticulo, -1).Existencias, 2);
+                Assert.Equal(0, vArticulos.CargarArticulo(IdEmpresa, vPaquete.IdArticulo, -1).Existencias, 2);
+            }
+            finally
+            {
+                foreach (string vTabla in new[] { "ReempaqueOrdenInsumos", "ReempaqueOrden" })
+                    Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + IdEmpresa);
+                vArticulos.EliminarArticulos(vGranel.IdArticulo, IdEmpresa);
+                vArticulos.EliminarArticulos(vPaquete.IdArticulo, IdEmpresa);
+            }
+        }
     }
 }

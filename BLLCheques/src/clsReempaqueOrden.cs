@@ -163,6 +163,10 @@ namespace BLLCheques
                                                         vInfoArticulo.CostoDolares,
                                                         vInfoArticulo.PorcGastoUltimo);
                 List<clsInfoReempaqueOrdenInsumos> vLstInfoReempaqueOrdenInsumos = new List<clsInfoReempaqueOrdenInsumos>();
+                foreach (DataRow vRow in vLogicaInsumos.CargarReempaqueOrdenInsumos(pIdOrdenReempaque, pIdEmpresa).Tables[0].Rows)
+                    vLstInfoReempaqueOrdenInsumos.Add(new clsInfoReempaqueOrdenInsumos(pIdOrdenReempaque, pIdEmpresa, long.Parse(vRow["IdArticulo"].ToString()),
+                        (clsInfoReempaqueOrdenInsumos.Tipos)int.Parse(vRow["Tipo"].ToString()), int.Parse(vRow["IdBodega"].ToString()),
+                        double.Parse(vRow["Cantidad"].ToString()), double.Parse(vRow["Costo"].ToString())));
                 foreach (clsInfoReempaqueOrdenInsumos info in vLstInfoReempaqueOrdenInsumos)
                 {
                     vInfoArticulo = vLogicaArticulos.CargarArticulo(vInfoReempaqueOrden.IdEmpresa, info.IdArticulo, 0);
