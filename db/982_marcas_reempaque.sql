@@ -1,5 +1,5 @@
 -- Anulación de una orden de reempaque (BLLCheques.clsReempaqueOrden.AnularReempaqueOrden): la orden se lee con su moneda y
--- tipo de cambio (CargarInfoReempaqueOrden) y sus insumos se devuelven a su bodega.
+-- tipo de cambio (CargarInfoReempaqueOrden), sus insumos se devuelven a su bodega y la orden queda Nula (2).
 USE Cheques;
 
 DELIMITER //
@@ -17,6 +17,15 @@ BEGIN
       AND DATE(r.Fecha) BETWEEN DATE(pFechaInicio) AND DATE(pFechaFin)
       AND (pEstado = -1 OR r.Estado = pEstado)
     ORDER BY r.Fecha DESC, r.IdOrdenReempaque DESC;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrden_Actualizar(pIdOrdenReempaque BIGINT, pIdEmpresa INT, pNumOrden VARCHAR(50), pFecha DATETIME,
+    pUsuario VARCHAR(50), pEstado INT, pIdArticulo BIGINT, pCantidad DOUBLE, pCosto DOUBLE, pIdBodega INT, pDetalle VARCHAR(500),
+    pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE)
+BEGIN
+    UPDATE ReempaqueOrden SET NumOrden = pNumOrden, Fecha = pFecha, Usuario = pUsuario, Estado = pEstado, IdArticulo = pIdArticulo,
+           Cantidad = pCantidad, Costo = pCosto, IdBodega = pIdBodega, Detalle = pDetalle, CodigoMoneda = pCodigoMoneda, TipoCambio = pTipoCambio
+    WHERE IdOrdenReempaque = pIdOrdenReempaque AND IdEmpresa = pIdEmpresa;
 END //
 
 -- Las líneas de la orden, como clsInfoReempaqueOrdenInsumos.

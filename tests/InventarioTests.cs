@@ -329,7 +329,7 @@ namespace Tests
         [Fact]
         public void AnularLaOrdenDeReempaqueDevuelveLoQueConsumio()
         {
-            // 40 del granel se reempacan en 8 paquetes; anulada la orden, el granel vuelve a sus 100.
+            // 40 del granel se reempacan en 8 paquetes; anulada la orden, el granel vuelve a sus 100 y la orden queda nula.
             clsArticulos vArticulos = new clsArticulos();
             clsInfoArticulos vGranel = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "GR-946", Descripcion = "Arroz a granel", Existencias = 100, Costo = 500 };
             clsInfoArticulos vPaquete = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "PQ-946", Descripcion = "Arroz en paquete" };
@@ -345,6 +345,7 @@ namespace Tests
                 vOrdenes.AnularReempaqueOrden(vOrden.IdOrdenReempaque, IdEmpresa, "prueba");
                 Assert.Equal(100, vArticulos.CargarArticulo(IdEmpresa, vGranel.IdArticulo, -1).Existencias, 2);
                 Assert.Equal(0, vArticulos.CargarArticulo(IdEmpresa, vPaquete.IdArticulo, -1).Existencias, 2);
+                Assert.Equal(clsInfoReempaqueOrden.Estados.Nulo, vOrdenes.CargarInfoReempaqueOrden(vOrden.IdOrdenReempaque, IdEmpresa).Estado);
             }
             finally
             {

@@ -190,6 +190,8 @@ namespace BLLCheques
                                                             vInfoArticulo.CostoDolares,
                                                             vInfoArticulo.PorcGastoUltimo);
                 }
+                vInfoReempaqueOrden.Estado = clsInfoReempaqueOrden.Estados.Nulo;
+                vdata.ModificarReempaqueOrden(vInfoReempaqueOrden);
                 // Commits stock and movement changes together.
                 clsConexionBD.CommitTransaccion();
             }
