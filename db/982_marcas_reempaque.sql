@@ -1,5 +1,7 @@
 -- Anulación de una orden de reempaque (BLLCheques.clsReempaqueOrden.AnularReempaqueOrden): la orden se lee con su moneda y
--- tipo de cambio (CargarInfoReempaqueOrden), sus insumos se devuelven a su bodega y la orden queda Nula (2).
+-- tipo de cambio (CargarInfoReempaqueOrden), sus insumos se devuelven a su bodega y la orden queda Nula (2). Los despachos
+-- de una prescripción salen del primero al último: al anular uno, BLLCheques.clsPrescripcionesDespachos devuelve lo
+-- anulado a la última fila despachada; un despacho se lee por su número con el estado No Asignado (2), que no filtra.
 USE Cheques;
 
 DELIMITER //
@@ -35,6 +37,20 @@ BEGIN
     FROM ReempaqueOrdenInsumos i
     LEFT JOIN Articulos a ON a.IdArticulo = i.IdArticulo AND a.IdEmpresa = i.IdEmpresa
     WHERE i.IdOrdenReempaque = pIdOrdenReempaque AND i.IdEmpresa = pIdEmpresa;
+END //
+
+CREATE OR REPLACE PROCEDURE Proc_PrescripcionesDespachos_Seleccionar(pIdDespacho BIGINT, pIdPrescripcion BIGINT, pIdEmpresa INT, pEstado INT)
+BEGIN
+    SELECT '' AS Ver, d.IdDespacho, d.IdPrescripcion, d.IdEmpresa, d.Fecha, d.CantidadDespacho, d.CantidadPendiente,
+           IFNULL(d.Observaciones, '') AS Observaciones, d.IdCompraVenta, IFNULL(cv.NumeroFactura, '') AS NumeroFactura,
+           IFNULL(p.NombreProveedor, '') AS NombreProveedor, IFNULL(cv.Usuario, '') AS Vendedor, d.Estado,
+           ELT(d.Estado + 1, 'Despachado', 'Anulado', 'No Asignado', 'Pendiente') AS DEstado
+    FROM PrescripcionesDespachos d
+    LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
+    LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
+    WHERE d.IdEmpresa = pIdEmpresa AND (pIdDespacho = -1 OR d.IdDespacho = pIdDespacho)
+      AND (pIdPrescripcion = -1 OR d.IdPrescripcion = pIdPrescripcion) AND (pEstado IN (-1, 2) OR d.Estado = pEstado)
+    ORDER BY d.IdDespacho;
 END //
 
 DELIMITER ;

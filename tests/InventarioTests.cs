@@ -355,5 +355,32 @@ namespace Tests
                 vArticulos.EliminarArticulos(vPaquete.IdArticulo, IdEmpresa);
             }
         }
+
+        [Fact]
+        public void AnularUnDespachoDevuelveSuCantidadAlUltimoDespachoQueQueda()
+        {
+            // 10 prescritos en despachos de 4, 3 y 1: anulado el de 3, el último queda con 5 pendientes; anulado luego el
+            // último, el primero sigue con sus 6.
+            clsPrescripciones vPrescripciones = new clsPrescripciones();
+            clsPrescripcionesDespachos vDespachos = new clsPrescripcionesDespachos();
+            long vId = vPrescripciones.CargarConsecutivoPrescripcion(IdEmpresa);
+            vPrescripciones.InsertarPrescripciones(new clsInfoPrescripciones(vId, IdEmpresa, -1, DateTime.Today, -1, -1, 10, "", -1,
+                clsInfoPrescripciones.Estados.Registrada, "", "prueba", DateTime.Today.AddMonths(1)));
+            try
+            {
+                foreach (double[] vDespacho in new[] { new double[] { 4, 6 }, new double[] { 3, 3 }, new double[] { 1, 2 } })
+                    vDespachos.InsertarPrescripcionesDespachos(new clsInfoPrescripcionesDespachos(vId, IdEmpresa, vDespacho[0], vDespacho[1], "", -1,
+                        clsInfoPrescripcionesDespachos.Estados.Despachado));
+                long[] vIds = vDespachos.CargarPrescripcionesDespachos(vId, IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Todos).Tables[0].Rows
+                    .Cast<DataRow>().Select(f => Convert.ToInt64(f["IdDespacho"])).OrderBy(i => i).ToArray();
+                vDespachos.AnularPrescripcionesDespachos(vDespachos.CargarPrescripcionesDespachos(vIds[1], vId, IdEmpresa));
+                vDespachos.AnularPrescripcionesDespachos(vDespachos.CargarPrescripcionesDespachos(vIds[2], vId, IdEmpresa));
+                Assert.Equal(new[] { 6.0, 3, 5 }, vIds.Select(i => vDespachos.CargarPrescripcionesDespachos(i, vId, IdEmpresa).CantidadPendiente));
+            }
+            finally
+            {
+                vPrescripciones.EliminarPrescripciones(vId, IdEmpresa);
+            }
+        }
     }
 }

@@ -60,8 +60,8 @@ namespace BLLCheques
                // even if the early return below is taken.
                new clsPrescripciones().ModificarEstado(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripciones.Estados.Pendiente);
             }
-            // Stops when the number of non-cancelled dispatches equals this dispatch's id.
-            if (new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(pInfoPrescripciones.IdPrescripcion, pInfoPrescripciones.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Pendiente).Tables[0].Rows.Count == pInfoPrescripcionesDespachos.IdDespacho) 
+            // Stops when no completed dispatch is later than this one: the latest one already holds the pending quantity.
+            if (new clsPrescripcionesDespachos().CargarPrescripcionesDespachos(pInfoPrescripciones.IdPrescripcion, pInfoPrescripciones.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Despachado).Tables[0].Select("IdDespacho > " + pInfoPrescripcionesDespachos.IdDespacho).Length == 0) 
                 return;
             System.Data.DataSet _DsCantidadesPendientes = CargarPrescripcionesDespachos(pInfoPrescripcionesDespachos.IdPrescripcion, pInfoPrescripcionesDespachos.IdEmpresa, clsInfoPrescripcionesDespachos.Estados.Despachado);
             if (_DsCantidadesPendientes.Tables[0].Rows.Count > 0)
