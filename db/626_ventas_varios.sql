@@ -53,7 +53,7 @@ CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrden_Seleccionar(pIdOrdenReempaque BI
 BEGIN
     SELECT r.IdOrdenReempaque, r.IdEmpresa, r.NumOrden, r.Fecha, r.Usuario, r.Estado,
            IF(r.Estado = 2, 'Nulo', 'Activo') AS DEstado, r.IdArticulo, a.Codigo, a.Descripcion, r.Cantidad, r.Costo,
-           r.IdBodega, r.Detalle
+           r.IdBodega, r.Detalle, IFNULL(r.CodigoMoneda, '') AS CodigoMoneda, r.TipoCambio
     FROM ReempaqueOrden r
     LEFT JOIN Articulos a ON a.IdArticulo = r.IdArticulo AND a.IdEmpresa = r.IdEmpresa
     WHERE r.IdEmpresa = pIdEmpresa AND (pIdOrdenReempaque = -1 OR r.IdOrdenReempaque = pIdOrdenReempaque)

@@ -207,8 +207,8 @@ BEGIN
     LEFT JOIN ComprasVentas cv ON cv.IdEmpresa = d.IdEmpresa AND cv.IdCompraVenta = d.IdCompraVenta
     LEFT JOIN Proveedores p ON p.IdProveedor = cv.IdProveedor AND p.IdEmpresa = cv.IdEmpresa
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdDespacho = -1 OR d.IdDespacho = pIdDespacho)
-      AND (pIdPrescripcion = -1 OR d.IdPrescripcion = pIdPrescripcion) AND (pEstado = -1 OR d.Estado = pEstado)
-    ORDER BY d.Fecha DESC, d.IdDespacho DESC;
+      AND (pIdPrescripcion = -1 OR d.IdPrescripcion = pIdPrescripcion) AND (pEstado IN (-1, 2) OR d.Estado = pEstado)
+    ORDER BY d.IdDespacho;
 END //
 
 CREATE OR REPLACE PROCEDURE Proc_MovimientosInvMaquina_Insertar(pIdCompraVenta BIGINT, pIdEmpresa INT, pIdMaquina BIGINT, pIdResponsable BIGINT,

@@ -96,6 +96,24 @@ BEGIN
     VALUES (pIdOrdenReempaque, pIdEmpresa, pIdArticulo, pTipo, pIdBodega, pCantidad, pCosto);
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrden_Actualizar(pIdOrdenReempaque BIGINT, pIdEmpresa INT, pNumOrden VARCHAR(50), pFecha DATETIME,
+    pUsuario VARCHAR(50), pEstado INT, pIdArticulo BIGINT, pCantidad DOUBLE, pCosto DOUBLE, pIdBodega INT, pDetalle VARCHAR(500),
+    pCodigoMoneda VARCHAR(10), pTipoCambio DOUBLE)
+BEGIN
+    UPDATE ReempaqueOrden SET NumOrden = pNumOrden, Fecha = pFecha, Usuario = pUsuario, Estado = pEstado, IdArticulo = pIdArticulo,
+           Cantidad = pCantidad, Costo = pCosto, IdBodega = pIdBodega, Detalle = pDetalle, CodigoMoneda = pCodigoMoneda, TipoCambio = pTipoCambio
+    WHERE IdOrdenReempaque = pIdOrdenReempaque AND IdEmpresa = pIdEmpresa;
+END //
+
+-- Las líneas de la orden, como clsInfoReempaqueOrdenInsumos.
+CREATE OR REPLACE PROCEDURE Proc_ReempaqueOrdenInsumos_Seleccionar(pIdOrdenReempaque BIGINT, pIdEmpresa INT)
+BEGIN
+    SELECT i.IdOrdenReempaque, i.IdEmpresa, i.IdArticulo, a.Codigo, a.Descripcion, i.Tipo, i.IdBodega, i.Cantidad, i.Costo
+    FROM ReempaqueOrdenInsumos i
+    LEFT JOIN Articulos a ON a.IdArticulo = i.IdArticulo AND a.IdEmpresa = i.IdEmpresa
+    WHERE i.IdOrdenReempaque = pIdOrdenReempaque AND i.IdEmpresa = pIdEmpresa;
+END //
+
 -- Comprobantes de pesaje de los tecles de la fecha (pIdZafra -1: de todas las zafras), con el nombre del tecle.
 CREATE OR REPLACE PROCEDURE Proc_ComprobanteTecle_Seleccionar(pIdEmpresa INT, pFecha DATETIME, pIdZafra INT)
 BEGIN
