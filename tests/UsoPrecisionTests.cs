@@ -342,6 +342,41 @@ namespace Tests
         }
 
         /// <summary>
+        /// Ingreso de OT, Buscar and Modificar on an order from a master file in dollars (cost $100 at 512.5) that has no item
+        /// yet: the item the edit makes keeps the cost in dollars with exchange rate 1, as Agregar makes it.
+        /// </summary>
+        [Fact]
+        public void ModificarUnaOrdenEnDolaresCreaSuArticuloAlCostoEnDolares()
+        {
+            Preparar();
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "PIEZAS", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            long vIdCliente = Convert.ToInt64(Sql("SELECT IdProveedor FROM Proveedores WHERE IdEmpresa = " + IdEmpresa).Rows[0][0]);
+            clsInfoMasterFile vMaster = new clsInfoMasterFile(-1, IdEmpresa, DateTime.Today, "PL-300", "Brida", "", 10, clsInfoMasterFile.Estados.Proyectado,
+                vIdCliente, DateTime.Today, DateTime.Today, 100, 0, 130, 130, 0, 1, "$", 512.5, "P-300", "", "", 30, -1, "");
+            new clsMasterFile().InsertarMasterFile(vMaster, Usuario);
+            clsInfoCotizacionProd vCotizacion = new clsInfoCotizacionProd(-1, IdEmpresa, vIdCliente, "1", DateTime.Today, "$", Usuario, false, "", "", 1300,
+                DateTime.Today, clsInfoCotizacionProd.Estados.Aprobado, "Contado", DateTime.Today.AddDays(30), 0, -1);
+            new clsCotizacionProd().InsertarCotizacionProd(vCotizacion, new List<clsInfoCotizacionDetalleProd> { new clsInfoCotizacionDetalleProd(-1, 1, IdEmpresa,
+                -1, "PL-300", "Brida", vMaster.IdMaster, 10, 130, 0, "", "UND", 1, DateTime.Today.AddDays(15), 0) });
+            new clsOrdenTrabajoProd().InsertarOrdenTrabajoProd(new clsInfoOrdenTrabajoProd(-1, IdEmpresa, vMaster.IdMaster, vCotizacion.IdCotizacion, vIdCliente,
+                "1", 0, "$", Usuario, "", DateTime.Today, DateTime.Today.AddDays(15), 10, 0, 1300, 1, 1, "OC-77", -1, 1));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                string vEscoger = "METALES DEL VALLE";
+                s.Responder = Atender(s, () => vEscoger);
+                frmOrdenTrabajoProd o = s.Abrir<frmOrdenTrabajoProd>("mnuOrdenTrabajo");
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(o, "barBuscar").PerformClick());
+                vEscoger = "PIEZAS";
+                s.Hacer(() => Campo<Infragistics.Win.Misc.UltraButton>(o, "btnBuscarClasificacion").PerformClick());
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(o, "barModificar").PerformClick());
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Exception") || m.Contains("requerid") || m.Contains("inesperado")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("PL-300 100 1", Sql("SELECT CONCAT_WS(' ', a.Codigo, a.Costo, a.TipoCambioUltimo) FROM MasterFile m JOIN Articulos a ON a.IdArticulo = m.IdArticulo "
+                + "AND a.IdEmpresa = m.IdEmpresa WHERE m.IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        /// <summary>
         /// MECANICA PRECISION > Máquinas, Agregar: a new machine saved with a process (sent, as the screen sends it, before the
         /// machine has an id) keeps it, and the machine's process list shows it.
         /// </summary>
