@@ -200,5 +200,46 @@ namespace Tests
             Assert.True(_Mensajes.SequenceEqual(new[] { "frmMensajes: Los permisos fueron asignados con éxito." }), string.Join(" | ", _Mensajes));
             Assert.Equal(vOpciones.Select(o => o[1]), vAbiertas);
         }
+
+        /// <summary>
+        /// Insumos agrícolas (frmAgricolaArticulos): el insumo modificado guarda como costo estándar su costo en colones,
+        /// como al agregarlo, y no lo deja en cero.
+        /// </summary>
+        [Fact]
+        public void ElInsumoModificadoGuardaSuCostoEstandar()
+        {
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, System.Data.CommandType.Text, "DELETE FROM Articulos WHERE IdEmpresa = " + IdEmpresa);
+            clsInfoArticulos vInsumo = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "ABO-1", Descripcion = "Abono granulado", Presentacion = "Unid",
+                Tipo = clsInfoArticulos.Tipos.Insumo, CostoDolares = 12.5, TipoCambioUltimo = 540, Costo = 6750, CostoEstandar = 6750 };
+            new clsArticulos().InsertarArticulos(vInsumo, "supervisor", "");
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(IdEmpresa, false);
+            Exception vError = null;
+            Thread vHilo = new Thread(() =>
+            {
+                try
+                {
+                    // Como lo abre el menú Insumos (mnuInvInsumos).
+                    frmAgricolaArticulos f = new frmAgricolaArticulos(clsInfoArticulos.Tipos.Insumo, 0, false);
+                    f.Show();
+                    Campo<UltraGrid>(f, "dgDatos").Rows[0].Selected = true;
+                    Llamar(f, "OnLineaSeleccionada");
+                    Campo<Control>(f, "txtDescripcion").Text = "Abono granulado 50 kg";
+                    Llamar(f, "Modificar");
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            clsInfoArticulos vGuardado = new clsArticulos().CargarArticulos(IdEmpresa, vInsumo.IdArticulo);
+            Assert.Equal("Abono granulado 50 kg", vGuardado.Descripcion);
+            Assert.Equal(6750, vGuardado.CostoEstandar, 2);
+        }
     }
 }
