@@ -202,6 +202,29 @@ namespace Tests
         }
 
         /// <summary>
+        /// Devoluciones (frmAgricolaDevoluciones): la línea que el usuario agrega en la fila de plantilla y luego elimina con su
+        /// botón, confirmado, sale de la lista sin error.
+        /// </summary>
+        [Fact]
+        public void LaLineaAgregadaEnDevolucionesSeEliminaConSuBoton()
+        {
+            int vLineasQuedan = -1;
+            Iniciar(f =>
+            {
+                // Lo que hace la opción Devoluciones del menú lateral.
+                Llamar(f, "RevisaItemPresionado", "mnuDevolucionesAG");
+                Form vDevoluciones = f.MdiChildren.Single(h => h is frmAgricolaDevoluciones);
+                UltraGrid vLineas = Campo<UltraGrid>(vDevoluciones, "dgDatos");
+                vLineas.Rows.TemplateAddRow.Cells["CantidadDevolver"].Value = 2;
+                UltraGridRow vNueva = vLineas.Rows.Single();
+                _Dialogos["frmMensajes"] = m => Llamar(m, "btnSi_Click", m, EventArgs.Empty);
+                Llamar(vDevoluciones, "dgDatos_ClickCellButton", vLineas, new CellEventArgs(vNueva.Cells["Eliminar"]));
+                vLineasQuedan = vLineas.Rows.Count;
+            });
+            Assert.Equal(0, vLineasQuedan);
+        }
+
+        /// <summary>
         /// Insumos agrícolas (frmAgricolaArticulos): el insumo modificado guarda como costo estándar su costo en colones,
         /// como al agregarlo, y no lo deja en cero.
         /// </summary>

@@ -232,8 +232,9 @@ namespace Cheques
                 if (fMensajes.Presionado == frmMensajes.eMensajesBoton.Si)
                 {
                     BLLCheques.clsDevolucionesPendientes fDevolucionesPendiente = new BLLCheques.clsDevolucionesPendientes();
-                    // long.Parse throws if IdDevolucion is empty or not numeric.
-                    fDevolucionesPendiente.ModificarEstadoDevoluciones(long.Parse(e.Cell.Row.Cells["IdDevolucion"].Text), GIdEmpresa, clsInfoDevolucionesPendientes.Estados.Eliminado);
+                    // A line added in the grid has no IdDevolucion yet: it reads as 0, marks no stored
+                    // line, and the reload below drops it.
+                    fDevolucionesPendiente.ModificarEstadoDevoluciones(clsUtilidades.ValorCeldaLong(e.Cell.Row.Cells["IdDevolucion"].Text), GIdEmpresa, clsInfoDevolucionesPendientes.Estados.Eliminado);
 
                     // Reloading drops the deleted line. It also discards return quantities typed
                     // in other rows that were not saved.
