@@ -182,6 +182,65 @@ namespace Tests
         }
 
         /// <summary>
+        /// Utilidades Planilla > Imprimir Etiquetas (frmAgricolaImprimirEtiquetas): el socio con dos colaboradores en la planilla
+        /// imprime en su trabajo una etiqueta de pago por cada uno.
+        /// </summary>
+        [Fact]
+        public void ElSocioConDosColaboradoresImprimeUnaEtiquetaPorCadaUno()
+        {
+            const int vIdEmpresa = IdEmpresa + 7;
+            RecursosHumanosTests.NuevaEmpresa(vIdEmpresa);
+            foreach (string vTabla in new[] { "TotalesPlanillas", "Planillas", "Empleados", "TiposPlanilla" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "QUINCENAL", 2);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            long vSocio = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, vTipo.IdTipoPlanilla, 0).IdEmpleado;
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(new DateTime(2026, 12, 15), "PRIMERA QUINCENA", vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(2026, 12, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            foreach (double vNeto in new[] { 150000.0, 175000.0 })
+            {
+                long vColaborador = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, vTipo.IdTipoPlanilla, vNeto).IdEmpleado;
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "UPDATE Empleados SET IdPatron = " + vSocio
+                    + " WHERE IdEmpleado = " + vColaborador + "; INSERT INTO TotalesPlanillas (IdPlanilla, IdEmpresa, IdEmpleado, Bruto, Neto) VALUES ("
+                    + vPlanilla.IdPlanilla + ", " + vIdEmpresa + ", " + vColaborador + ", " + vNeto + ", " + vNeto + ")");
+            }
+            // La plantilla de la etiqueta que la instalación trae junto al programa.
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "LabelingTemplate"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(Application.StartupPath, "LabelingTemplate", "PagoEmpleado.LBX"), "");
+            string vImpresora = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ImpresoraEtiquetas");
+            if (System.IO.Directory.Exists(vImpresora)) System.IO.Directory.Delete(vImpresora, true);
+            clsDatosGlobales.GIdEmpresa = vIdEmpresa;
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(vIdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = new clsEmpresas().CargarEmpresa(vIdEmpresa, false);
+            Exception vError = null;
+            System.Threading.Thread vHilo = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    // Como la abre el botón Imprimir Etiquetas de Utilidades Planilla, con la planilla escogida.
+                    frmAgricolaImprimirEtiquetas f = new frmAgricolaImprimirEtiquetas();
+                    f.IdPlanilla = vPlanilla.IdPlanilla;
+                    f.Show();
+                    Infragistics.Win.UltraWinGrid.UltraGrid vSocios = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatosSocios");
+                    typeof(frmAgricolaImprimirEtiquetas).GetMethod("dgDatosOrdenes_ClickCellButton", ProgramaAbierto.Privado).Invoke(f,
+                        new object[] { vSocios, new Infragistics.Win.UltraWinGrid.CellEventArgs(vSocios.Rows.Single().Cells["NombreEmpleado"]) });
+                    f.Close();
+                }
+                catch (Exception ex) { vError = ex; }
+            });
+            vHilo.SetApartmentState(System.Threading.ApartmentState.STA);
+            vHilo.Start();
+            Assert.True(vHilo.Join(120000));
+            Assert.Null(vError);
+            string vImpreso = string.Join("", System.IO.Directory.GetFiles(vImpresora, "*", System.IO.SearchOption.AllDirectories).Select(System.IO.File.ReadAllText));
+            Assert.Equal(new[] { "objMonto = ¢ 150,000.00", "objMonto = ¢ 175,000.00" },
+                vImpreso.Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries).Where(l => l.StartsWith("objMonto")));
+        }
+
+        /// <summary>
         /// Planillas (frmPlanillas) redondea el salario del período, las horas extra y la deducción de la CCSS a cinco
         /// céntimos por su centésimo (clsUtilidades.RendodearMultiplosCinco): 6 y 7 bajan a 5 y 3 y 4 suben a 5, también
         /// cuando el monto queda más cerca del colón siguiente.

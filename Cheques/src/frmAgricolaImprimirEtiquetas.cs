@@ -87,10 +87,11 @@ namespace Cheques
 
 
 
+                VBDoc.StartPrint("", bpac.PrintOptionConstants.bpoPrintOption_Normal);
+
                 foreach (DataRow row in dset.Tables[0].Rows)
                 {
 
-                    VBDoc.StartPrint("", bpac.PrintOptionConstants.bpoPrintOption_Normal);
                                         // The template object names do not match the fields they
                                         // receive: "objSocio" gets the employer name and
                                         // "objEmpleado" gets the employee name.
