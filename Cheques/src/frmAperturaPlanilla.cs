@@ -1051,7 +1051,6 @@ namespace Cheques
                     correo.InfoEmpresa = clsDatosGlobales.GInfoEmpresa;
                     correo.Usuario = clsDatosGlobales.GUsuario;
                     clsCorreoElectronico enviarCorreo = new clsCorreoElectronico(correo);
-                    enviarCorreo.EnviarCorreo(clsDatosGlobales.GIdEmpresa, false);
                     string vError = enviarCorreo.EnviaCorreo(clsDatosGlobales.GIdEmpresa);
                     vErrorCorreo += (vError != "" ? vDrCorreosxCC["NombreCompleto"].ToString() + "(" + vError + "), " : "");
                     oRArchivo.Close();
