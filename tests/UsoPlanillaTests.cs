@@ -241,6 +241,47 @@ namespace Tests
         }
 
         /// <summary>
+        /// Apertura de Planilla > Enviar Planilla por Departamento: con el correo de la empresa sin configurar, el envío al
+        /// departamento falla y la pantalla lo nombra entre los no enviados, en vez de terminar en un error inesperado.
+        /// </summary>
+        [Fact]
+        public void ElInformeQueNoSeEnviaAlDepartamentoSeNombraEntreLosNoEnviados()
+        {
+            const int vIdEmpresa = IdEmpresa + 8;
+            const string vUsuario = "usop9828";
+            new clsUsuarios().EliminarUsuario(vUsuario);
+            new clsEmpresas().EliminarEmpresa(vIdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(vIdEmpresa, "EMPRESA USO PLANILLA", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "usop@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-982800",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(vUsuario, "USO PLANILLA", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-982800", null, -1),
+                new System.Collections.Generic.List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(vUsuario, vIdEmpresa) }, 1, vIdEmpresa);
+            foreach (string vTabla in new[] { "TotalesPlanillas", "Planillas", "Empleados", "TiposPlanilla", "Departamentos" })
+                Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "DELETE FROM " + vTabla + " WHERE IdEmpresa = " + vIdEmpresa);
+            clsInfoTiposPlanilla vTipo = new clsInfoTiposPlanilla(vIdEmpresa, "QUINCENAL", 2);
+            new clsTiposPlanilla().InsertarTiposPlanilla(vTipo);
+            long vEmpleado = RecursosHumanosTests.NuevoEmpleado(vIdEmpresa, vTipo.IdTipoPlanilla, 300000).IdEmpleado;
+            clsInfoPlanillas vPlanilla = new clsInfoPlanillas(new DateTime(2026, 12, 15), "PRIMERA QUINCENA", vIdEmpresa, vTipo.IdTipoPlanilla, new DateTime(2026, 12, 1),
+                clsInfoPlanillas.Estados.Activa, "supervisor", -1, -1, 0, 0, -1);
+            new clsPlanillas().InsertarPlanilla(vPlanilla, null);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, "INSERT INTO Departamentos (IdEmpresa, CodigoDepartamento,"
+                + " NombreDepartamento, Email) VALUES (" + vIdEmpresa + ", 'D1', 'PRODUCCION', 'produccion@valle.co.cr'); INSERT INTO TotalesPlanillas (IdPlanilla,"
+                + " IdEmpresa, IdEmpleado, Bruto, Neto, CodigoDepartamento) VALUES (" + vPlanilla.IdPlanilla + ", " + vIdEmpresa + ", " + vEmpleado + ", 150000, 150000, 'D1')");
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmAperturaPlanilla f = s.Abrir<frmAperturaPlanilla>("mnuAperturaPlanilla");
+                s.Hacer(() =>
+                {
+                    Infragistics.Win.UltraWinGrid.UltraGrid vPlanillas = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                    vPlanillas.Rows[0].Selected = true;
+                    vPlanillas.ActiveRow = vPlanillas.Rows[0];
+                    typeof(frmAperturaPlanilla).GetMethod("mnuEnviarReporteXDepartamento_Click", ProgramaAbierto.Privado).Invoke(f, new object[] { f, EventArgs.Empty });
+                });
+                Assert.Equal("frmMensajes Envío Comprobantes: Comprobante NO enviado a: PRODUCCION(produccion@valle.co.cr)", s.Mensajes.First());
+            }
+        }
+
+        /// <summary>
         /// Planillas (frmPlanillas) redondea el salario del período, las horas extra y la deducción de la CCSS a cinco
         /// céntimos por su centésimo (clsUtilidades.RendodearMultiplosCinco): 6 y 7 bajan a 5 y 3 y 4 suben a 5, también
         /// cuando el monto queda más cerca del colón siguiente.

@@ -1052,7 +1052,7 @@ namespace Cheques
                     correo.Usuario = clsDatosGlobales.GUsuario;
                     clsCorreoElectronico enviarCorreo = new clsCorreoElectronico(correo);
                     string vError = enviarCorreo.EnviaCorreo(clsDatosGlobales.GIdEmpresa);
-                    vErrorCorreo += (vError != "" ? vDrCorreosxCC["NombreCompleto"].ToString() + "(" + vError + "), " : "");
+                    vErrorCorreo += (vError != "" ? vDrCorreosxCC["NombreDepartamento"].ToString() + "(" + vError + "), " : "");
                     oRArchivo.Close();
                     oRArchivo.Dispose();
                     prgProgreso.PerformStep();
