@@ -209,6 +209,12 @@ namespace Tests
         public void LaLineaAgregadaEnDevolucionesSeEliminaConSuBoton()
         {
             int vLineasQuedan = -1;
+            // With other active companies the window asks for the company first.
+            _Dialogos["frmBusqueda"] = b =>
+            {
+                Llamar(b, "AsignaFilaSeleccionada", Campo<UltraGrid>(b, "dgBusqueda").Rows.Cast<UltraGridRow>().First(r => r.Cells["Codigo"].Value.ToString() == IdEmpresa.ToString()));
+                b.Close();
+            };
             Iniciar(f =>
             {
                 // Lo que hace la opción Devoluciones del menú lateral.
