@@ -390,5 +390,45 @@ namespace Tests
             Assert.Contains("Transporte: Juan Transporte", vImpreso);
             Assert.Contains("3,500.00", vImpreso);
         }
+
+        [Fact]
+        public void LaListaDeTransportesMuestraSoloLosTiquetesDeLasVentasEntreSusFechas()
+        {
+            const int IdEmpresa = 9604;
+            Empresa(IdEmpresa);
+            Helpers.OleDbHelper.ExecuteNonQuery(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "DELETE FROM BDTransporte WHERE IdEmpresa = " + IdEmpresa + "; DELETE FROM ComprasVentas WHERE IdEmpresa = " + IdEmpresa);
+            // Una venta de hoy y otra de hace diez días, cada una con su tiquete de transporte pendiente.
+            foreach (DateTime vFecha in new[] { DateTime.Today, DateTime.Today.AddDays(-10) })
+            {
+                clsInfoComprasVentas vVenta = new clsInfoComprasVentas(vFecha, "T-" + vFecha.Day, -1, 13, 2260, 260, "CRC", 2000, 0, 1,
+                    clsInfoComprasVentas.Tipos.Ventas, clsInfoComprasVentas.Estados.Activa, IdEmpresa, "Contado", vFecha, vFecha,
+                    -1, -1, false, 0, "Cliente Contado", "supervisor", "", "", "", "", 0, -1, "", -1, -1, false, clsInfoProveedores.Regiones.Nacional, false, 3);
+                new DALCheques.clsComprasVentas().InsertarComprasVentas(vVenta);
+                new clsBDTransporte().InsertarBDTransporte(new clsInfoBDTransporte(IdEmpresa, vVenta.IdCompraVenta, -1, "Juan Transporte", 3500,
+                    "8888-9999", "Del parque 200 m norte", clsInfoBDTransporte.Estados.Activo, "supervisor", -1));
+            }
+            int vAlAbrir = -1, vDesdeHaceDiez = -1;
+
+            var vMensajes = ChequesTests.ConMensajes(() =>
+            {
+                using (frmBDTransporteLista vPantalla = new frmBDTransporteLista())
+                {
+                    vPantalla.Show();
+                    var vGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmBDTransporteLista).GetField("dgDatos", Privado).GetValue(vPantalla);
+                    vAlAbrir = vGrid.Rows.Count;
+                    // El usuario corre la fecha desde diez días atrás.
+                    ((Infragistics.Win.UltraWinEditors.UltraDateTimeEditor)typeof(frmBDTransporteLista).GetField("dtpFechaDesde", Privado).GetValue(vPantalla))
+                        .DateTime = DateTime.Today.AddDays(-10);
+                    vDesdeHaceDiez = vGrid.Rows.Count;
+                    vPantalla.Close();
+                }
+            });
+
+            Assert.Empty(vMensajes);
+            // Abre con las fechas de hoy: solo el tiquete de la venta de hoy.
+            Assert.Equal(1, vAlAbrir);
+            Assert.Equal(2, vDesdeHaceDiez);
+        }
     }
 }

@@ -51,8 +51,12 @@ namespace Cheques
             cboEstado.SelectedRow = cboEstado.Rows[1];
         }
         private void CargarGrid() {
-            dgDatos.DataSource = _objBDTransporte.CargarBDTransporte(-1, GIdEmpresa,
+            System.Data.DataTable dtTransportes = _objBDTransporte.CargarBDTransporte(-1, GIdEmpresa,
                                                  (InfoCheques.clsInfoBDTransporte.Estados)(int.Parse(cboEstado.Value.ToString()))).Tables[0];
+            // Only the tickets whose invoice date falls between the two date pickers are listed.
+            dtTransportes.DefaultView.RowFilter = "Fecha >= #" + dtpFechaDesde.DateTime.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture)
+                                                + "# AND Fecha < #" + dtpFechaHasta.DateTime.Date.AddDays(1).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
+            dgDatos.DataSource = dtTransportes;
 
             // Column settings must follow the binding, since band 0 takes its columns from the
             // bound table. Every key named here must be a column of that table.
