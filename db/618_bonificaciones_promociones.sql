@@ -105,15 +105,15 @@ BEGIN
     ORDER BY d.IdDetalleBonificacion;
 END //
 
--- Bonificaciones vigentes en que entra un artículo (-1 todos), sin la bonificación dada (-1 ninguna).
+-- Bonificaciones vigentes en que entra un artículo (-1 todos), de la bonificación dada (-1 todas).
 CREATE OR REPLACE PROCEDURE Proc_Busqueda_BonificacionesDetalle(pIdEmpresa INT, pIdArticulo BIGINT, pIdBonificacion BIGINT)
 BEGIN
-    SELECT b.Descripcion, a.Codigo, a.Descripcion AS Articulo, d.Tipo AS _Tipo, b.IdBonificacion AS _IdBonificacion
+    SELECT b.Descripcion, a.Codigo, a.Descripcion AS Articulo, d.Tipo AS _Tipo, b.IdBonificacion AS _IdBonificacion, d.IdArticulo, d.Tipo
     FROM BonificacionesDetalle d
     JOIN Bonificaciones b ON b.IdEmpresa = d.IdEmpresa AND b.IdBonificacion = d.IdBonificacion
     LEFT JOIN Articulos a ON a.IdEmpresa = d.IdEmpresa AND a.IdArticulo = d.IdArticulo
     WHERE d.IdEmpresa = pIdEmpresa AND (pIdArticulo = -1 OR d.IdArticulo = pIdArticulo)
-      AND (pIdBonificacion = -1 OR d.IdBonificacion <> pIdBonificacion)
+      AND (pIdBonificacion = -1 OR d.IdBonificacion = pIdBonificacion)
       AND CURDATE() BETWEEN DATE(b.FechaInicio) AND DATE(b.FechaFin);
 END //
 
