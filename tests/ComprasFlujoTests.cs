@@ -162,6 +162,36 @@ namespace Tests
             Assert.Equal(new[] { "Compra C-1 10", "Toma Inventario 8" }, vMovimientos.Rows.Cast<DataRow>().Where(r => r["NombreTipoMovimiento"].ToString() != "Venta")
                 .Select(r => r["NombreTipoMovimiento"] + " " + (r["Tipo"].ToString() == "17" ? "" : r["Referencia"] + " ") + r["Saldo"]));
         }
+        /// <summary>
+        /// Facturación de bonificaciones, with codes matched also padded with zeros: a typed code that finds two articles
+        /// ("123" and "00000000000123") offers a search of the articles with that code, not every article of the company,
+        /// and the one picked goes to the bonus's grid.
+        /// </summary>
+        [Fact]
+        public void UnCodigoDeVariosArticulosEnLaBonificacionBuscaSoloLosDeEseCodigo()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.CodigoBarrasCeros = true;
+            clsInfoArticulos[] vArticulos = new[] { "123", "00000000000123", "A9" }.Select(c => (clsInfoArticulos)InvocarFlujo("Articulo", IdEmpresa, c, 0.0)).ToArray();
+            new clsBonificaciones().InsertarBonificaciones(new clsInfoBonificaciones(-1, IdEmpresa, "Lleve 3 y le regalamos 1", 3, 1, DateTime.Today, DateTime.Today.AddDays(7)),
+                new List<clsInfoBonificacionesDetalle> { new clsInfoBonificacionesDetalle(-1, -1, IdEmpresa, vArticulos[1].IdArticulo, clsInfoBonificacionesDetalle.Tipo.ProductoBonificacion) },
+                new List<clsInfoBonificacionesDetalle> { new clsInfoBonificacionesDetalle(-1, -1, IdEmpresa, vArticulos[2].IdArticulo, clsInfoBonificacionesDetalle.Tipo.ProductoBonificado) });
+            string[] vLineas = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmBonificacionesFact f = new frmBonificacionesFact())
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarBonificacion_Click", f, EventArgs.Empty);
+                    Campo<Control>(f, "txtCodigoArticulo").Text = "123";
+                    Llamar(f, "txtCodigoArticulo_Leave", f, EventArgs.Empty);
+                    vLineas = Campo<UltraGrid>(f, "dgDatosBonificacion").Rows.Cast<UltraGridRow>().Select(r => r.Cells["Codigo"].Text + " " + r.Cells["Cantidad"].Text).ToArray();
+                }
+            }, null, r => r.Table.Columns.Contains("_IdBonificacion") || r["Codigo"].ToString() == "00000000000123");
+            // The search of the bonuses, then the one of the articles with code 123.
+            Assert.Equal(new[] { "Búsqueda Búsqueda: 1 filas", "Búsqueda Búsqueda: 2 filas" }, vMensajes);
+            Assert.Equal(new[] { "00000000000123 1" }, vLineas);
+        }
             /// <summary>
         /// The credit purchase is paid in part from Cuentas por Pagar: the company's bank and its account in colones chosen,
         /// the supplier's Abono button pressed and 1,000 typed against the purchase in the invoices it offers, then

@@ -493,7 +493,8 @@ namespace Cheques
                     {
                         // When the search returns fewer than 2 rows, the first match in the list
                         // is kept.
-                        DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos, articuloSelecionado.Codigo, articuloSelecionado.Descripcion, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
+                        articuloSelecionado = lArticulosSeleccionados[0];
+                        DataSet ds = new clsArticulos().BusquedaArticulos(GIdEmpresa, InfoCheques.clsInfoArticulos.Estados.Activo, -1, InfoCheques.clsInfoArticulos.Tipos.Todos, txtCodigoArticulo.Text, string.Empty, -1, clsDatosGlobales.GConf.InventarioPorLotes, 0, "");
                         if (ds.Tables[0].Rows.Count >= 2)
                         {
                             frmBusqueda fbusqueda = new frmBusqueda("Artículos", ds);
