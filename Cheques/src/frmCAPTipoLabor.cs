@@ -88,8 +88,7 @@ namespace Cheques
 
         protected override void Exportar()
         {
-            Cheques.frmExportarDatos datos = new Cheques.frmExportarDatos(frmExportarDatos.ConsultasExportar.Clientes);
-            datos.ShowDialog();
+            clsUtilidades.ExportarExcel(this.dgDatos);
         }
 
         private void frmBancos_Activated(object sender, EventArgs e)
