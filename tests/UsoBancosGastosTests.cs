@@ -172,6 +172,54 @@ namespace Tests
         }
 
         /// <summary>
+        /// CATALOGOS > Centros de Costo: the account of the bonus reserve picked in its search (CXP Reserva Aguinaldo) and the
+        /// cost centre saved; the payroll's entries take it for the centre, and the centre picked from its list shows it again.
+        /// </summary>
+        [Fact]
+        public void LaCuentaDeReservaDeAguinaldoDelCentroDeCostoSeGuardaYSeVuelveAMostrar()
+        {
+            const int vIdEmpresa = IdEmpresa + 6;
+            string vUsuario = Empresa(vIdEmpresa);
+            new clsCuentas().InsertarCuenta(new clsInfoCuentas("2-01", "AGUINALDOS POR PAGAR", vIdEmpresa, clsInfoCuentas.TiposCuenta.Pasivo, DateTime.Today, 0, "", "", 1,
+                clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            // The blank picture frmCentrosCosto.Nuevo loads beside the program.
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png"), System.IO.Path.Combine(Application.StartupPath, "empty.png"));
+            string vMostrada = null;
+            using (SesionGrilla s = new SesionGrilla(vUsuario, vIdEmpresa, "", "frmPrincipalNew"))
+            {
+                Func<Form, bool> vOtras = Responder(s);
+                HashSet<Form> vEscogidas = new HashSet<Form>();
+                s.Responder = f =>
+                {
+                    if (f.GetType() != typeof(frmBusqueda)) return vOtras(f);
+                    // the account's row picked in the search of accounts
+                    if (vEscogidas.Add(f))
+                        f.BeginInvoke(() =>
+                        {
+                            Invocar(f, "AsignaFilaSeleccionada", Campo<UltraGrid>(f, "dgBusqueda").Rows.Single(r => r.Cells["CodigoCuenta"].Text == "2-01"));
+                            f.Close();
+                        });
+                    return true;
+                };
+                frmCentrosCosto c = s.Abrir<frmCentrosCosto>("mnuCentrosCosto");
+                UltraGrid g = Campo<UltraGrid>(c, "dgDatos");
+                s.Hacer(() =>
+                {
+                    Campo<Control>(c, "txtCodigo").Text = "01";
+                    Campo<Control>(c, "txtDescripcion").Text = "CENTRAL";
+                    Invocar(c, "btnBuscarCXPReservaAguinaldo_Click", c, EventArgs.Empty);
+                    Campo<DevExpress.XtraBars.BarItem>(c, "barAgregar").PerformClick();
+                });
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["DescripcionCentroCosto"]));
+                s.Hacer(() => vMostrada = Campo<Control>(c, "txtCXPReservaAguinaldo").Text);
+                Assert.True(!s.Mensajes.Any(m => m.Contains("Error")), string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("2-01", new clsAsientos().CuentaReservaAguinaldo(vIdEmpresa, "01"));
+            Assert.Equal("2-01", vMostrada);
+        }
+
+        /// <summary>
         /// CATALOGOS > Centros de Costo: a cost centre saved with no logo chosen opens again from its list; a cash sale of it
         /// printed in the OPOS format (INVENTARIO > Ventas, Imprimir) writes its ticket through the receipt printer stand-in
         /// to ImpresoraPOS/<printer>.txt, and so does its reprint from the sales list (Re Imprimir).

@@ -55,6 +55,7 @@ namespace Cheques
             conf.ModificaConfiguracion("CtaCXPEmpleados", GIdEmpresa, txtCodigo.Text, txtCXPEmpleados.Text);
             conf.ModificaConfiguracion("CtaCXPRetencion", GIdEmpresa, txtCodigo.Text, txtCXPRetencion.Text);
             conf.ModificaConfiguracion("CtaCXPSeguro", GIdEmpresa, txtCodigo.Text, txtCXPSeguro.Text);
+            conf.ModificaConfiguracion("CtaCXPReservaAguinaldo", GIdEmpresa, txtCodigo.Text, txtCXPReservaAguinaldo.Text);
             conf.ModificaConfiguracion("CtaUtilidadPeriodo", GIdEmpresa, txtCodigo.Text, txtUtilidadPeriodo.Text);
             conf.ModificaConfiguracion("CtaUtilidadPeriodosAnt", GIdEmpresa, txtCodigo.Text,txtUtilidadPeriodosAnteriores.Text);
             conf.ModificaConfiguracion("CtaImpuestoRenta", GIdEmpresa, txtCodigo.Text,txtImpuestoRenta.Text);

@@ -361,6 +361,7 @@ namespace Cheques
             this.txtCXPEmpleados.Text = htCentrosCosto.ContainsKey("CtaCXPEmpleados") ? htCentrosCosto["CtaCXPEmpleados"].ToString() : "";
             this.txtCXPRetencion.Text = htCentrosCosto.ContainsKey("CtaCXPRetencion") ? htCentrosCosto["CtaCXPRetencion"].ToString() : "";
             this.txtCXPSeguro.Text = htCentrosCosto.ContainsKey("CtaCXPSeguro") ? htCentrosCosto["CtaCXPSeguro"].ToString() : "";
+            this.txtCXPReservaAguinaldo.Text = htCentrosCosto.ContainsKey("CtaCXPReservaAguinaldo") ? htCentrosCosto["CtaCXPReservaAguinaldo"].ToString() : "";
             this.txtUtilidadPeriodo.Text = htCentrosCosto.ContainsKey("CtaUtilidadPeriodo") ? htCentrosCosto["CtaUtilidadPeriodo"].ToString() : "";
             this.txtUtilidadPeriodosAnteriores.Text = htCentrosCosto.ContainsKey("CtaUtilidadPeriodosAnt") ? htCentrosCosto["CtaUtilidadPeriodosAnt"].ToString() : "";
             this.txtImpuestoRenta.Text = htCentrosCosto.ContainsKey("CtaImpuestoRenta") ? htCentrosCosto["CtaImpuestoRenta"].ToString() : "";
