@@ -207,6 +207,53 @@ namespace Tests
         }
 
         /// <summary>
+        /// The transfer's number typed in the receipt box and Enter: the transfer is read by that number, the box shows
+        /// the receipt it points to, its lines wait to be checked, and the transfer is the one the posting closes.
+        /// </summary>
+        [Fact]
+        public void ElNumeroDigitadoCargaSuTrasladoYSuRecibo()
+        {
+            clsInfoReciboMercaderiaEnc vRecibo = new clsInfoReciboMercaderiaEnc(IdEmpresa, 5000, clsInfoReciboMercaderiaEnc.Estados.Pendiente, DateTime.Today,
+                clsInfoComprasVentas.Tipos.Compras, DateTime.Today, 0, 0, 5000, -1, "CRC", 1);
+            new clsReciboMercaderiaEnc().InsertarReciboMercaderiaEnc(vRecibo, new List<clsInfoReciboMercaderia> {
+                new clsInfoReciboMercaderia(-1, IdEmpresa, 11, 3, 0, 0, 0, "Unid", 13, 1000, "CHQ-1", "7441", 800, "Arroz 1kg", 0, 0, 0, 0, 0),
+                new clsInfoReciboMercaderia(-1, IdEmpresa, 12, 1, 0, 0, 0, "Unid", 13, 2000, "CHQ-2", "7442", 1500, "Frijol 1kg", 0, 0, 0, 0, 0) }, false, "");
+            clsInfoTrasladoMercaderia vTraslado = new clsInfoTrasladoMercaderia(IdEmpresa, DateTime.Today, -1, clsInfoTrasladoMercaderia.Tipos.Recibidos,
+                -1, clsInfoTrasladoMercaderia.Estados.Chequeo, "", vRecibo.IdRecibo, "TR-9540");
+            new clsTrasladoMercaderia().InsertarTrasladoMercaderia(vTraslado);
+            string vCaja = null;
+            long vIdTraslado = -1;
+            int vPendientes = -1;
+            // La imagen que frmChequeoReciboMercaderia.Nuevo carga junto al programa.
+            if (!System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "empty.png")))
+                System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "empty.png"), System.IO.Path.Combine(Application.StartupPath, "empty.png"));
+            _Dialogos["frmChequeoReciboMercaderia"] = c => { };
+            try
+            {
+                Iniciar("PRODPINA", "frmMenuProduccion", f =>
+                {
+                    clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+                    frmChequeoReciboMercaderia vChequeo = new frmChequeoReciboMercaderia();
+                    vChequeo.Show();
+                    Campo<Control>(vChequeo, "txtDocumRecibo").Text = vTraslado.IdTraslado.ToString();
+                    Llamar(vChequeo, "txtDocumRecibo_KeyUp", vChequeo, new KeyEventArgs(Keys.Enter));
+                    vCaja = Campo<Control>(vChequeo, "txtDocumRecibo").Text;
+                    vIdTraslado = Campo<long>(vChequeo, "_IdTraslado");
+                    vPendientes = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(vChequeo, "dgDatosArticulosPedido").Rows.Count;
+                    vChequeo.Close();
+                });
+            }
+            finally
+            {
+                new clsTrasladoMercaderia().EliminarTrasladoMercaderia(vTraslado.IdTraslado, IdEmpresa);
+            }
+            Assert.True(_Mensajes.Count == 0, string.Join(" | ", _Mensajes));
+            Assert.Equal(vRecibo.IdRecibo.ToString(), vCaja);
+            Assert.Equal(2, vPendientes);
+            Assert.Equal(vTraslado.IdTraslado, vIdTraslado);
+        }
+
+        /// <summary>
         /// The PRODPINA menu's Ingreso Boleta: the producer (its GGN comes with it), his farm and the driver are picked
         /// from the tablet searches, the rest typed; Agregar saves the slip, registered, and it reads back by number.
         /// </summary>

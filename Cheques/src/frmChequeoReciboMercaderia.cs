@@ -509,7 +509,7 @@ namespace Cheques
 
                 txtDocumRecibo.Text = clsUtilidades.LimpiarTextoLectorCodigoBarras(txtDocumRecibo.Text);
 
-                _InfoTraslado = _ObjTraslado.CargarInfoTrasladoMercaderia(-1, GIdEmpresa);
+                _InfoTraslado = _ObjTraslado.CargarInfoTrasladoMercaderia(long.Parse(txtDocumRecibo.Text), GIdEmpresa);
 
                 if (_InfoTraslado != null)
                 {
@@ -528,6 +528,7 @@ namespace Cheques
                         return;
                     }
                     // The box is replaced by the receipt id that the loaded transfer points to.
+                    _IdTraslado = long.Parse(txtDocumRecibo.Text);
                     txtDocumRecibo.Text = _InfoTraslado.IdCompraVentaRecibo.ToString();
                     _IdRecibo = _InfoTraslado.IdCompraVentaRecibo;
                     RecargaDataSet();
