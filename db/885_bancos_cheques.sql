@@ -263,9 +263,11 @@ BEGIN
     DELETE FROM PresuChequeEncabezado WHERE IdCheque = pIdCheque AND IdEmpresa = pIdEmpresa;
 END //
 
+-- frmChequesPresupuesto lee el documento como Descripcion, el monto como MontoDebe, y MontoHaber y TipoCuenta.
 CREATE OR REPLACE PROCEDURE Proc_PresuChequeDetalle_Seleccionar(pIdCheque BIGINT, pIdEmpresa INT)
 BEGIN
-    SELECT d.IdDetalle, d.IdCheque, d.CodigoCuenta, c.NombreCuenta, d.Monto, d.Documento, d.Fecha, d.IdEmpresa
+    SELECT d.IdDetalle, d.IdCheque, d.CodigoCuenta, c.NombreCuenta, d.Documento AS Descripcion, d.Monto AS MontoDebe, 0 AS MontoHaber,
+        c.TipoCuenta, d.Fecha, d.IdEmpresa
     FROM PresuChequeDetalle d
     LEFT JOIN Cuentas c ON c.IdEmpresa = d.IdEmpresa AND c.CodigoCuenta = d.CodigoCuenta
     WHERE d.IdCheque = pIdCheque AND d.IdEmpresa = pIdEmpresa ORDER BY d.IdDetalle;
