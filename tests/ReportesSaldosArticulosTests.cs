@@ -278,6 +278,62 @@ namespace Tests
                 .Select(f => f["IdEmpresa"] + " " + Convert.ToDouble(f["MontoNumeros"])).OrderBy(t => t));
         }
 
+        /// <summary>
+        /// Un cheque de presupuesto en dólares buscado en frmChequesPresupuesto, que parte en colones: muestra el monto y las
+        /// letras de sus líneas, no los de la pantalla anterior.
+        /// </summary>
+        [Fact]
+        public void UnChequeDePresupuestoEnOtraMonedaSeAbreConElMontoDeSusLineas()
+        {
+            const int IdEmpresa = 9598;
+            Limpiar(IdEmpresa);
+            clsEmpresas vEmpresas = new clsEmpresas();
+            if (vEmpresas.CargarEmpresa(IdEmpresa) == null)
+                vEmpresas.CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA RECORRIDO", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                    clsInfoEmpresa.Estados.Activa, "recorrido@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-959800",
+                    "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios("recorrido9598", "EMPRESA RECORRIDO",
+                    "Empresa.2026", true, false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-959800", null, -1),
+                    new System.Collections.Generic.List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas("recorrido9598", IdEmpresa) }, 1, IdEmpresa);
+            clsInfoTiposPresupuesto vTipo = new clsInfoTiposPresupuesto("Operación", IdEmpresa);
+            new clsTiposPresupuesto().InsertarTipoPresupuesto(vTipo);
+            long vIdCheque = new clsPresupuestoCheques().InsertarChequePresupuesto(new clsInfoPresupuestoCheques(7, -1, -1, DateTime.Today, 250,
+                Cheques.clsUtilidades.EnLetras(250, "Dólares"), "", clsInfoPresupuestoCheques.Tipos.Efectivo, "Pago", "$", clsInfoPresupuestoCheques.Estados.Activo,
+                IdEmpresa, vTipo.IdTipoPresupuesto));
+            new clsPresupuestoChequesDetalle().InsertarChequeDetalle(new clsInfoPresupuestoChequeDetalle(vIdCheque, "5-01", DateTime.Today, "F-1", 250, IdEmpresa));
+            clsParamsEquipo.CargarParametrosEquipo();
+            clsDatosGlobales.GUsuario = "supervisor";
+            clsDatosGlobales.GIdEmpresa = IdEmpresa;
+            clsDatosGlobales.GConf = clsDatosGlobales.CargarConfiguracionesEmpresa(IdEmpresa);
+            clsDatosGlobales.GInfoEmpresa = vEmpresas.CargarEmpresa(IdEmpresa);
+            string vMonto = null, vLetras = null;
+            var vMensajes = ChequesTests.ConMensajes(() =>
+            {
+                using (frmChequesPresupuesto vCheques = new frmChequesPresupuesto())
+                {
+                    vCheques.Show();
+                    // El usuario escoge el cheque en la búsqueda.
+                    Timer vBusqueda = new Timer { Interval = 100 };
+                    vBusqueda.Tick += (o, e) =>
+                    {
+                        frmBusqueda vVentana = Application.OpenForms.OfType<frmBusqueda>().FirstOrDefault(f => f.Visible);
+                        if (vVentana == null) return;
+                        var vGrid = (Infragistics.Win.UltraWinGrid.UltraGrid)typeof(frmBusqueda).GetField("dgBusqueda", Privado).GetValue(vVentana);
+                        typeof(frmBusqueda).GetMethod("AsignaFilaSeleccionada", Privado).Invoke(vVentana, new object[] { vGrid.Rows[0] });
+                        vVentana.Close();
+                    };
+                    vBusqueda.Start();
+                    typeof(frmChequesPresupuesto).GetMethod("Buscar", Privado).Invoke(vCheques, null);
+                    vBusqueda.Stop();
+                    vMonto = ((Control)typeof(frmChequesPresupuesto).GetField("txtMonto", Privado).GetValue(vCheques)).Text;
+                    vLetras = ((Control)typeof(frmChequesPresupuesto).GetField("lblValorMontoLetras", Privado).GetValue(vCheques)).Text;
+                    vCheques.Close();
+                }
+            });
+            Assert.Empty(vMensajes);
+            Assert.Equal(250, double.Parse(vMonto), 2);
+            Assert.Equal(Cheques.clsUtilidades.EnLetras(250, "Dólares"), vLetras);
+        }
+
         [Fact]
         public void LaListaDePreciosPorTipoDaElPrecioDeVentaEnElPrecio1YElDelTipoElegido()
         {

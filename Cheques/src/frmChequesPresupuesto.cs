@@ -899,8 +899,9 @@ namespace Cheques
                 //Asigna el monto del Cheque
                 txtMonto.Text = ((Double)DS.Tables[0].Rows[0]["MontoNumeros"]).ToString();
 
-                // The label is built from the stored currency code and amount instead of calling
-                // CalculaTotales, because the grid has not been loaded yet at this point.
+                // The label is built from the stored currency code and amount, because the grid has not
+                // been loaded yet at this point; a currency change below recalculates from the rows still
+                // in the grid, so the totals are calculated again once the cheque's rows are loaded.
                 lblValorMonto.Text = DS.Tables[0].Rows[0]["CodigoMoneda"].ToString() + " " + ((Double)DS.Tables[0].Rows[0]["MontoNumeros"]).ToString("N2", System.Globalization.NumberFormatInfo.InvariantInfo);
                 lblValorMontoLetras.Text = DS.Tables[0].Rows[0]["MontoLetras"].ToString();
 
@@ -925,6 +926,7 @@ namespace Cheques
                 txtCuentaBancaria.Text = DS.Tables[0].Rows[0]["CuentaBancaria"].ToString();
 
                 CargarGrid();
+                CalculaTotales();
 
                 // A fresh list for each loaded cheque, so deletions recorded for a previous cheque
                 // do not carry over.
