@@ -680,6 +680,49 @@ namespace Tests
         }
 
         /// <summary>
+        /// On a quotation, the tax of a line of 1,000 (an article of 13% with a quantity-break price) changed to 1%: the
+        /// line keeps its price and its price with tax becomes 1,010, not repriced from the article at 13%.
+        /// </summary>
+        [Fact]
+        public void ElImpuestoCambiadoEnUnaProformaRecalculaSoloElPrecioConImpuesto()
+        {
+            EmpresaNueva(IdEmpresa);
+            object vUnitario = null, vConImpuesto = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Proforma, clsInfoArticulos.Tipos.Todos, false))
+                {
+                    f.Show();
+                    Infragistics.Win.UltraWinGrid.UltraGrid vGrid = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                    DataTable vLineas = (DataTable)vGrid.DataSource;
+                    DataRow vLinea = vLineas.NewRow();
+                    vLinea["Cantidad"] = 1;
+                    vLinea["EquivalenteArticulo"] = 1;
+                    vLinea["MontoUnitario"] = 1000;
+                    vLinea["MontoUnitarioIVI"] = 1130;
+                    vLinea["Impuestos"] = 13;
+                    vLinea["FactorIVA"] = 0;
+                    vLinea["Descuentos"] = 0;
+                    vLinea["Descuentos2"] = 0;
+                    vLinea["MontoDescuento"] = 0;
+                    vLinea["IdPromocion"] = -1;
+                    vLineas.Rows.Add(vLinea);
+                    Infragistics.Win.UltraWinGrid.UltraGridRow vFila = vGrid.Rows[0];
+                    vFila.Tag = new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "A1", Descripcion = "Saco de abono A1", Costo = 600, PrecioVenta = 1000,
+                        Impuesto = 13, Equivalente = 1, PrecioCantidad = 900, CantidadDescuento = 10, DescCategoria = "", DescSubCategoria = "",
+                        DescGrupo = "", DescDivision = "" };
+                    vFila.Cells["Impuestos"].Value = 1;
+                    Llamar(f, "dgDatos_CellChange", vGrid, new Infragistics.Win.UltraWinGrid.CellEventArgs(vFila.Cells["Impuestos"]));
+                    vUnitario = vFila.Cells["MontoUnitario"].Value;
+                    vConImpuesto = vFila.Cells["MontoUnitarioIVI"].Value;
+                }
+            });
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado")), string.Join(" | ", vMensajes));
+            Assert.Equal(1000, Convert.ToDouble(vUnitario), 2);
+            Assert.Equal(1010, Convert.ToDouble(vConImpuesto), 2);
+        }
+
+        /// <summary>
         /// The quantity promotions of a sale line are looked up for an article whose category and code carry an
         /// apostrophe (a brand such as D'Luca): no promotion applies and nothing fails.
         /// </summary>

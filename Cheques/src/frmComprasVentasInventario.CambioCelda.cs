@@ -103,7 +103,7 @@ namespace Cheques
                 e.Cell.Column.Key == "Peso" ||
                 e.Cell.Column.Key == "Cantidad" ||
                 e.Cell.Column.Key == "CantidadEquivalente" ||
-                ((_Tipo != clsInfoComprasVentas.Tipos.Proforma || _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) && e.Cell.Column.Key == "Impuestos") ||
+                ((_Tipo != clsInfoComprasVentas.Tipos.Proforma && _Tipo != clsInfoComprasVentas.Tipos.PedidosVentas) && e.Cell.Column.Key == "Impuestos") ||
                 e.Cell.Column.Key == "MontoDescuento" ||
                 e.Cell.Column.Key == "Descuentos2")
             {
