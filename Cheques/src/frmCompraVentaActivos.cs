@@ -1636,7 +1636,7 @@ namespace Cheques
 			this.txtTipoCambio.MaxValue = ((object)(999999.99));
 			this.txtTipoCambio.MinValue = ((object)(0));
 			this.txtTipoCambio.Name = "txtTipoCambio";
-			this.txtTipoCambio.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
+			this.txtTipoCambio.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
 			this.txtTipoCambio.Size = new System.Drawing.Size(96, 22);
 			this.txtTipoCambio.TabIndex = 11;
 			this.txtTipoCambio.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
@@ -1698,7 +1698,7 @@ namespace Cheques
 			this.txtExentas.MaxValue = ((object)(999999999.99));
 			this.txtExentas.MinValue = ((object)(-999999999.99));
 			this.txtExentas.Name = "txtExentas";
-			this.txtExentas.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
+			this.txtExentas.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
 			this.txtExentas.Size = new System.Drawing.Size(112, 22);
 			this.txtExentas.TabIndex = 15;
 			// 
@@ -1718,7 +1718,7 @@ namespace Cheques
 			this.txtGravadas.MaxValue = ((object)(999999999.99));
 			this.txtGravadas.MinValue = ((object)(-999999999.99));
 			this.txtGravadas.Name = "txtGravadas";
-			this.txtGravadas.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
+			this.txtGravadas.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
 			this.txtGravadas.Size = new System.Drawing.Size(112, 22);
 			this.txtGravadas.TabIndex = 14;
 			// 
@@ -1738,7 +1738,7 @@ namespace Cheques
 			this.txtImpuestos.MaxValue = ((object)(999999999.99));
 			this.txtImpuestos.MinValue = ((object)(-999999999.99));
 			this.txtImpuestos.Name = "txtImpuestos";
-			this.txtImpuestos.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
+			this.txtImpuestos.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
 			this.txtImpuestos.Size = new System.Drawing.Size(112, 22);
 			this.txtImpuestos.TabIndex = 13;
 			this.txtImpuestos.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
@@ -1760,7 +1760,7 @@ namespace Cheques
 			this.txtMontoFactura.MaxValue = ((object)(999999999.99));
 			this.txtMontoFactura.MinValue = ((object)(-999999999.99));
 			this.txtMontoFactura.Name = "txtMontoFactura";
-			this.txtMontoFactura.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Decimal;
+			this.txtMontoFactura.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
 			this.txtMontoFactura.Size = new System.Drawing.Size(112, 22);
 			this.txtMontoFactura.TabIndex = 12;
 			this.txtMontoFactura.TabNavigation = Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation.NextControl;
