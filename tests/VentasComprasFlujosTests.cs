@@ -305,6 +305,43 @@ namespace Tests
                 clsInfoComprasVentas.Estados.Activa).Tables[0].Rows.Cast<DataRow>().Single()["NumeroFactura"]);
         }
 
+        /// <summary>
+        /// A credit purchase of assets of one line (its supplier picked in its search, an account and 1,000) saves from its
+        /// screen, with no error, and is stored under its number.
+        /// </summary>
+        [Fact]
+        public void UnaCompraDeActivosAUnaLineaSeGuarda()
+        {
+            const int vIdEmpresa = IdEmpresa;
+            EmpresaNueva(vIdEmpresa);
+            // The screen lists the cost centres of type Ambos.
+            new clsCentrosCosto().InsertarCentrosCosto(new clsInfoCentrosCosto("02", vIdEmpresa, "ACTIVOS", clsInfoCentrosCosto.Estados.Activo, null, 0,
+                false, clsInfoCentrosCosto.Tipos.Ambos, "", "", "002"));
+            Parte(vIdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmCompraVentaActivos f = new frmCompraVentaActivos(clsInfoComprasVentas.Tipos.Compras))
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    Campo<cboCombo>(f, "cboTipoFactura").Value = "Crédito";
+                    Campo<Control>(f, "txtNumFactura").Text = "AF-1";
+                    DataTable vLineas = (DataTable)Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").DataSource;
+                    DataRow vLinea = vLineas.NewRow();
+                    vLinea["CodigoCuenta"] = "1-01-01";
+                    vLinea["Descripcion"] = "Computadora";
+                    vLinea["Monto"] = 1000;
+                    vLinea["Impuestos"] = 0;
+                    vLineas.Rows.Add(vLinea);
+                    Llamar(f, "CalculaTotales");
+                    Pulsar(f, "barAgregar");
+                }
+            }, null, r => r["Codigo"].ToString() == "P001");
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado") || m.Contains("Exception")), string.Join(" | ", vMensajes));
+            Assert.Equal("AF-1", new clsComprasVentas().CargarComprasVentas(-1, clsInfoComprasVentas.Tipos.Compras, vIdEmpresa,
+                clsInfoComprasVentas.Estados.Activa).Tables[0].Rows.Cast<DataRow>().Single()["NumeroFactura"]);
+        }
+
         private static double Existencia(int pIdEmpresa, long pIdArticulo, int pIdBodega)
         {
             return Convert.ToDouble(Helpers.OleDbHelper.ExecuteScalar(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,

@@ -225,6 +225,9 @@ namespace Cheques
 			cboTipoFactura.SelectedRow = cboTipoFactura.Rows[0];					
 
 			clsCargarCombos.CargarCentrosCosto(cboCentroCosto, clsInfoCentrosCosto.Tipos.Ambos);
+
+			//Condiciones IVA
+			clsCargarCombos.CargarCondicionesIVA(cboCondicionIVA, false);
 		}
 
 		/// <summary>
