@@ -235,5 +235,35 @@ namespace Tests
             Assert.Equal(vSaldo - 1000, Convert.ToDouble(new clsComprasVentas().CargarCuentasCobrarPagar(-1, new DateTime(1990, 1, 1), new DateTime(2200, 1, 1),
                 clsInfoComprasVentas.Tipos.Compras, IdEmpresa, "Crédito", -1, -1, false, "", "").Tables[0].Rows.Cast<DataRow>().Single()["Saldo"]), 2);
         }
+
+        /// <summary>
+        /// The new purchases screen (frmComprasVentasInventarioNueva) saves draft T-1 with A1 (Guardar Temporal), then,
+        /// cleared, A2 as T-1 again: asked to replace it, the user says yes and draft T-1 holds A2.
+        /// </summary>
+        [Fact]
+        public void UnTemporalGuardadoConElNumeroDeOtroNoCargadoReemplazaEseOtro()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.CodProveedorDefecto = (long)InvocarFlujo("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
+            clsInfoArticulos[] vArticulos = new[] { "A1", "A2" }.Select(c => (clsInfoArticulos)InvocarFlujo("Articulo", IdEmpresa, c, 0.0)).ToArray();
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventarioNueva f = new frmComprasVentasInventarioNueva(null, clsInfoComprasVentas.Tipos.Compras))
+                {
+                    f.Show();
+                    foreach (clsInfoArticulos vArticulo in vArticulos)
+                    {
+                        Campo<Control>(f, "txtCodigoArticulo").Text = vArticulo.Codigo;
+                        Llamar(f, "txtCodigoArticulo_Leave", f, EventArgs.Empty);
+                        Campo<Control>(f, "txtNumFactura").Text = "T-1";
+                        Pulsar(f, "barGuardarTemporal");
+                    }
+                }
+            }, t => t == "Costo" ? (object)600.0 : t.StartsWith("La Factura Temporal T-1 ya existe") ? "Si" : null);
+            long vIdTemporal = (long)new clsComprasVentasTmp().BusquedaComprasVentasTmp(IdEmpresa, clsInfoComprasVentas.Tipos.Compras).Tables[0].Rows.Cast<DataRow>().Single()["_IdCompraVentaTmp"];
+            Assert.Equal(new[] { vArticulos[1].IdArticulo }, new clsComprasVentasDetalleTmp().CargarComprasVentasDetalleTmp(IdEmpresa, vIdTemporal).Tables[0].Rows.Cast<DataRow>()
+                .Select(r => Convert.ToInt64(r["IdArticulo"])));
+        }
+
     }
 }

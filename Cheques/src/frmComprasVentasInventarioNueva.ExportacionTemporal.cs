@@ -205,9 +205,9 @@ namespace Cheques
                     frmMensajes frmMsg = new frmMensajes("La Factura Temporal " + txtNumFactura.Text + " ya existe para el Proveedor " + txtProveedor.Text + ". ¿Desea reemplazarla?", "Facturas Temporales", frmMensajes.eMensajesTipo.Pregunta);
                     if (frmMsg.Presionado == frmMensajes.eMensajesBoton.Si)
                     {
-                        // Replacing reuses _IdCompraVentaTemp, so it only targets the right draft
-                        // when that draft was loaded before; the id found by ExisteFacturaTemp is
-                        // not used.
+                        // Replacing targets the draft found with the same number and provider, not
+                        // the one loaded last.
+                        _IdCompraVentaTemp = long.Parse(new DALCheques.clsComprasVentasTmp().ExisteFacturaTemp(GIdEmpresa, txtNumFactura.Text, IdProveedor, _Tipo).Tables[0].Rows[0]["IdCompraVentaTmp"].ToString());
                         ModificarFacturaTemporal();
                     }
                 }
