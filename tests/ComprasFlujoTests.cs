@@ -265,5 +265,29 @@ namespace Tests
                 .Select(r => Convert.ToInt64(r["IdArticulo"])));
         }
 
+        /// <summary>
+        /// On the new sales screen an article sold by package and fraction is typed on the empty grid and its presentation
+        /// dialog closed without a choice: no line is added and the screen goes on.
+        /// </summary>
+        [Fact]
+        public void SinPresentacionElegidaLaVentaNuevaNoAgregaLinea()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            new clsArticulos().InsertarArticulos(new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "A1", Descripcion = "Saco de abono A1", Costo = 600,
+                PrecioVenta = 1000, Impuesto = 13, Presentacion = "Saco", Equivalente = 2 }, "supervisor", "");
+            int vLineas = -1;
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventarioNueva f = new frmComprasVentasInventarioNueva(null, clsInfoComprasVentas.Tipos.Ventas))
+                {
+                    f.Show();
+                    Campo<Control>(f, "txtCodigoArticulo").Text = "A1";
+                    Llamar(f, "txtCodigoArticulo_Leave", f, EventArgs.Empty);
+                    vLineas = Campo<UltraGrid>(f, "dgDatos").Rows.Count;
+                }
+            });
+            Assert.Equal(0, vLineas);
+        }
+
     }
 }

@@ -248,9 +248,13 @@ namespace Cheques
             LimpiaLineaIngreso();
 
             dgDatos.UpdateData();
-            // These refer to Rows[0], which is why the grid must be updated first.
-            ValidarModificacionPrecio(dgDatos.Rows[0], pInfoArticulo);
-            DeterminarColorCeldaInfo(Cheques.clsUtilidades.ValorCelda(dgDatos.Rows[0].Cells["Cantidad"].Text), Cheques.clsUtilidades.ValorCelda(dgDatos.Rows[0].Cells["CantidadEquivalente"].Text), pInfoArticulo, dgDatos.Rows[0]);
+            // These refer to Rows[0], which is why the grid must be updated first; with no
+            // quantity no line was added or increased, so Rows[0] is not this article's line.
+            if (!(Fraccion == 0 && CantidadPaq == 0))
+            {
+                ValidarModificacionPrecio(dgDatos.Rows[0], pInfoArticulo);
+                DeterminarColorCeldaInfo(Cheques.clsUtilidades.ValorCelda(dgDatos.Rows[0].Cells["Cantidad"].Text), Cheques.clsUtilidades.ValorCelda(dgDatos.Rows[0].Cells["CantidadEquivalente"].Text), pInfoArticulo, dgDatos.Rows[0]);
+            }
 
             this.CalculaTotales();
 
