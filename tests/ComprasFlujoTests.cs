@@ -289,5 +289,26 @@ namespace Tests
             Assert.Equal(0, vLineas);
         }
 
+        /// <summary>
+        /// With sales-order numbering on, the new sales screen switched to a stock count (Toma Inventario) shows the
+        /// count's next number in its locked number field.
+        /// </summary>
+        [Fact]
+        public void LaVentaNuevaCambiadaATomaDeInventarioTomaSuConsecutivo()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.ConsecutivoPedidoVentas = true;
+            string vNumero = null;
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventarioNueva f = new frmComprasVentasInventarioNueva(null, clsInfoComprasVentas.Tipos.Ventas))
+                {
+                    f.Show();
+                    Pulsar(f, "barTomaInventario");
+                    vNumero = Campo<Control>(f, "txtNumFactura").Text;
+                }
+            });
+            Assert.Equal(new clsComprasVentas().ConsecutivoFactura(IdEmpresa, clsInfoComprasVentas.Tipos.TomaInventario), vNumero);
+        }
     }
 }
