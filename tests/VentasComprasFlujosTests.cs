@@ -760,6 +760,40 @@ namespace Tests
         }
 
         /// <summary>
+        /// On a sale that shows stock, a customer's reservation of 2 units of an article with 1 in stock, added from
+        /// Reservas once customer reservations were turned off: the line is added, flagged as more than the stock.
+        /// </summary>
+        [Fact]
+        public void UnaReservaAgregadaSinReservasDeExistenciasMarcaLaLineaMayorQueLaExistencia()
+        {
+            EmpresaNueva(IdEmpresa);
+            long vIdCliente = Parte(IdEmpresa, clsInfoProveedores.TipoProveedor.ClienteVentas, "C001", "FINCA LA ESPERANZA");
+            clsInfoArticulos vArticulo = Articulo(IdEmpresa, "A1", 1);
+            new clsReservasClientes().InsertarReservasClientes(new clsInfoReservasClientes(IdEmpresa, DateTime.Today, vIdCliente, vArticulo.IdArticulo, 2, 0,
+                clsInfoReservasClientes.Estados.Pendiente, false));
+            clsDatosGlobales.GConf.ReservaExistenciasClientes = true;
+            clsDatosGlobales.GConf.FacturarUbicacion = true;
+            object vMensaje = null;
+            List<string> vMensajes = EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas, clsInfoArticulos.Tipos.Todos, false))
+                {
+                    f.Show();
+                    Llamar(f, "btnBuscarProveedor_Click", f, EventArgs.Empty);
+                    clsDatosGlobales.GConf.ReservaExistenciasClientes = false;
+                    Pulsar(f, "barReservas");
+                    vMensaje = Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos").Rows[0].Cells["MsjDetalleInformativo"].Value;
+                }
+            }, m => m.StartsWith("El Cliente seleccionado tiene") ? "No" : m == "Lista de Reserva Clientes" ? (object)(Action<Form>)(r =>
+            {
+                Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(r, "dgDatos").Rows[0].Cells["Cant"].Value = 2.0;
+                Llamar(r, "Agregar");
+            }) : null, r => r["Codigo"].ToString() == "C001");
+            Assert.False(vMensajes.Any(m => m.Contains("inesperado")), string.Join(" | ", vMensajes));
+            Assert.Contains("CantMayorExistencias&", vMensaje.ToString());
+        }
+
+        /// <summary>
         /// The quantity promotions of a sale line are looked up for an article whose category and code carry an
         /// apostrophe (a brand such as D'Luca): no promotion applies and nothing fails.
         /// </summary>

@@ -215,12 +215,12 @@ namespace Cheques
 
             dgDatos.UpdateData();
 
+            // The article is kept on the row's Tag before the checks that read it back, such as the
+            // inactive, repeated and CABYS checks.
+            dgDatos.Rows[(dgDatos.Rows.Count - 1)].Tag = pInfoArticulo;
             ValidarModificacionPrecio(dgDatos.Rows[dgDatos.Rows.Count - 1], pInfoArticulo);
             DeterminarColorCeldaInfo(clsUtilidades.ValorCelda(dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["Cantidad"].Text), clsUtilidades.ValorCelda(dgDatos.Rows[dgDatos.Rows.Count - 1].Cells["CantidadEquivalente"].Text), pInfoArticulo, dgDatos.Rows[dgDatos.Rows.Count - 1]);
             DisminuirPrecio(dgDatos.Rows[dgDatos.Rows.Count - 1], pInfoArticulo.PrecioVenta);
-            // The article is kept on the row's Tag for later checks that read it back, such as the
-            // inactive, repeated and CABYS checks.
-            dgDatos.Rows[(dgDatos.Rows.Count - 1)].Tag = pInfoArticulo;
             ValidarMonedaClienteSucursal(dgDatos.Rows[dgDatos.Rows.Count - 1], true);
             ValidarMontoUnitario(dgDatos.Rows[dgDatos.Rows.Count - 1]);
             CalculaTotales();
