@@ -323,6 +323,11 @@ BEGIN
     FROM Proveedores2 WHERE IdEmpresa = pIdEmpresa ORDER BY NombreProveedor2;
 END //
 
+CREATE OR REPLACE PROCEDURE Proc_SolicitudCotizacionxProveedor_Insertar(pIdCotizacion BIGINT, pIdProveedor BIGINT, pIdEmpresa INT)
+BEGIN
+    INSERT INTO SolicitudCotizacionxProveedor (IdCotizacion, IdProveedor, IdEmpresa) VALUES (pIdCotizacion, pIdProveedor, pIdEmpresa);
+END //
+
 CREATE OR REPLACE PROCEDURE Proc_SolicitudCotizacionxProveedor_Seleccionar()
 BEGIN
     SELECT IdCotizacion, IdProveedor, IdEmpresa FROM SolicitudCotizacionxProveedor;

@@ -271,6 +271,45 @@ namespace Tests
                 DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1)).Tables[0].Rows.Cast<DataRow>().Select(r => r["NumeroFactura"].ToString()));
         }
 
+        /// <summary>
+        /// COMPRAS > Lista Solicitudes, "Solicitud de Cotización": the supplier's code typed and added to the list, then the
+        /// quotation sent. The supplier is kept for the quotation's number, with the line it quotes.
+        /// </summary>
+        [Fact]
+        public void LaSolicitudDeCotizacionGuardaSusProveedores()
+        {
+            Empresa();
+            long vIdProveedor = Parte(clsInfoProveedores.TipoProveedor.Proveedor, "P1", "ABONOS DEL VALLE");
+            clsSolicitudOrden vSolicitudes = new clsSolicitudOrden();
+            vSolicitudes.InsertarSolicitudOrden(new clsInfoSolicitudOrden(-1, IdEmpresa, DateTime.Today, 0, Usuario, -1, "¢", vSolicitudes.CargarConsecutivo(IdEmpresa)),
+                new List<clsInfoSolicitudDetalle> { new clsInfoSolicitudDetalle(-1, IdEmpresa, 1, 0, "Guantes", 10, 1500, clsInfoSolicitudDetalle.Estados.Solicitado,
+                    "Unidad", -1, -1, -1, "") });
+            bool vEnviada = false;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = v =>
+                {
+                    if (v is frmReporteVisor) v.Close();
+                    else if (!(v is frmCotizarSolicitud)) return false;
+                    else if (!vEnviada)
+                    {
+                        vEnviada = true;
+                        Campo<Control>(v, "txtCodProveedor").Text = "P1";
+                        typeof(frmCotizarSolicitud).GetMethod("lblNuevoProveedor_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
+                        Pulsar(v, "btnEnviarCotizacion");
+                    }
+                    return true;
+                };
+                frmListaSolicitudOrdenes f = s.Abrir<frmListaSolicitudOrdenes>("mnuListaSolOrdenCompra");
+                s.Hacer(() => Pulsar(f, "btnCotizar"));
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.True(vEnviada);
+            Assert.Equal(new[] { vIdProveedor + " " + Tabla("SELECT IdCotizacion FROM SolicitudDetalle WHERE IdEmpresa = " + IdEmpresa).Rows[0][0] },
+                Tabla("SELECT IdProveedor, IdCotizacion FROM SolicitudCotizacionxProveedor WHERE IdEmpresa = " + IdEmpresa).Rows.Cast<DataRow>()
+                .Select(r => r["IdProveedor"] + " " + r["IdCotizacion"]));
+        }
+
         private static DataTable Tabla(string pSql)
         {
             return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];

@@ -198,6 +198,10 @@ namespace Cheques
                             int.Parse(fila.Cells["IdDetalle"].Value.ToString()), GIdEmpresa, clsInfoSolicitudDetalle.Estados.Cotizando, -1, fila.Cells["NombreArticulo"].Text);
                     }
                 }
+                // Each supplier in the list is linked to the quotation number.
+                foreach (UltraGridRow fila in dgProveedores.Rows)
+                    _Proveedor.InsertarSolicitudCotizacionxProveedor(new clsInfoSolicitudCotizacionxProveedor(_IdCotizacion,
+                        clsUtilidades.ValorCeldaInt(fila.Cells["IdProveedor"].Text), GIdEmpresa));
 
                 rptCotizacionSolicitudOrden ReporteCotizacion = new rptCotizacionSolicitudOrden();
                 // The report selects lines by the new quotation number, so it must run after the
