@@ -310,6 +310,33 @@ namespace Tests
                 .Select(r => r["IdProveedor"] + " " + r["IdCotizacion"]));
         }
 
+        /// <summary>
+        /// CONTABILIDAD > Cuentas, then Revisar Cuentas opened to assign levels: "Asignar" in a row's menu (a right click on it) gives every account of the
+        /// catalogue its level under its parent.
+        /// </summary>
+        [Fact]
+        public void AsignarEnLaRevisionDeCuentasDaSuNivelACadaCuenta()
+        {
+            Empresa();
+            foreach (var c in new[] { Tuple.Create("1", ""), Tuple.Create("1-01", "1"), Tuple.Create("1-01-01", "1-01") })
+                new clsCuentas().InsertarCuenta(new clsInfoCuentas(c.Item1, "CUENTA " + c.Item1, IdEmpresa, clsInfoCuentas.TiposCuenta.Activo, DateTime.Today, 0,
+                    c.Item2, "01", 0, 9, clsInfoCuentas.Estados.Activa, false), new List<clsInfoCuentasCodCAByS>());
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                s.Responder = v => v is frmCuentasRevisar;
+                s.Abrir<frmCuentas>("mnuCuentas");
+                frmCuentasRevisar f = null;
+                s.Hacer(() => (f = new frmCuentasRevisar(frmCuentasRevisar.eTipoCarga.AsignarNiveles)).Show());
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["CodigoCuenta"].Text == "1-01").Cells["CodigoCuenta"], true));
+                s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuCorregir").PerformClick());
+                s.Hacer(() => f.Close());
+                Assert.Equal(new[] { "frmMensajes Cuentas: Niveles asignados con éxito." }, s.Mensajes);
+            }
+            Assert.Equal(new[] { "1 1", "1-01 2", "1-01-01 3" }, Tabla("SELECT CodigoCuenta, NivelCuenta FROM Cuentas WHERE IdEmpresa = " + IdEmpresa
+                + " ORDER BY CodigoCuenta").Rows.Cast<DataRow>().Select(r => r["CodigoCuenta"] + " " + r["NivelCuenta"]));
+        }
+
         private static DataTable Tabla(string pSql)
         {
             return Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text, pSql).Tables[0];

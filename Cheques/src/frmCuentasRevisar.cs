@@ -154,10 +154,19 @@ namespace Cheques
         /// <summary>
         /// Reads the active row, which dgDatos_MouseDown sets on right-click. The hidden columns
         /// CodigoPadreDeberiaTener and TipoCuentaPadre supply the corrected parent and its type.
+        /// In the AsignarNiveles mode the grid has no such columns, and the levels of the whole
+        /// catalogue are assigned instead.
         /// </summary>
         private void mnuCorregir_Click(object sender, EventArgs e)
         {
             clsCuentas dcCuentas = new clsCuentas();
+            if (_TipoCarga == eTipoCarga.AsignarNiveles)
+            {
+                dcCuentas.AsignarNivelesCuentas(GIdEmpresa);
+                new frmMensajes("Niveles asignados con éxito.", "Cuentas", frmMensajes.eMensajesTipo.Informacion);
+                CargarGrid();
+                return;
+            }
             dcCuentas.CorregirCuentas(GIdEmpresa,
                 dgDatos.DisplayLayout.ActiveRow.Cells["CodigoCuenta"].Text,
                 dgDatos.DisplayLayout.ActiveRow.Cells["CodigoPadreDeberiaTener"].Text,
