@@ -437,14 +437,14 @@ namespace Cheques
             {
 
                 // Sumado el IF de la Cancelacion de Apartados para que unicamente elimine las notas que no sean de cancelacion de apartados
-                if (Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC ||
+                if (Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaCreditoCXC &&
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP &&
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXP &&
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC &&
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.NotaDebitoCXC &&
 
-                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Ventas
+                    Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text) != (int)InfoCheques.clsInfoComprasVentas.Tipos.Ventas
                     )
                 {
                     // Invoices already applied in receivables or payables are skipped. Their
@@ -465,7 +465,7 @@ namespace Cheques
                 else
                 {
                     varBLComprasVentas.EliminarNotasDebitoCredito(Int64.Parse(dgDatos.Selected.Rows[i].Cells["IdCompraVenta"].Value.ToString()),
-                                                                   GIdEmpresa, _Tipo, clsDatosGlobales.GUsuario);
+                                                                   GIdEmpresa, (InfoCheques.clsInfoComprasVentas.Tipos)Int32.Parse(dgDatos.Selected.Rows[i].Cells["Tipo"].Text), clsDatosGlobales.GUsuario);
                 }
 
                 // The grid and totals are reloaded after every row, while the loop keeps reading
