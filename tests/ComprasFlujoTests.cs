@@ -310,5 +310,35 @@ namespace Tests
             });
             Assert.Equal(new clsComprasVentas().ConsecutivoFactura(IdEmpresa, clsInfoComprasVentas.Tipos.TomaInventario), vNumero);
         }
+
+        /// <summary>
+        /// INVENTARIO > Compras (frmComprasVentasInventario) saves draft T-1 with A1 (Guardar Temporal), then, cleared,
+        /// A2 as T-1 again: asked to replace it, the user says yes and draft T-1 holds A2.
+        /// </summary>
+        [Fact]
+        public void UnTemporalDeCompraGuardadoConElNumeroDeOtroNoCargadoReemplazaEseOtro()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.CodProveedorDefecto = (long)InvocarFlujo("Parte", IdEmpresa, clsInfoProveedores.TipoProveedor.Proveedor, "P001", "ABONOS DEL VALLE");
+            clsInfoArticulos[] vArticulos = new[] { "A1", "A2" }.Select(c => (clsInfoArticulos)InvocarFlujo("Articulo", IdEmpresa, c, 0.0)).ToArray();
+            string vBuscado = null;
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Compras))
+                {
+                    f.Show();
+                    foreach (clsInfoArticulos vArticulo in vArticulos)
+                    {
+                        vBuscado = vArticulo.Codigo;
+                        Llamar(f, "btnBusquedaArticulos_Click", f, EventArgs.Empty);
+                        Campo<Control>(f, "txtNumFactura").Text = "T-1";
+                        Pulsar(f, "barGuardarTemporal");
+                    }
+                }
+            }, t => t == "Costo" ? (object)600.0 : t.StartsWith("La Factura Temporal T-1 ya existe") ? "Si" : null, r => r["Codigo"].ToString() == vBuscado);
+            long vIdTemporal = (long)new clsComprasVentasTmp().BusquedaComprasVentasTmp(IdEmpresa, clsInfoComprasVentas.Tipos.Compras).Tables[0].Rows.Cast<DataRow>().Single()["_IdCompraVentaTmp"];
+            Assert.Equal(new[] { vArticulos[1].IdArticulo }, new clsComprasVentasDetalleTmp().CargarComprasVentasDetalleTmp(IdEmpresa, vIdTemporal).Tables[0].Rows.Cast<DataRow>()
+                .Select(r => Convert.ToInt64(r["IdArticulo"])));
+        }
     }
 }

@@ -555,7 +555,9 @@ namespace Cheques
                          "Facturas Temporales", frmMensajes.eMensajesTipo.Pregunta);
                     if (msj.Presionado == frmMensajes.eMensajesBoton.Si)
                     {
-                        // The replacement uses _IdCompraVentaTemp, not a lookup by number.
+                        // Replacing targets the draft found with the same number and provider, not
+                        // the one loaded last.
+                        _IdCompraVentaTemp = long.Parse(new DALCheques.clsComprasVentasTmp().ExisteFacturaTemp(GIdEmpresa, txtNumFactura.Text, lIdProveedor, _Tipo).Tables[0].Rows[0]["IdCompraVentaTmp"].ToString());
                         ModificarFacturaTemporal();
                     }
                 }
