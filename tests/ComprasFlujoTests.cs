@@ -340,5 +340,27 @@ namespace Tests
             Assert.Equal(new[] { vArticulos[1].IdArticulo }, new clsComprasVentasDetalleTmp().CargarComprasVentasDetalleTmp(IdEmpresa, vIdTemporal).Tables[0].Rows.Cast<DataRow>()
                 .Select(r => Convert.ToInt64(r["IdArticulo"])));
         }
+
+        /// <summary>
+        /// With sales-order numbering on, the sales screen (frmComprasVentasInventario) switched to a stock count (Toma
+        /// Inventario) shows the count's next number in its locked number field.
+        /// </summary>
+        [Fact]
+        public void LaVentaCambiadaATomaDeInventarioTomaSuConsecutivo()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.ConsecutivoPedidoVentas = true;
+            string vNumero = null;
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventario f = new frmComprasVentasInventario(null, clsInfoComprasVentas.Tipos.Ventas))
+                {
+                    f.Show();
+                    Pulsar(f, "barTomaInventario");
+                    vNumero = Campo<Control>(f, "txtNumFactura").Text;
+                }
+            });
+            Assert.Equal(new clsComprasVentas().ConsecutivoFactura(IdEmpresa, clsInfoComprasVentas.Tipos.TomaInventario), vNumero);
+        }
     }
 }

@@ -242,6 +242,7 @@ namespace Cheques
                 _Tipo == clsInfoComprasVentas.Tipos.CuentasPorCobrar && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
                 _Tipo == clsInfoComprasVentas.Tipos.FacturaCXP && clsDatosGlobales.GConf.ConsecutivoNotasCXP ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
+                _Tipo == clsInfoComprasVentas.Tipos.TomaInventario && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Prepedido ||
                 _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
                 _Tipo == clsInfoComprasVentas.Tipos.RESSalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
