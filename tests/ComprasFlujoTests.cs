@@ -362,5 +362,28 @@ namespace Tests
             });
             Assert.Equal(new clsComprasVentas().ConsecutivoFactura(IdEmpresa, clsInfoComprasVentas.Tipos.TomaInventario), vNumero);
         }
+
+        /// <summary>
+        /// With sales-order numbering on, the new sales screen switched to a stock count and then cleared for the next
+        /// count (Nueva Factura) shows the count's next number in its locked number field.
+        /// </summary>
+        [Fact]
+        public void LaTomaDeInventarioNuevaLimpiadaTomaSuConsecutivo()
+        {
+            InvocarFlujo("EmpresaNueva", IdEmpresa);
+            clsDatosGlobales.GConf.ConsecutivoPedidoVentas = true;
+            string vNumero = null;
+            EnPantalla(() =>
+            {
+                using (frmComprasVentasInventarioNueva f = new frmComprasVentasInventarioNueva(null, clsInfoComprasVentas.Tipos.Ventas))
+                {
+                    f.Show();
+                    Pulsar(f, "barTomaInventario");
+                    Pulsar(f, "barNuevo");
+                    vNumero = Campo<Control>(f, "txtNumFactura").Text;
+                }
+            });
+            Assert.Equal(new clsComprasVentas().ConsecutivoFactura(IdEmpresa, clsInfoComprasVentas.Tipos.TomaInventario), vNumero);
+        }
     }
 }

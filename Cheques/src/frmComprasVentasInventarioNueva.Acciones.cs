@@ -88,13 +88,15 @@ namespace Cheques
 
             // Proforma and PedidoCono always get a number from the sequence; every other type gets
             // one only when its own configuration flag is on. Several credit-note types share
-            // ConsecutivoNotas, and purchase and credit-note orders reuse ConsecutivoPedidoVentas.
+            // ConsecutivoNotas, and purchase and credit-note orders and stock counts reuse
+            // ConsecutivoPedidoVentas.
             // Otherwise the number field stays empty, as cleared at the top of this method.
             if (_Tipo == clsInfoComprasVentas.Tipos.Compras && clsDatosGlobales.GConf.ConsecutivoCompras || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoCompras ||
                 _Tipo == clsInfoComprasVentas.Tipos.Ventas && clsDatosGlobales.GConf.ConsecutivoVentas || _Tipo == clsInfoComprasVentas.Tipos.VentasMayoristas && clsDatosGlobales.GConf.ConsecutivoVentasMayor ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXC && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoCXCMayo && clsDatosGlobales.GConf.ConsecutivoNotas ||
                 _Tipo == clsInfoComprasVentas.Tipos.NotaCreditoEspecial && clsDatosGlobales.GConf.ConsecutivoNotas || _Tipo == clsInfoComprasVentas.Tipos.DevoluCliente && clsDatosGlobales.GConf.ConsecutivoNotas ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosVentas && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoCono ||
+                _Tipo == clsInfoComprasVentas.Tipos.TomaInventario && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.SalidaMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad || _Tipo == clsInfoComprasVentas.Tipos.IngresoMercaderia && clsDatosGlobales.GConf.ConsecutivoSalidaMercad ||
                 _Tipo == clsInfoComprasVentas.Tipos.PedidosCompras && clsDatosGlobales.GConf.ConsecutivoPedidoVentas || _Tipo == clsInfoComprasVentas.Tipos.PedidoNotaCreditoCXP && clsDatosGlobales.GConf.ConsecutivoPedidoVentas ||
                 _Tipo == clsInfoComprasVentas.Tipos.Proforma)
