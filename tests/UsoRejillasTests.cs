@@ -86,8 +86,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// CONTABILIDAD > Configuración Empresa: a click on the Unidades Defecto setting's value (its check box) turns it on and
-        /// Modificar saves it as S, which the company's settings then read.
+        /// CONTABILIDAD > Configuración Empresa: a click on the Unidades Defecto setting's value (its check box) turns it on; then
+        /// the Ventas module is picked in the module filter (which hides it) and Modificar saves it as S, which the company's
+        /// settings then read.
         /// </summary>
         [Fact]
         public void LaConfiguracionSiNoSeMarcaConSuCasilla()
@@ -99,6 +100,8 @@ namespace Tests
                 frmConfiguraciones f = s.Abrir<frmConfiguraciones>("mnuConfiguraciones");
                 UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
                 s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["Descripcion"].Text == "UnidadesDefecto").Cells["Valor"]));
+                cboCombo vModulos = Campo<cboCombo>(f, "cboModulos");
+                s.Hacer(() => vModulos.SelectedRow = vModulos.Rows.Single(r => r.Cells["Descripcion"].Text == "Ventas"));
                 s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
                 s.Hacer(() => vUnidades = clsDatosGlobales.GConf.UnidadesDefecto);
                 Assert.True(s.Mensajes.SequenceEqual(new[] { "frmMensajes Configuraciones: Configuraciones modificadas con éxito." }), string.Join(" | ", s.Mensajes));

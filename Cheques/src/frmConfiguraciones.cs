@@ -123,8 +123,8 @@ namespace Cheques
             BotonModificarActivado = true;
         }
         /// <summary>
-        /// Saves every row currently shown in the grid, converts editor values back to their stored
-        /// text form, reloads the global parameters and writes one audit entry for the company.
+        /// Saves every row of the working table, which holds the edits made under every module,
+        /// converts editor values back to their stored text form, reloads the global parameters and writes one audit entry for the company.
         /// </summary>
         protected override void Modificar()
         {
@@ -135,34 +135,34 @@ namespace Cheques
 
             //'Volvemos a recorrer las filas pasando la informacion a las clases para que se puedan modificar.
 
-            foreach (UltraGridRow row in dgDatos.Rows)
+            foreach (DataRow row in _dtConfiguraciones.Rows)
             {
                 // The checkbox editor holds True/False, but the setting is stored as "S"/"N". This
                 // is the reverse of the conversion in AsignarControl.
-                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Bool)
+                if (int.Parse(row["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Bool)
                 {
-                    if (row.Cells["Valor"].Text == "False")
-                        row.Cells["Valor"].Value = "N";
-                    else if (row.Cells["Valor"].Text == "True")
-                        row.Cells["Valor"].Value = "S";
+                    if (row["Valor"].ToString() == "False")
+                        row["Valor"] = "N";
+                    else if (row["Valor"].ToString() == "True")
+                        row["Valor"] = "S";
                 }
                 //'Esto lo hago porque tipiaban muchos ceros a la izquierda por ejemplo byn exagerarse 0000000005
                 //'Y al guardar eso se convierte a texto y se pierde la conversion del grid. 
                 //'Así me aseguro que obtenga el valor que esta allí en el grid
 
-                else if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo)
+                else if (int.Parse(row["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Entero || int.Parse(row["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.EnteroLargo)
                 {
-                    row.Cells["Valor"].Value = clsUtilidades.ValorCeldaInt(row.Cells["Valor"].Text);
+                    row["Valor"] = clsUtilidades.ValorCeldaInt(row["Valor"].ToString());
                 }
 
-                if (int.Parse(row.Cells["TipoDato"].Text) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
+                if (int.Parse(row["TipoDato"].ToString()) == (int)clsInfoConfiguracionesParametros.TiposDatos.Double)
                 {
-                    row.Cells["Valor"].Value = clsUtilidades.ValorCelda(row.Cells["Valor"].Text);
+                    row["Valor"] = clsUtilidades.ValorCelda(row["Valor"].ToString());
                 }
 
                 // ValorOriginal travels with the new value so the change can be recorded with both
                 // the old and the new value.
-                listConfiguraciones.Add(new clsInfoConfiguraciones(row.Cells["Descripcion"].Text, GIdEmpresa, row.Cells["Valor"].Value.ToString(), row.Cells["ValorOriginal"].Value.ToString(), clsDatosGlobales.GUsuario));
+                listConfiguraciones.Add(new clsInfoConfiguraciones(row["Descripcion"].ToString(), GIdEmpresa, row["Valor"].ToString(), row["ValorOriginal"].ToString(), clsDatosGlobales.GUsuario));
             }
 
             new clsConfiguraciones().ModificarConfiguracion(listConfiguraciones);
