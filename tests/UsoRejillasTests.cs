@@ -503,6 +503,44 @@ namespace Tests
         }
 
         /// <summary>
+        /// TOMATE > Cosecha, on each tab: the grower (Socios) or the client (Clientes) chosen with its search lists the line of
+        /// the day; a quantity typed on the new line, which has no counterpart, and Modificar: the message asks for it, and the
+        /// tab, the party and both lines stay for the user to finish.
+        /// </summary>
+        [Fact]
+        public void LaCosechaConUnaLineaSinClienteOSocioSeQuedaEnSuPestana()
+        {
+            Preparar();
+            clsInfoTomateSocio vSocio = new clsInfoTomateSocio(IdEmpresa, "Ana Socia", false);
+            new clsTomateSocio().InsertarTomateSocio(vSocio);
+            new clsCosecha().InsertarCosecha(new clsInfoCosecha(IdEmpresa, DateTime.Today, Convert.ToInt64(Consulta("SELECT IdProveedor FROM Proveedores WHERE IdEmpresa = "
+                + IdEmpresa).Rows[0][0]), vSocio.IdSocio, 10, 0, 0, 0, 0, 0, 0, 0, 0, 0));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmCosecha f = s.Abrir<frmCosecha>("mnuCosecha");
+                var t = Campo<Infragistics.Win.UltraWinTabControl.UltraTabControl>(f, "tbcInformacion");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                foreach (string[] p in new[] { new[] { "Socios", "btnBuscarSocio", "txtSocio", "NombreProveedor", "Ana Socia", "CLIENTE CONTADO" },
+                    new[] { "Informacion", "btnBuscarCliente", "txtCliente", "Nombre", "CLIENTE CONTADO", "Ana Socia" } })
+                {
+                    s.Hacer(() => t.SelectedTab = t.Tabs[p[0]]);
+                    s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => Campo<btnButton>(f, p[1]).PerformClick());
+                    s.Responder = null;
+                    s.Hacer(() => SesionGrilla.Clic(g, g.Rows.TemplateAddRow.Cells["CantPrimera"]));
+                    s.Teclear("5");
+                    s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                    string[] vPantalla = null;
+                    s.Hacer(() => vPantalla = new[] { t.SelectedTab.Key, Campo<Control>(f, p[2]).Text }.Concat(g.Rows.Select(r => r.Cells[p[3]].Text + " "
+                        + r.Cells["CantPrimera"].Value)).ToArray());
+                    Assert.Equal(new[] { p[0], p[4], p[5] + " 10", " 5" }, vPantalla);
+                }
+                Assert.Equal(new[] { "frmMensajes Cosecha:  El Cliente es requerido para todas las lineas.",
+                    "frmMensajes Cosecha:  El Nombre del Socio es requerido para todas las lineas." }, s.Mensajes);
+            }
+        }
+
+        /// <summary>
         /// MECANICA PRECISION > Ingreso de OT: the tabs past the strip's end are brought into view by its right scroll button;
         /// the tab then nearest the buttons, clicked at its place, is the last one, Operaciones en Producción, and opens.
         /// </summary>

@@ -242,7 +242,7 @@ namespace Cheques
                     {
                         clsUtilidades.SetFocus(dgDatos, row.Cells["Nombre"]);
                         frmMensajes _frmMensajes = new frmMensajes(" El Nombre del Socio es requerido para todas las lineas.", "Cosecha", frmMensajes.eMensajesTipo.Informacion);
-                        tbcInformacion.SelectedTab = tbcInformacion.Tabs["Clientes"];
+                        tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
                         return false;
                     }
                 }
@@ -261,7 +261,7 @@ namespace Cheques
                     {
                         clsUtilidades.SetFocus(dgDatos, row.Cells["Nombre"]);
                         frmMensajes _frmMensajes = new frmMensajes(" El Cliente es requerido para todas las lineas.", "Cosecha", frmMensajes.eMensajesTipo.Informacion);
-                        tbcInformacion.SelectedTab = tbcInformacion.Tabs["Informacion"];
+                        tbcInformacion.SelectedTab = tbcInformacion.Tabs["Socios"];
                         return false;
                     }
                 }
