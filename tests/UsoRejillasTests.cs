@@ -541,6 +541,43 @@ namespace Tests
         }
 
         /// <summary>
+        /// VENTAS > Control Facturas Sin Tramitar: the screen shows control number 1; another user then sends a batch under it;
+        /// the zone and the collaborator chosen with their searches, one of the zone's invoices ticked and Enviar a Tramitar:
+        /// the invoice goes under the next number, 2, not into the other user's batch.
+        /// </summary>
+        [Fact]
+        public void LasFacturasEnviadasATramitarTomanElConsecutivoDelEnvio()
+        {
+            Preparar();
+            clsInfoZona vZona = new clsInfoZona(IdEmpresa, "Zona Norte", "");
+            new clsZona().InsertarZona(vZona);
+            new clsEmpleados().InsertarEmpleado(new clsInfoEmpleados(IdEmpresa, "ANA", "MORA", "SOTO", "", "1-1111-1111", 0, clsInfoEmpleados.Estados.Normal,
+                "", "", "ana@valle.co.cr", "", "E01", true, true, 0, "", "¢"));
+            long[] vFacturas = new[] { "F-1", "F-2" }.Select(n => Convert.ToInt64(Consulta("UPDATE Proveedores SET IdZona = " + vZona.IdZona + " WHERE IdEmpresa = "
+                + IdEmpresa + "; INSERT INTO ComprasVentas (IdEmpresa, Tipo, Estado, NumeroFactura, Fecha, IdProveedor, Monto) SELECT " + IdEmpresa + ", 1, 0, '" + n
+                + "', NOW(), IdProveedor, 1000 FROM Proveedores WHERE IdEmpresa = " + IdEmpresa + "; SELECT LAST_INSERT_ID()").Rows[0][0])).ToArray();
+            foreach (long f in vFacturas)
+                new clsControlTramites().InsertarControlTramites(new clsInfoControlTramites(0, f, IdEmpresa, DateTime.Today, -1, clsInfoControlTramites.Estados.SinTramitar));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmControlTramites f = s.Abrir<frmControlTramites>("mnuControlFacturasSinTramitar");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                new clsControlTramites().InsertarControlTramites(new clsInfoControlTramites(1, vFacturas[1], IdEmpresa, DateTime.Today, -1,
+                    clsInfoControlTramites.Estados.EnviadaTramite));
+                foreach (string vBoton in new[] { "btnBuscarZona", "btnBuscarEmpleado" })
+                {
+                    s.Responder = GrillaTests.Buscar(s, "", r => s.Enviar("{ENTER}"));
+                    s.Hacer(() => Campo<btnButton>(f, vBoton).PerformClick());
+                }
+                s.Responder = v => { if (!(v is frmReporteVisor)) return false; v.Close(); return true; };
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["NumeroFactura"].Text == "F-1").Cells["CkTramitada"]));
+                s.Hacer(() => Campo<DevExpress.XtraBars.BarItem>(f, "barAprobar").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal("2", Consulta("SELECT IdTramite FROM ControlTramites WHERE Estado = 1 AND IdCompraVenta = " + vFacturas[0]).Rows.Cast<DataRow>().Single()[0].ToString());
+        }
+
+        /// <summary>
         /// MECANICA PRECISION > Ingreso de OT: the tabs past the strip's end are brought into view by its right scroll button;
         /// the tab then nearest the buttons, clicked at its place, is the last one, Operaciones en Producción, and opens.
         /// </summary>

@@ -170,9 +170,9 @@ namespace Cheques
         }
 
         /// <summary>
-        /// Inserts one EnviadaTramite record per ticked row. Each record carries the number shown in
-        /// txtNumControl and the selected collaborator. The list is then printed and the screen
-        /// reset.
+        /// Inserts one EnviadaTramite record per ticked row. Each record carries the consecutive read
+        /// at the send, the number the list prints, and the selected collaborator. The list is then
+        /// printed and the screen reset.
         /// </summary>
         private void EnviarTramitarFacturas()
         {
@@ -186,7 +186,7 @@ namespace Cheques
                 // from the cell Value.
                 if (clsUtilidades.ValorCeldaBool(fila.Cells["CkTramitada"].Text))
                     cTra.InsertarControlTramites(new clsInfoControlTramites(
-                                                     clsUtilidades.ValorCeldaLong(txtNumControl.Value.ToString()),
+                                                     IdTramite,
                                                      long.Parse(fila.Cells["IdCompraVenta"].Text), GIdEmpresa,
                                                      DateTime.Today, long.Parse(txtEmpleado.Tag.ToString()),
                                                      clsInfoControlTramites.Estados.EnviadaTramite));
