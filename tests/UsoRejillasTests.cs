@@ -578,6 +578,60 @@ namespace Tests
         }
 
         /// <summary>
+        /// INVENTARIO > Lista Pólizas, Ver en Pantalla on the day's policy: Modificar Artículo on its line, answered Sí, and the
+        /// other article picked in its search: the line keeps the new article.
+        /// </summary>
+        [Fact]
+        public void ElArticuloCambiadoEnLaLineaDeLaPolizaSeGuarda()
+        {
+            Preparar();
+            if (new clsTiposImpuestos().CargarTiposImpuestos(IdEmpresa).Tables[0].Rows.Count == 0)
+                new clsTiposImpuestos().InsertarTiposImpuestos(new clsInfoTiposImpuestos(13, "08", "IVA 13%"));
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            clsInfoArticulos[] vArticulos = new[] { Tuple.Create("A1", "Arroz 1kg"), Tuple.Create("F1", "Frijol 1kg") }.Select(a => new clsInfoArticulos(IdEmpresa, "¢") {
+                Codigo = a.Item1, Descripcion = a.Item2, Costo = 600, PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid",
+                Tipo = clsInfoArticulos.Tipos.ProductoTerminado }).ToArray();
+            foreach (clsInfoArticulos a in vArticulos) new clsArticulos().InsertarArticulos(a, "supervisor", "");
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "IMPORTADORA", Codigo = "P1",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Estado = clsInfoProveedores.Estados.Activo };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            clsInfoPoliza vPoliza = new clsInfoPoliza(IdEmpresa, "T-9752", DateTime.Today, vProveedor.IdProveedor, "supervisor", "P-9752", clsInfoPoliza.Estados.Temporal, "BL-9752");
+            new clsPoliza().InsertarPoliza(vPoliza, new System.Collections.ArrayList { new clsInfoPolizaDetalle { IdEmpresa = IdEmpresa, CodigoExcel = "F1",
+                DescripcionExcel = "Frijol 1kg", IdArticulo = vArticulos[1].IdArticulo, CantidadExcel = 5, Fecha = DateTime.Today, FechaAnterior = DateTime.Today } });
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmListaPolizas f = s.Abrir<frmListaPolizas>("mnuListaPolizas");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                int vPaso = 0;
+                s.Responder = v =>
+                {
+                    if (v is frmConsultaPoliza && vPaso == 0)
+                        v.BeginInvoke((Action)(() => { Campo<UltraGrid>(v, "dgDatos").Rows[0].Activate(); Campo<ToolStripMenuItem>(v, "mnuModificar").PerformClick(); }));
+                    else if (v is frmMensajes && Campo<Control>(v, "btnSi").Visible)
+                        ((Infragistics.Win.Misc.UltraButton)Campo<Control>(v, "btnSi")).PerformClick();
+                    else if (v is frmBusquedaBlanco)
+                    {
+                        typeof(frmBusquedaBlanco).GetMethod("AplicarFiltros", ProgramaAbierto.Privado).Invoke(v, null);
+                        typeof(frmBusquedaBlanco).GetMethod("AsignaFilaSeleccionada", ProgramaAbierto.Privado).Invoke(v, new object[] {
+                            Campo<UltraGrid>(v, "dgBusqueda").Rows.Single(r => r.Cells["Codigo"].Text == "A1") });
+                        v.Close();
+                    }
+                    else if (v is frmConsultaPoliza && vPaso > 2)
+                        v.Close();
+                    else return v is frmConsultaPoliza;
+                    vPaso++;
+                    return true;
+                };
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single().Cells["NumPoliza"]));
+                s.Hacer(() => Campo<ToolStripMenuItem>(f, "mnuVerEnPantalla").PerformClick());
+                Assert.True(s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
+            }
+            clsInfoPolizaDetalle vLinea = new clsPolizaDetalle().CargarPolizaDetalleInfo(IdEmpresa, vPoliza.IdPoliza, 1);
+            Assert.Equal(new object[] { "A1", vArticulos[0].IdArticulo, "Arroz 1kg" }, new object[] { vLinea.CodigoExcel, vLinea.IdArticulo, vLinea.DescripcionSistema });
+        }
+
+        /// <summary>
         /// MECANICA PRECISION > Ingreso de OT: the tabs past the strip's end are brought into view by its right scroll button;
         /// the tab then nearest the buttons, clicked at its place, is the last one, Operaciones en Producción, and opens.
         /// </summary>

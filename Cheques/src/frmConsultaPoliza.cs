@@ -369,6 +369,7 @@ namespace Cheques
             if (oMensaje.Presionado == frmMensajes.eMensajesBoton.Si)
             {
                 frmBusquedaBlanco oSeleccionaArticulos = new frmBusquedaBlanco(Cheques.frmBusquedaBlanco.TiposBusqueda.ArticulosProdTerminado, null, "", false);
+                oSeleccionaArticulos.ShowDialog();
 
                 // A null FilaSeleccionada means the search was closed without a choice, and the
                 // line stays as it was.
@@ -391,6 +392,7 @@ namespace Cheques
                     oInfoPolizaDetalle.DescripcionSistema = oInfoArticuloNuevo.Descripcion;
                     oInfoPolizaDetalle.IdClasificacionSistema = oInfoArticuloNuevo.IdClasificacion;
                     oInfoPolizaDetalle.PresentacionSistema = oInfoArticuloNuevo.Presentacion;
+                    oPoliza.ModificarPolizaDetalle(oInfoPolizaDetalle);
 
                     // Rebinds the grid from the data source and applies the whole column layout
                     // again.
