@@ -141,6 +141,37 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// ESTACION SERVICIO > Transferencias: the first of two saved documents picked, its amount changed and left, and
+        /// Modificar: it keeps its number 1 (not the next one, 3) and takes the new amount.
+        /// </summary>
+        [Fact]
+        public void LaTransferenciaModificadaConservaSuNumero()
+        {
+            Empresa();
+            clsInfoBancos vBanco = new clsInfoBancos("BANCO NACIONAL", IdEmpresa);
+            new clsBancos().InsertarBanco(vBanco);
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "ALFA", Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1" };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            foreach (int vNumero in new[] { 1, 2 })
+                new clsESTransferencias().InsertarESTransferencias(new clsInfoESTransferencias(IdEmpresa, vBanco.IdBanco, "100-9813", vNumero,
+                    clsInfoESTransferencias.Tipos.Cheque, 1000 * vNumero, clsInfoESTransferencias.Estados.Activo, vProveedor.IdProveedor, -1, System.DateTime.Today, Usuario));
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmESTransferencias f = s.Abrir<frmESTransferencias>("mnuESTransferencias");
+                Infragistics.Win.UltraWinGrid.UltraGrid g = SesionGrilla.Campo<Infragistics.Win.UltraWinGrid.UltraGrid>(f, "dgDatos");
+                txtNumerico vMonto = SesionGrilla.Campo<txtNumerico>(f, "txtMonto");
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows.Single(r => r.Cells["NoDocumento"].Text == "1").Cells["NoDocumento"]));
+                s.Hacer(() => { vMonto.Focus(); vMonto.Value = 1500; });
+                s.Hacer(() => SesionGrilla.Campo<System.Windows.Forms.Control>(f, "dtpFecha").Focus());
+                s.Hacer(() => SesionGrilla.Campo<DevExpress.XtraBars.BarItem>(f, "barModificar").PerformClick());
+                Assert.Empty(s.Mensajes);
+            }
+            Assert.Equal(new[] { "1 1500", "2 2000" }, Helpers.OleDbHelper.ExecuteDataset(Helpers.OleDbHelper.CONN_STRING, CommandType.Text,
+                "SELECT CONCAT(NoDocumento, ' ', ROUND(Monto)) FROM ESTransferencias WHERE IdEmpresa = " + IdEmpresa + " ORDER BY IdTransferencia").Tables[0].Rows
+                .Cast<DataRow>().Select(r => r[0].ToString()));
+        }
+
         /// <summary>BANCOS > Conciliación: a click on a movement's Conciliar cell marks it, so it leaves the pending credits.</summary>
         [Fact]
         public void LaConciliacionMarcaUnMovimientoConUnClic()

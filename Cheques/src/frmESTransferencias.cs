@@ -369,8 +369,9 @@ namespace Cheques
             }
         }
         /// <summary>
-        /// Leaving the amount field refreshes the amount in words and the document number, which
-        /// picks up a type or account changed since the last refresh.
+        /// Leaving the amount field refreshes the amount in words and, on a new transfer, the
+        /// document number, which picks up a type or account changed since the last refresh. A
+        /// selected transfer (Modificar active) keeps its own number.
         /// </summary>
         private void txtMonto_Leave(object sender, System.EventArgs e)
         {
@@ -378,7 +379,8 @@ namespace Cheques
                               double.Parse(txtMonto.Value.ToString()),
                               clsDatosGlobales.GInfoEmpresa.MonedaLocal);
             
-           txtNumCheque.Value = new BLLCheques.clsESTransferencias().CargarConsecutivo(GIdEmpresa, _Tipo, txtCuentaBancaria.Text);
+           if (!BotonModificarActivado)
+               txtNumCheque.Value = new BLLCheques.clsESTransferencias().CargarConsecutivo(GIdEmpresa, _Tipo, txtCuentaBancaria.Text);
         }
 
         private void frmESTransferencias_Activated(object sender, System.EventArgs e)
