@@ -435,16 +435,28 @@ namespace Cheques
             BLLArticulos.ModificarArticulos(_InfoArticulo, "", "", false);
 
             //Guarda Proveedores
-            BLLArticulos.EliminarProveedores(_IdArticulo, GIdEmpresa);
-            // DataRowCount and GetDataRow walk the view's rows in their current order. Deleted
-            // rows are no longer counted.
-            for (int i = 0; i < gvProvedores.DataRowCount; i++)
+            // The delete and the inserts run in one transaction, so a failed insert brings the
+            // stored suppliers back.
+            try
             {
-                DataRow dr = gvProvedores.GetDataRow(i);
-                // A row added through AgregarProveedor has no Codigo until the user types one. A
-                // DBNull value turns into an empty string here, so that row is stored with an
-                // empty code.
-                BLLArticulos.InsertarProveedores(_IdArticulo, long.Parse(dr["IdProveedor"].ToString()), dr["Codigo"].ToString(), GIdEmpresa);
+                DALCheques.clsConexionBD.IniciaTransaccion();
+                BLLArticulos.EliminarProveedores(_IdArticulo, GIdEmpresa);
+                // DataRowCount and GetDataRow walk the view's rows in their current order. Deleted
+                // rows are no longer counted.
+                for (int i = 0; i < gvProvedores.DataRowCount; i++)
+                {
+                    DataRow dr = gvProvedores.GetDataRow(i);
+                    // A row added through AgregarProveedor has no Codigo until the user types one. A
+                    // DBNull value turns into an empty string here, so that row is stored with an
+                    // empty code.
+                    BLLArticulos.InsertarProveedores(_IdArticulo, long.Parse(dr["IdProveedor"].ToString()), dr["Codigo"].ToString(), GIdEmpresa);
+                }
+                DALCheques.clsConexionBD.CommitTransaccion();
+            }
+            catch
+            {
+                DALCheques.clsConexionBD.RollBackTransaccion();
+                throw;
             }
 
             this.Close();
