@@ -238,6 +238,7 @@ END //
 
 -- Kárdex de un artículo entre fechas; pTiposMovimientos es la lista "2,0,..." de los tipos marcados.
 -- pIncluirHistorico: los movimientos se guardan en una sola tabla, no hay otra de histórico.
+-- ID: la llave de la fila que ocultan los detalles del artículo; el movimiento es la fila, así que es su IdMovimiento.
 CREATE OR REPLACE PROCEDURE Proc_MovimientosArticulos_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pFechaInicio DATETIME,
     pFechaFin DATETIME, pTiposMovimientos VARCHAR(1000), pIncluirHistorico BOOLEAN)
 BEGIN
@@ -253,7 +254,7 @@ BEGIN
            CAST(NULL AS CHAR(50)) AS CodigoCliente, CAST(NULL AS CHAR(200)) AS NombreCliente,
            m.CostoAnterior, m.CostoNuevo, m.PrecioVentaAnterior, m.PrecioVentaNuevo, m.TipoCambio, m.CostoProveedor,
            m.PorcGasto, m.Usuario, m.IdEmpleado, TRIM(CONCAT(IFNULL(e.NombreEmpleado, ''), ' ', IFNULL(e.Apellido1, ''))) AS NombreEmpleado,
-           m.TipoMovimiento AS Tipo, m.Observaciones, 'Ver' AS VerObservaciones, m.IdCompraVenta
+           m.TipoMovimiento AS Tipo, m.Observaciones, 'Ver' AS VerObservaciones, m.IdCompraVenta, m.IdMovimiento AS ID
     FROM MovimientosArticulos m
     LEFT JOIN Empleados e ON e.IdEmpresa = m.IdEmpresa AND e.IdEmpleado = m.IdEmpleado
     WHERE m.IdEmpresa = pIdEmpresa AND m.IdArticulo = pIdArticulo

@@ -77,6 +77,58 @@ namespace Tests
         }
 
         /// <summary>
+        /// INVENTARIO > Compras: the Existencias button of an article's line opens its detail (frmDetalleArticuloNew), whose
+        /// movements and then its suppliers load, and Aceptar keeps the article's supplier with its code.
+        /// </summary>
+        [Fact]
+        public void ElDetalleDelArticuloDesdeLaLineaConservaSuProveedorAlAceptar()
+        {
+            new clsUsuarios().EliminarUsuario(Usuario);
+            GrillaTests.Limpiar(IdEmpresa);
+            new clsEmpresas().CrearEmpresaSECE(new clsInfoEmpresa(IdEmpresa, "EMPRESA DE LAS COMPRAS", "2222-3333", "", "San José", new byte[] { 1, 1, 1 }, 2,
+                clsInfoEmpresa.Estados.Activa, "compras@valle.co.cr", clsInfoEmpresa.TiposEmpresa.PersonaJuridica, "", "", DateTime.Now, "3-101-987700",
+                "", "", "", null, 0, clsInfoEmpresa.EstadosCiviles.Soltero, false, "¢"), "", new clsInfoUsuarios(Usuario, "COMPRAS", "Empresa.2026", true,
+                false, false, false, true, DateTime.Parse("2200-01-01"), 1, "", "", "3-101-987700", null, -1),
+                new List<clsInfoUsuariosEmpresas> { new clsInfoUsuariosEmpresas(Usuario, IdEmpresa) }, 1, IdEmpresa);
+            clsInfoProveedores vProveedor = new clsInfoProveedores { IdEmpresa = IdEmpresa, NombreProveedor = "ABONOS DEL VALLE",
+                Tipo = clsInfoProveedores.TipoProveedor.Proveedor, Codigo = "P1", Cedula = "3-101-111111", CorreoElectronico = "abonos@valle.co.cr",
+                TipoIdentificacion = clsInfoProveedores.TiposIdentificacion.CedulaJuridica };
+            new clsProveedores().InsertarProveedor(vProveedor);
+            new clsClasificaciones().InsertarClasificaciones(new clsInfoClasificaciones(IdEmpresa, "General", "", 0, false, "", "", "",
+                clsInfoClasificaciones.TiposCosto.Individual, 0), "supervisor");
+            new clsArticulos().InsertarArticulos(new clsInfoArticulos(IdEmpresa, "¢") { Codigo = "A1", Descripcion = "Abono 10-30-10", Existencias = 10,
+                Costo = 600, PrecioVenta = 1000, Impuesto = 13, Equivalente = 1, Presentacion = "Unid", Tipo = clsInfoArticulos.Tipos.ProductoTerminado }, "supervisor", "");
+            long vIdArticulo = new clsArticulos().CargarArticuloXCodigos(IdEmpresa, "A1", clsInfoArticulos.Tipos.Todos, clsInfoArticulos.Estados.Todos).IdArticulo;
+            new clsArticulos().InsertarProveedores(vIdArticulo, vProveedor.IdProveedor, "AV-10", IdEmpresa);
+            // the line's Existencias button shows where the company bills with the articles' location
+            new clsConfiguraciones().ModificarConfiguracion("FacturarUbicacion", "S", IdEmpresa);
+            bool vAceptado = false;
+            using (SesionGrilla s = new SesionGrilla(Usuario, IdEmpresa, "", "frmPrincipalNew"))
+            {
+                frmComprasVentasInventario f = s.Abrir<frmComprasVentasInventario>("mnuFacturacionCompras");
+                s.Hacer(() => Campo<Control>(f, "txtCodCliente").Focus());
+                s.Teclear("p1");
+                UltraGrid g = Campo<UltraGrid>(f, "dgDatos");
+                s.Hacer(() => g.Focus());
+                s.Teclear("a1");
+                s.Pulsar(Keys.Enter);
+                s.Responder = v =>
+                {
+                    if (!(v is frmDetalleArticuloNew) || vAceptado) return false;
+                    // Aceptar once the load has ended (a message it shows holds it)
+                    if (Application.OpenForms.Cast<Form>().Any(m => m.Visible && m.GetType().Name == "frmMensajes")) return true;
+                    vAceptado = true;
+                    v.GetType().GetMethod("btnOk_Click", ProgramaAbierto.Privado).Invoke(v, new object[] { v, EventArgs.Empty });
+                    return true;
+                };
+                s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Existencias"]));
+                Assert.True(vAceptado, string.Join(" | ", s.Mensajes));
+            }
+            Assert.Equal(new[] { "ABONOS DEL VALLE AV-10" }, new clsArticulos().CargarProveedoresArticulo(IdEmpresa, vIdArticulo).Tables[0].Rows
+                .Cast<DataRow>().Select(r => r["NombreProveedor"] + " " + r["Codigo"]));
+        }
+
+        /// <summary>
         /// INVENTARIO > Lista de Precios por Cliente, 10 % applied to every customer (answered Yes): the customer's saved final price
         /// (net of tax) rises 10 % over the article's price and its discount stays as it was.
         /// </summary>
