@@ -361,15 +361,27 @@ BEGIN
 END //
 
 -- Un renglón por tipo de precio de la empresa con el precio y descuento del artículo (cero si no tiene; -1, el
--- artículo nuevo, da los tipos sin precios). pEsConsulta trae solo los tipos en que el artículo tiene precio.
+-- artículo nuevo, da los tipos sin precios). pEsConsulta trae solo los tipos en que el artículo tiene precio, con el
+-- precio con impuesto (PrecioIVI) y el de la fracción (el precio entre el Equivalente del artículo) con impuesto.
 CREATE OR REPLACE PROCEDURE Proc_ArticulosPrecios_Seleccionar(pIdEmpresa INT, pIdArticulo BIGINT, pEsConsulta BOOLEAN)
 BEGIN
+    IF pEsConsulta THEN
+        SELECT t.IdTipoPrecio, t.Descripcion, t.Porcentaje, p.Precio, p.Descuento, pIdArticulo AS IdArticulo, t.IdEmpresa,
+               p.Precio * (1 + a.Impuesto / 100) AS PrecioIVI,
+               IF(a.Equivalente > 0, p.Precio / a.Equivalente, 0) * (1 + a.Impuesto / 100) AS PrecioFracIVI
+        FROM TiposPrecios t
+        JOIN ArticulosPrecios p ON p.IdEmpresa = t.IdEmpresa AND p.IdTipoPrecio = t.IdTipoPrecio AND p.IdArticulo = pIdArticulo
+        JOIN Articulos a ON a.IdEmpresa = p.IdEmpresa AND a.IdArticulo = p.IdArticulo
+        WHERE t.IdEmpresa = pIdEmpresa
+        ORDER BY t.IdTipoPrecio;
+    ELSE
     SELECT t.IdTipoPrecio, t.Descripcion, t.Porcentaje, IFNULL(p.Precio, 0) AS Precio, IFNULL(p.Descuento, 0) AS Descuento,
            pIdArticulo AS IdArticulo, t.IdEmpresa
     FROM TiposPrecios t
     LEFT JOIN ArticulosPrecios p ON p.IdEmpresa = t.IdEmpresa AND p.IdTipoPrecio = t.IdTipoPrecio AND p.IdArticulo = pIdArticulo
     WHERE t.IdEmpresa = pIdEmpresa AND (NOT pEsConsulta OR p.IdArticulo IS NOT NULL)
     ORDER BY t.IdTipoPrecio;
+    END IF;
 END //
 
 DELIMITER ;

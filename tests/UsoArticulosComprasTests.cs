@@ -78,7 +78,7 @@ namespace Tests
 
         /// <summary>
         /// INVENTARIO > Compras: the Existencias button of an article's line opens its detail (frmDetalleArticuloNew), whose
-        /// movements and then its suppliers load, and Aceptar keeps the article's supplier with its code.
+        /// movements, suppliers and prices load with no error, and Aceptar keeps the article's supplier with its code.
         /// </summary>
         [Fact]
         public void ElDetalleDelArticuloDesdeLaLineaConservaSuProveedorAlAceptar()
@@ -122,7 +122,7 @@ namespace Tests
                     return true;
                 };
                 s.Hacer(() => SesionGrilla.Clic(g, g.Rows[0].Cells["Existencias"]));
-                Assert.True(vAceptado, string.Join(" | ", s.Mensajes));
+                Assert.True(vAceptado && s.Mensajes.Count == 0, string.Join(" | ", s.Mensajes));
             }
             Assert.Equal(new[] { "ABONOS DEL VALLE AV-10" }, new clsArticulos().CargarProveedoresArticulo(IdEmpresa, vIdArticulo).Tables[0].Rows
                 .Cast<DataRow>().Select(r => r["NombreProveedor"] + " " + r["Codigo"]));
